@@ -1,0 +1,532 @@
+using System.Windows.Forms;
+using XPExplorerBar;
+using SyreVan.UI;
+
+namespace SyreVan.UI
+{
+    partial class FrmRepOfficialFactorPro
+    {
+        private System.ComponentModel.IContainer components = null;
+        private TaskPane systemTaskPane;
+        private Expando expando1;
+        private System.Windows.Forms.Label cRowCount;
+        private System.Windows.Forms.Label label5;
+        private Expando expando2;
+        private System.Windows.Forms.Button cApplyFilter;
+        private System.Windows.Forms.Label label2;
+        private CyneVex.NSDatePicker cFromDate;
+        private Expando expando10;
+        private TaskItem cRefresh;
+        private TaskItem cSearch;
+        private TaskItem cClose;
+        private System.Windows.Forms.Label label3;
+        private CyneVex.NSDatePicker cToDate;
+        private System.Windows.Forms.Label label4;
+        private ccACCSelect cMarketer;
+        private System.Windows.Forms.Label cValueTotal;
+        private System.Windows.Forms.Label label9;
+        private TaskItem cDetails;
+        private System.Windows.Forms.Label label1;
+        private ccACCSelect cPerson;
+        private System.Windows.Forms.Label label7;
+        internal ccYearSelect cYear;
+        private ContextMenuStrip contextMenuStrip1;
+        private ToolStripMenuItem detailsToolStripMenuItem;
+        private ToolStripSeparator toolStripMenuItem2;
+        private ToolStripMenuItem refreshToolStripMenuItem;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            CyneVex.NSDate nsDate1 = new CyneVex.NSDate();
+            CyneVex.NSDate nsDate2 = new CyneVex.NSDate();
+            this.systemTaskPane = new XPExplorerBar.TaskPane();
+            this.expando10 = new XPExplorerBar.Expando();
+            this.cDetails = new XPExplorerBar.TaskItem();
+            this.cRefresh = new XPExplorerBar.TaskItem();
+            this.cSearch = new XPExplorerBar.TaskItem();
+            this.cClose = new XPExplorerBar.TaskItem();
+            this.expando2 = new XPExplorerBar.Expando();
+            this.cApplyFilter = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cFromDate = new CyneVex.NSDatePicker();
+            this.label3 = new System.Windows.Forms.Label();
+            this.cToDate = new CyneVex.NSDatePicker();
+            this.label4 = new System.Windows.Forms.Label();
+            this.cMarketer = new ccACCSelect();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cPerson = new ccACCSelect();
+            this.label7 = new System.Windows.Forms.Label();
+            this.cYear = new ccYearSelect();
+            this.expando1 = new XPExplorerBar.Expando();
+            this.cRowCount = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.cValueTotal = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.detailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
+            this.refreshToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemTaskPane)).BeginInit();
+            this.systemTaskPane.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expando10)).BeginInit();
+            this.expando10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expando2)).BeginInit();
+            this.expando2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expando1)).BeginInit();
+            this.expando1.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // listviewTypeImageList
+            // 
+            this.listviewTypeImageList.ColorDepth = System.Windows.Forms.ColorDepth.Depth8Bit;
+            this.listviewTypeImageList.ImageSize = new System.Drawing.Size(16, 16);
+            this.listviewTypeImageList.ImageStream = null;
+            // 
+            // systemTaskPane
+            // 
+            this.systemTaskPane.AutoScroll = true;
+            this.systemTaskPane.AutoScrollMargin = new System.Drawing.Size(12, 12);
+            this.systemTaskPane.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.systemTaskPane.CustomSettings.GradientDirection = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
+            this.systemTaskPane.CustomSettings.Watermark = global::SyreVan.UI.Img.SelectBackground;
+            this.systemTaskPane.CustomSettings.WatermarkAlignment = System.Drawing.ContentAlignment.TopRight;
+            this.systemTaskPane.Dock = System.Windows.Forms.DockStyle.Left;
+            this.systemTaskPane.Expandos.AddRange(new XPExplorerBar.Expando[] {
+            this.expando10,
+            this.expando2,
+            this.expando1});
+            this.systemTaskPane.Location = new System.Drawing.Point(0, 0);
+            this.systemTaskPane.Name = "systemTaskPane";
+            this.systemTaskPane.Size = new System.Drawing.Size(279, 465);
+            this.systemTaskPane.TabIndex = 2;
+            // 
+            // expando10
+            // 
+            this.expando10.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right));
+            this.expando10.Animate = true;
+            this.expando10.AutoLayout = true;
+            this.expando10.CanCollapse = false;
+            this.expando10.CustomHeaderSettings.NormalGradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(203)))), ((int)(((byte)(51)))));
+            this.expando10.CustomHeaderSettings.NormalGradientStartColor = System.Drawing.Color.White;
+            this.expando10.CustomHeaderSettings.NormalTitleColor = System.Drawing.Color.Black;
+            this.expando10.CustomHeaderSettings.SpecialGradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(203)))), ((int)(((byte)(51)))));
+            this.expando10.CustomHeaderSettings.SpecialGradientStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(165)))), ((int)(((byte)(6)))));
+            this.expando10.CustomHeaderSettings.SpecialTitleColor = System.Drawing.Color.Navy;
+            this.expando10.CustomHeaderSettings.TitleGradient = true;
+            this.expando10.CustomSettings.NormalBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(234)))), ((int)(((byte)(186)))));
+            this.expando10.CustomSettings.SpecialBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(243)))), ((int)(((byte)(225)))));
+            this.expando10.ExpandedHeight = 145;
+            this.expando10.Font = global::SyreVan.Properties.Settings.Default.AccFont;
+            this.expando10.Items.AddRange(new System.Windows.Forms.Control[] {
+            this.cDetails,
+            this.cRefresh,
+            this.cSearch,
+            this.cClose});
+            this.expando10.Location = new System.Drawing.Point(12, 12);
+            this.expando10.Name = "expando10";
+            this.expando10.Size = new System.Drawing.Size(234, 145);
+            this.expando10.SpecialGroup = true;
+            this.expando10.TabIndex = 0;
+            this.expando10.Text = "گزارش فاکتورهای رسمی";
+            this.expando10.TitleImage = global::SyreVan.UI.Img24.sales_report_icon32;
+            // 
+            // cDetails
+            // 
+            this.cDetails.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.cDetails.BackColor = System.Drawing.Color.Transparent;
+            this.cDetails.Image = global::SyreVan.UI.Img16.info;
+            this.cDetails.Location = new System.Drawing.Point(12, 42);
+            this.cDetails.Name = "cDetails";
+            this.cDetails.Size = new System.Drawing.Size(208, 20);
+            this.cDetails.TabIndex = 7;
+            this.cDetails.Text = "نمایش";
+            this.cDetails.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.cDetails.UseVisualStyleBackColor = false;
+            // 
+            // cRefresh
+            // 
+            this.cRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.cRefresh.BackColor = System.Drawing.Color.Transparent;
+            this.cRefresh.Image = null;
+            this.cRefresh.Location = new System.Drawing.Point(12, 66);
+            this.cRefresh.Name = "cRefresh";
+            this.cRefresh.Size = new System.Drawing.Size(208, 20);
+            this.cRefresh.TabIndex = 4;
+            this.cRefresh.Text = "بازخوانی (F5)";
+            this.cRefresh.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.cRefresh.UseVisualStyleBackColor = false;
+            // 
+            // cSearch
+            // 
+            this.cSearch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.cSearch.BackColor = System.Drawing.Color.Transparent;
+            this.cSearch.Image = global::SyreVan.UI.Img16.search;
+            this.cSearch.Location = new System.Drawing.Point(12, 90);
+            this.cSearch.Name = "cSearch";
+            this.cSearch.Size = new System.Drawing.Size(208, 20);
+            this.cSearch.TabIndex = 6;
+            this.cSearch.Text = "جستجو (F3)";
+            this.cSearch.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.cSearch.UseVisualStyleBackColor = false;
+            // 
+            // cClose
+            // 
+            this.cClose.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.cClose.BackColor = System.Drawing.Color.Transparent;
+            this.cClose.Image = global::SyreVan.UI.Img16.delete;
+            this.cClose.Location = new System.Drawing.Point(12, 114);
+            this.cClose.Name = "cClose";
+            this.cClose.Size = new System.Drawing.Size(208, 20);
+            this.cClose.TabIndex = 5;
+            this.cClose.Text = "بستن (Esc)";
+            this.cClose.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.cClose.UseVisualStyleBackColor = false;
+            // 
+            // expando2
+            // 
+            this.expando2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.expando2.Animate = true;
+            this.expando2.CanCollapse = false;
+            this.expando2.CustomHeaderSettings.NormalBorder = new XPExplorerBar.Border(15, 0, 0, 0);
+            this.expando2.CustomHeaderSettings.NormalGradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(203)))), ((int)(((byte)(51)))));
+            this.expando2.CustomHeaderSettings.NormalGradientStartColor = System.Drawing.Color.White;
+            this.expando2.CustomHeaderSettings.NormalTitleColor = System.Drawing.Color.Black;
+            this.expando2.CustomHeaderSettings.SpecialGradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(203)))), ((int)(((byte)(51)))));
+            this.expando2.CustomHeaderSettings.SpecialGradientStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(165)))), ((int)(((byte)(6)))));
+            this.expando2.CustomHeaderSettings.TitleGradient = true;
+            this.expando2.CustomSettings.NormalBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(234)))), ((int)(((byte)(186)))));
+            this.expando2.CustomSettings.SpecialBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(234)))), ((int)(((byte)(186)))));
+            this.expando2.ExpandedHeight = 415;
+            this.expando2.Font = global::SyreVan.Properties.Settings.Default.AccFont;
+            this.expando2.Items.AddRange(new System.Windows.Forms.Control[] {
+            this.cApplyFilter,
+            this.label2,
+            this.cFromDate,
+            this.label3,
+            this.cToDate,
+            this.label4,
+            this.cMarketer,
+            this.label1,
+            this.cPerson,
+            this.label7,
+            this.cYear});
+            this.expando2.Location = new System.Drawing.Point(12, 169);
+            this.expando2.Name = "expando2";
+            this.expando2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.expando2.Size = new System.Drawing.Size(234, 415);
+            this.expando2.TabIndex = 1;
+            this.expando2.Text = "گزینه ها";
+            this.expando2.TitleImage = global::SyreVan.UI.Img24.process_accept;
+            // 
+            // cApplyFilter
+            // 
+            this.cApplyFilter.Image = global::SyreVan.UI.Img16.refresh;
+            this.cApplyFilter.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.cApplyFilter.Location = new System.Drawing.Point(71, 200);
+            this.cApplyFilter.Name = "cApplyFilter";
+            this.cApplyFilter.Size = new System.Drawing.Size(92, 34);
+            this.cApplyFilter.TabIndex = 7;
+            this.cApplyFilter.Text = "بازخوانی";
+            this.cApplyFilter.UseVisualStyleBackColor = true;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.BackColor = System.Drawing.Color.Transparent;
+            this.label2.Location = new System.Drawing.Point(210, 129);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(22, 18);
+            this.label2.TabIndex = 12;
+            this.label2.Text = "از:";
+            // 
+            // cFromDate
+            // 
+            this.cFromDate.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.cFromDate.CalendarDateFormat = "dddd, MM/dd/yyyy";
+            this.cFromDate.Date = nsDate1;
+            this.cFromDate.DefaultMinYear = 2000;
+            this.cFromDate.FirstDayOfWeek = CyneVex.WeekDay.Saturday;
+            this.cFromDate.Format = ((CyneVex.CyneVexFormat)(((CyneVex.CyneVexFormat.ShowDayNames | CyneVex.CyneVexFormat.ShowTimePicker)
+                        | CyneVex.CyneVexFormat.ShowCalendarButton)));
+            this.cFromDate.Location = new System.Drawing.Point(13, 125);
+            this.cFromDate.Name = "cFromDate";
+            this.cFromDate.PrimaryDateType = CyneVex.NSDateType.Shamsi;
+            this.cFromDate.SecondaryDateType = CyneVex.NSDateType.MiladiOff;
+            this.cFromDate.SecondaryFormat = "dddd, MM/dd/yyyy";
+            this.cFromDate.ShortDayNames = false;
+            this.cFromDate.ShortMonthNames = false;
+            this.cFromDate.ShortYear = false;
+            this.cFromDate.ShowCalendarSelector = true;
+            this.cFromDate.Size = new System.Drawing.Size(195, 24);
+            this.cFromDate.TabIndex = 5;
+            this.cFromDate.UseGlobalSettings = true;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
+            this.label3.Location = new System.Drawing.Point(210, 169);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(21, 18);
+            this.label3.TabIndex = 77;
+            this.label3.Text = "تا:";
+            // 
+            // cToDate
+            // 
+            this.cToDate.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.cToDate.CalendarDateFormat = "dddd, MM/dd/yyyy";
+            this.cToDate.Date = nsDate2;
+            this.cToDate.DefaultMinYear = 2000;
+            this.cToDate.FirstDayOfWeek = CyneVex.WeekDay.Saturday;
+            this.cToDate.Format = ((CyneVex.CyneVexFormat)(((CyneVex.CyneVexFormat.ShowDayNames | CyneVex.CyneVexFormat.ShowTimePicker)
+                        | CyneVex.CyneVexFormat.ShowCalendarButton)));
+            this.cToDate.Location = new System.Drawing.Point(13, 170);
+            this.cToDate.Name = "cToDate";
+            this.cToDate.PrimaryDateType = CyneVex.NSDateType.Shamsi;
+            this.cToDate.SecondaryDateType = CyneVex.NSDateType.MiladiOff;
+            this.cToDate.SecondaryFormat = "dddd, MM/dd/yyyy";
+            this.cToDate.ShortDayNames = false;
+            this.cToDate.ShortMonthNames = false;
+            this.cToDate.ShortYear = false;
+            this.cToDate.ShowCalendarSelector = true;
+            this.cToDate.Size = new System.Drawing.Size(195, 24);
+            this.cToDate.TabIndex = 6;
+            this.cToDate.UseGlobalSettings = true;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(178, 103);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(55, 18);
+            this.label4.TabIndex = 79;
+            this.label4.Text = "بازاریاب:";
+            // 
+            // cMarketer
+            // 
+            this.cMarketer.AllowCreate = false;
+            this.cMarketer.AllowMisc = false;
+            this.cMarketer.Location = new System.Drawing.Point(11, 95);
+            this.cMarketer.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.cMarketer.MultiSelect = false;
+            this.cMarketer.Name = "cMarketer";
+            this.cMarketer.ParentAccount = 0;
+            this.cMarketer.SelectDataType = ccAccSelectTypes.Marketer;
+            this.cMarketer.Size = new System.Drawing.Size(161, 26);
+            this.cMarketer.TabIndex = 4;
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(180, 71);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(55, 18);
+            this.label1.TabIndex = 83;
+            this.label1.Text = "شخص:";
+            // 
+            // cPerson
+            // 
+            this.cPerson.AllowCreate = false;
+            this.cPerson.AllowMisc = false;
+            this.cPerson.Location = new System.Drawing.Point(13, 63);
+            this.cPerson.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
+            this.cPerson.MultiSelect = false;
+            this.cPerson.Name = "cPerson";
+            this.cPerson.ParentAccount = 0;
+            this.cPerson.SelectDataType = ccAccSelectTypes.Person;
+            this.cPerson.Size = new System.Drawing.Size(161, 26);
+            this.cPerson.TabIndex = 3;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.BackColor = System.Drawing.Color.Transparent;
+            this.label7.Location = new System.Drawing.Point(164, 33);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(78, 18);
+            this.label7.TabIndex = 86;
+            this.label7.Text = "سال مالی:";
+            // 
+            // cYear
+            // 
+            this.cYear.Location = new System.Drawing.Point(15, 33);
+            this.cYear.Name = "cYear";
+            this.cYear.Size = new System.Drawing.Size(139, 22);
+            this.cYear.TabIndex = 0;
+            // 
+            // expando1
+            // 
+            this.expando1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.expando1.Animate = true;
+            this.expando1.CustomHeaderSettings.NormalBorder = new XPExplorerBar.Border(15, 0, 0, 0);
+            this.expando1.CustomHeaderSettings.NormalGradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(203)))), ((int)(((byte)(51)))));
+            this.expando1.CustomHeaderSettings.NormalGradientStartColor = System.Drawing.Color.White;
+            this.expando1.CustomHeaderSettings.NormalTitleColor = System.Drawing.Color.Black;
+            this.expando1.CustomHeaderSettings.SpecialGradientEndColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(203)))), ((int)(((byte)(51)))));
+            this.expando1.CustomHeaderSettings.SpecialGradientStartColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(165)))), ((int)(((byte)(6)))));
+            this.expando1.CustomHeaderSettings.TitleGradient = true;
+            this.expando1.CustomSettings.NormalBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(234)))), ((int)(((byte)(186)))));
+            this.expando1.CustomSettings.SpecialBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(249)))), ((int)(((byte)(234)))), ((int)(((byte)(186)))));
+            this.expando1.ExpandedHeight = 120;
+            this.expando1.Font = global::SyreVan.Properties.Settings.Default.AccFont;
+            this.expando1.Items.AddRange(new System.Windows.Forms.Control[] {
+            this.cRowCount,
+            this.label5,
+            this.cValueTotal,
+            this.label9});
+            this.expando1.Location = new System.Drawing.Point(12, 596);
+            this.expando1.Name = "expando1";
+            this.expando1.Size = new System.Drawing.Size(234, 120);
+            this.expando1.TabIndex = 2;
+            this.expando1.Text = "اطلاعات";
+            this.expando1.TitleImage = global::SyreVan.UI.Img24.info;
+            // 
+            // cRowCount
+            // 
+            this.cRowCount.Font = global::SyreVan.Properties.Settings.Default.AccFont;
+            this.cRowCount.Location = new System.Drawing.Point(13, 32);
+            this.cRowCount.Name = "cRowCount";
+            this.cRowCount.Size = new System.Drawing.Size(144, 23);
+            this.cRowCount.TabIndex = 3;
+            this.cRowCount.Text = "0";
+            // 
+            // label5
+            // 
+            this.label5.Location = new System.Drawing.Point(136, 32);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(104, 23);
+            this.label5.TabIndex = 0;
+            this.label5.Text = "تعداد ردیفها:";
+            // 
+            // cValueTotal
+            // 
+            this.cValueTotal.Font = global::SyreVan.Properties.Settings.Default.AccFont;
+            this.cValueTotal.Location = new System.Drawing.Point(13, 57);
+            this.cValueTotal.Name = "cValueTotal";
+            this.cValueTotal.Size = new System.Drawing.Size(144, 23);
+            this.cValueTotal.TabIndex = 9;
+            this.cValueTotal.Text = "0";
+            // 
+            // label9
+            // 
+            this.label9.Location = new System.Drawing.Point(137, 57);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(104, 23);
+            this.label9.TabIndex = 8;
+            this.label9.Text = "جمع ریالی:";
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.detailsToolStripMenuItem,
+            this.toolStripMenuItem2,
+            this.refreshToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.contextMenuStrip1.Size = new System.Drawing.Size(161, 62);
+            this.contextMenuStrip1.Text = "-";
+            // 
+            // detailsToolStripMenuItem
+            // 
+            this.detailsToolStripMenuItem.Image = global::SyreVan.UI.Img16.info;
+            this.detailsToolStripMenuItem.Name = "detailsToolStripMenuItem";
+            this.detailsToolStripMenuItem.Size = new System.Drawing.Size(160, 26);
+            this.detailsToolStripMenuItem.Text = "نمایش";
+            // 
+            // toolStripMenuItem2
+            // 
+            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
+            this.toolStripMenuItem2.Size = new System.Drawing.Size(157, 6);
+            // 
+            // refreshToolStripMenuItem
+            // 
+            this.refreshToolStripMenuItem.Image = global::SyreVan.UI.Img16.refresh;
+            this.refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
+            this.refreshToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
+            this.refreshToolStripMenuItem.Size = new System.Drawing.Size(160, 26);
+            this.refreshToolStripMenuItem.Text = "بازخوانی";
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gridControl1.Location = new System.Drawing.Point(275, 0);
+            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.Size = new System.Drawing.Size(511, 465);
+            this.gridControl1.TabIndex = 15;
+            this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            this.gridControl1.DataSourceChanged += new System.EventHandler(this.dataGridView1_DataSourceChanged);
+            // 
+            // gridView1
+            // 
+            this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridView1_RowCellStyle);
+            this.gridView1.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gridView1_RowStyle);
+            this.gridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridView1_CustomColumnDisplayText);
+            // 
+            // FrmRepOfficialFactorPro
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 18F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.ClientSize = new System.Drawing.Size(785, 465);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.systemTaskPane);
+            this.Font = global::SyreVan.Properties.Settings.Default.AccFont;
+            this.MinimumSize = new System.Drawing.Size(656, 329);
+            this.Name = "FrmRepOfficialFactorPro";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "گزارش فاکتورهای رسمی";
+            this.Controls.SetChildIndex(this.systemTaskPane, 0);
+            this.Controls.SetChildIndex(this.translator, 0);
+            this.Controls.SetChildIndex(this.gridControl1, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemTaskPane)).EndInit();
+            this.systemTaskPane.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.expando10)).EndInit();
+            this.expando10.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.expando2)).EndInit();
+            this.expando2.ResumeLayout(false);
+            this.expando2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.expando1)).EndInit();
+            this.expando1.ResumeLayout(false);
+            this.contextMenuStrip1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+    }
+}

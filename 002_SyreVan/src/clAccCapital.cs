@@ -1,0 +1,116 @@
+using System.Data.SqlClient;
+using NSCommon;
+using NSCommon.Exceptions;
+using NSCommon.Reporting;
+using NSCommon.UI.Windows;
+using System.Windows.Forms;
+using NSCommon.UI.ContextMenu;
+
+
+#region SyreVan
+namespace SyreVan
+{
+    #region clAccCapital
+    /// <summary>
+    /// Accounts Class
+    /// </summary>
+    [NSSerializedField]
+    [FormsAttr(OptionsId = 0, SelectForm = typeof(fAccountGroup), PropForm = typeof(fAccountGroupProp))]
+    public class clAccCapital : clAccount
+    {
+        /// <summary>
+        /// Binds this type to the dbAccount table, keyed on id, before any instance is used.
+        /// </summary>
+        static clAccCapital()
+        {
+            NSCDBClass2.Initialize(typeof(clAccCapital), AccountantSettings.ConnectionString, "dbAccount", "id");
+        }
+
+        /// <summary>
+        /// Create a new Accounts
+        /// </summary>
+        public clAccCapital() { }
+        /// <summary>
+        /// Create new Accounts with known values
+        /// </summary>
+        /// <param name="id">ID</param>
+        /// <param name="parentId">Parent ID</param>
+        public clAccCapital(int id, int parentId)
+        {
+            // A nonzero id loads an existing capital account. Zero builds a new one from the
+            // defaults.
+            if (id != 0)
+                Load(id);
+            else
+            {
+                MakeEmpty();
+                ParentId = parentId;
+                // A parentId of zero means none was given, so DefaultParentId is used instead.
+                if (parentId == 0)
+                    ParentId = DefaultParentId;
+                // Number is set after ParentId, because NextAvailNumber may depend on the parent.
+                Number = NextAvailNumber;
+            }
+        }
+
+        public override string SelectQuery(string[] fields,string order)
+        {
+            // Placeholder {2} is never used. Fields and order are inserted into the SQL as raw
+            // text.
+            return string.Format("select {0} from dbaccount where AccAccountType = {1} order by {3}" ,string.Join(",",fields), (int)AccAccountTypes.Capital, 0,order);
+        }
+
+        /// <summary>
+        /// Makes group info parameter to empty values
+        /// </summary>
+        public override void MakeEmpty()
+
+        {
+            // The base defaults are applied first, and the capital-specific values then override
+            // them.
+            base.MakeEmpty();
+            dataType = DataTypes.Group;
+            accAccountType = AccAccountTypes.Capital;
+            AccBalanceSheetType = AccountBalanceSheetType.Equity;
+            BalanceType = BalanceTypes.PositiveOnly;
+            BalanceEnforcement = BalanceEnforcementTypes.Ignore;
+        }
+
+        public bool IsDefault
+        {
+            get
+            {
+                return isDefault;
+            }
+            set
+            {
+                isDefault = value;
+            }
+        }
+
+        /// <summary>
+        /// پیدا کردن نام فارسی حساب
+        /// </summary>
+        public override string AccTypeName
+        {
+            get { return "سرمایه ها"; }
+        }
+        public override bool Load(int id)
+        {
+            // Both Load overloads filter on AccAccountType, so a row of another account type is
+            // not loaded.
+            return Load(" where AccAccountType = @AccType and id = @ID ", new SqlParameter[] { new SqlParameter("ID", id), new SqlParameter("AccType", AccAccountType) }, false);
+        }
+
+        public override bool Load(string Name)
+        {
+            return Load(" where AccAccountType = @AccType and name = @Name ", new SqlParameter[] { new SqlParameter("Name", Name), new SqlParameter("AccType", AccAccountType) }, false);
+        }
+
+        public void SetDefaults()
+        {
+        }
+    }
+    #endregion
+}
+#endregion
