@@ -1,10 +1,6 @@
 using System.Data.SqlClient;
 using NSCommon;
-using NSCommon.Exceptions;
-using NSCommon.Reporting;
-using NSCommon.UI.Windows;
 using System.Windows.Forms;
-using NSCommon.UI.ContextMenu;
 
 
 #region SyreVan

@@ -1,12 +1,8 @@
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using NSCommon;
-using NSCommon.Exceptions;
-using NSCommon.Reporting;
-using NSCommon.UI.Windows;
 using System.Linq;
 using System.Windows.Forms;
-using NSCommon.UI.ContextMenu;
 
 
 

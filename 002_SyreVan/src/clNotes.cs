@@ -1,6 +1,5 @@
 using NSCommon;
 using System.Data.SqlClient;
-using NSCommon.Date;
 using System.Windows.Forms;
 
 namespace SyreVan

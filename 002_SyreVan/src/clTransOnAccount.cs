@@ -1,5 +1,4 @@
 using System;
-using NSCommon.Date;
 using System.Data.SqlClient;
 using System.Data;
 using System.Windows.Forms;

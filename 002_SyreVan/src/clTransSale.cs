@@ -19,7 +19,6 @@ using SyreVan.classes.Formulas;
 using SyreVan.Properties;
 using SyreVan.RptFunctions;
 using CyneVex;
-using NSCommon.Editors;
 namespace SyreVan
 {
     [FormsAttr(PropForm = typeof(fTransSaleProp), OptionsId = 0)]

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SyreVan.Controls;
 using CyneVex;
-using NSCommon.Translator;
 
 namespace SyreVan
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using NSCommon;
 using DevExpress.XtraReports.UI;
 using CyneVex;
-using NSCommon.Dialogs;
 
 namespace SyreVan
 {

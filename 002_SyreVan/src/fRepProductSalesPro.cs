@@ -13,7 +13,6 @@ using SyreVan.Enums;
 using SyreVan.PublicFunctions;
 using SyreVan.Repositories;
 using CyneVex;
-using NSCommon.Model;
 
 namespace SyreVan
 {

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using SyreVan.Enums;
 using NSCommon;
 using SyreVan.PublicInterfaces;
-using NSCommon.Command;
-using NSCommon.NSInterfaces;
 using System.Drawing;
 using SyreVan.Helpers;
 using DevExpress.XtraGrid.Views.Grid;

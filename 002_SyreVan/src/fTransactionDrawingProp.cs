@@ -1,7 +1,6 @@
 namespace SyreVan
 {
     using CyneVex;
-    using NSCommon.Exceptions;
     using System;
     using System.ComponentModel;
     using System.Drawing;
