@@ -9,7 +9,6 @@ using CrystalDecisions.Windows.Forms;
 using DevExpress.XtraGrid; 
 using DevExpress.XtraGrid.Columns; 
 using DevExpress.XtraGrid.Views.Layout; 
-using DevExpress.XtraGrid.Views.Layout.ViewInfo; 
 using SyreVan.Printers;
 using NSCommon;
 using SyreVan.controls;

@@ -7,7 +7,6 @@ using SyreVan.Repositories;
 using System.Text;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using SyreVan.Controls;
 namespace SyreVan
 {

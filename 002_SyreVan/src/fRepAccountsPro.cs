@@ -11,9 +11,6 @@ using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Drawing;
-using DevExpress.Utils.Serializing.Helpers;
-using DevExpress.LookAndFeel;
-using DevExpress.XtraExport;
 using System.ComponentModel;
 
 namespace SyreVan

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Menu;
 using System.Data.SqlClient;
 using XPExplorerBar;
 using System.Drawing.Imaging;

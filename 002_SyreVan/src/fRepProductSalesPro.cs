@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Columns;
 using SyreVan.Controls;
 using SyreVan.Enums;

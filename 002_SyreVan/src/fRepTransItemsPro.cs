@@ -1,10 +1,8 @@
 using DevExpress.Utils;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using SyreVan.PublicFunctions;
 using SyreVan.Repositories;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Dialogs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.Filtering.Templates;
 using SyreVan.Properties;
 using SyreVan.PublicFunctions;
 using Stimulsoft.Report;

@@ -12,7 +12,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using SyreVan.Repositories;
 namespace SyreVan.UI
 {
