@@ -4,8 +4,6 @@ using System.Drawing;
 using System.IO;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using NSCommon.Common;
-using Microsoft.Reporting.WinForms;
 using Font = System.Drawing.Font;
 
 namespace CyneVex

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.IO;
-using CyneVex.App_Code;
 namespace CyneVex
 {
     /// <summary>
