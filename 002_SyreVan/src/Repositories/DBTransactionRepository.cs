@@ -6,7 +6,6 @@ using System.Linq;
 using SyreVan.Model;
 using NSCommon;
 
-using chequeItems = System.Collections.Generic.List<SyreVan.Model.DBChequeItem>;
 using transactionItems = System.Collections.Generic.List<SyreVan.Model.dbTransactionItem>;
 using SyreVan.PublicFunctions;
 using clAppSettings;
