@@ -1257,7 +1257,7 @@ SET IDENTITY_INSERT [dbo].[DBPerson] ON
 INSERT INTO [dbo].[DBPerson] ([id], [firstName], [lastName], [company]) VALUES
 	(1, N'مدیر', N'سیستم', N''), (2, N'', N'', N'شرکت من')
 SET IDENTITY_INSERT [dbo].[DBPerson] OFF
-INSERT INTO [dbo].[DBUsers] ([PersonId], [Username], [Password], [perm], [Active]) VALUES (1, N'admin', N'admin', '', 1)
+INSERT INTO [dbo].[DBUsers] ([PersonId], [Username], [Password], [perm], [Active]) VALUES (1, N'admin', N'admin', '*', 1)
 
 INSERT INTO [dbo].[dbCompany] ([companyName], [PersonId], [yearName], [yearComment]) VALUES (N'شرکت من', 2, N'1405', N'سال مالی 1405')
 

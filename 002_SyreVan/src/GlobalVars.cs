@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using CyneVex;
 using System.Drawing;
-using SyreVan.Features;
 
 namespace SyreVan
 {
@@ -44,7 +43,7 @@ namespace SyreVan
 				{
 					// Whole-number amounts unless multi-currency is switched on, licensed and the
 					// default currency is not rial; negatives show in parentheses.
-					if (clCurrency.DefaultCurrency.IsRial || !clAppSettings.AppSettings.MultiCurrency || !clFeatureManagerFactory.Instance.HasFeature(Features.Features.MultiCurrency, false))
+					if (clCurrency.DefaultCurrency.IsRial || !clAppSettings.AppSettings.MultiCurrency || !clFeatureManagerFactory.Instance.HasFeature(Features.MultiCurrency, false))
 						moneyFormat = "#,##0;(#,##0);0.0";
 					else
 						moneyFormat = "#,##0.##;(#,##0.##);0.0";
@@ -64,7 +63,7 @@ namespace SyreVan
 			get
 			{
 				// Same choice as MoneyFormat but with a leading minus sign and no caching.
-				if (clCurrency.DefaultCurrency.IsRial || !clAppSettings.AppSettings.MultiCurrency || !clFeatureManagerFactory.Instance.HasFeature(Features.Features.MultiCurrency, false))
+				if (clCurrency.DefaultCurrency.IsRial || !clAppSettings.AppSettings.MultiCurrency || !clFeatureManagerFactory.Instance.HasFeature(Features.MultiCurrency, false))
 					return "#,##0;-#,##0;0.0";
 				else
 					return "#,##0.##;-#,##0.##;0.0";

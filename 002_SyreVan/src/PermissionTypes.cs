@@ -1019,6 +1019,34 @@ namespace SyreVan
         ActDiscountSellPrice = 42003,
 
         /// <summary>
+        /// تعیین فی در ردیف فاکتور خرید / برگشت از خرید
+        /// </summary>
+        [PermAttr(new[] { UserRoles.Cashier, UserRoles.Accountant }, DepartmentRelated = true, Group = PermGroup.BuySell)]
+        [EnumName("تعیین فی سطرهای فاکتور خرید")]
+        ActChooseBuyUnitPrice = 42004,
+
+        /// <summary>
+        /// تعیین فی در ردیف فاکتور فروش / برگشت از فروش
+        /// </summary>
+        [PermAttr(new[] { UserRoles.Cashier, UserRoles.Accountant }, DepartmentRelated = true, Group = PermGroup.BuySell)]
+        [EnumName("تعیین فی سطرهای فاکتور فروش")]
+        ActChooseSellUnitPrice = 42005,
+
+        /// <summary>
+        /// تخفیف در ردیف فاکتور خرید
+        /// </summary>
+        [PermAttr(new[] { UserRoles.Cashier, UserRoles.Accountant }, DepartmentRelated = true, Group = PermGroup.BuySell)]
+        [EnumName("تخفیف سطرهای فاکتور خرید")]
+        ActChooseBuyDiscount = 42006,
+
+        /// <summary>
+        /// تخفیف در ردیف فاکتور فروش
+        /// </summary>
+        [PermAttr(new[] { UserRoles.Cashier, UserRoles.Accountant }, DepartmentRelated = true, Group = PermGroup.BuySell)]
+        [EnumName("تخفیف سطرهای فاکتور فروش")]
+        ActChooseSellDiscount = 42007,
+
+        /// <summary>
         /// انتخاب سطح قیمت در فاکتور فروش
         /// </summary>
         [PermAttr(new[] { UserRoles.Cashier, UserRoles.Accountant }, DepartmentRelated = true, Group = PermGroup.BuySell)]

@@ -3,20 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared; 
-using CrystalDecisions.Windows.Forms; 
-using DevExpress.XtraGrid; 
-using DevExpress.XtraGrid.Columns; 
-using DevExpress.XtraGrid.Views.Layout; 
-using SyreVan.Printers;
 using NSCommon;
-using SyreVan.controls;
 using SyreVan.PublicFunctions;
 using PosInterface;
 using SyreVan.classes.Formulas;
 using SyreVan.Properties;
-using SyreVan.RptFunctions;
 using CyneVex;
 namespace SyreVan
 {

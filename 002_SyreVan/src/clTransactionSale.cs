@@ -1,4 +1,3 @@
-using Newtonsoft.Json;
 using SyreVan.Enums;
 using SyreVan.Model;
 using CyneVex;

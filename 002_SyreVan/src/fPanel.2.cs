@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.ServiceProcess;
 using System.Windows.Forms;
-using SyreVan.BaseForms;
 using SyreVan.Properties;
 using DevExpress.XtraGrid.Views.Grid;
 using NSCommon;

@@ -4,7 +4,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 
-using NSDO;
 
 namespace SyreVan
 {

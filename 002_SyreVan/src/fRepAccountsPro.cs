@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using SyreVan.Entities;
 using SyreVan.PublicFunctions;
 using SyreVan.Repositories;
 using System.Linq;

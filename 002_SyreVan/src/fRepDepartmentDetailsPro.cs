@@ -5,7 +5,6 @@ using SyreVan.Enums;
 using CyneVex;
 using System.Data;
 using System.Data.SqlClient;
-using SyreVan.Exceptions;
 using SyreVan.Repositories;
 using System.Text;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SyreVan.Reports;
 using System.Data.SqlClient;
 using NSCommon;
 

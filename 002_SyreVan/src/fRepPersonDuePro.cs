@@ -6,9 +6,6 @@ using System.Data;
 
 using CyneVex;
 using SyreVan.Repositories;
-using SyreVan.UserControls;
-using SyreVan.SystemClasses;
-using SyreVan.BusinessClasses;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;

@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Text;
 using NSCommon;
-using NSReport;
 using XPExplorerBar;
 using CyneVex;
 using System.Transactions;
 using SyreVan.Repositories;
-using SyreVan.DAL;
 using SyreVan.Controls;
 
 namespace SyreVan

@@ -7,12 +7,9 @@ using System.Data;
 using System.Windows.Forms;
 using SyreVan.Enums;
 using NSCommon;
-using SyreVan.PublicInterfaces;
 using System.Drawing;
-using SyreVan.Helpers;
 using DevExpress.XtraGrid.Views.Grid;
 using SyreVan.PublicFunctions;
-using SyreVan.SubForms;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Text;
@@ -204,7 +201,7 @@ where 1=1 ",cProductOrGroup.SelectedIndex == 1 && cProduct.SelectedValue > 0 ? "
             InitializeComponent();
             cProductOrGroup.SelectedIndex = 0;
             helper = new NSReportFormHelperPro(this, ReportId, this, gridControl1,
-                reportTitle: null, cRefresh, cSearch, cClose, cApplyFilter, cProductPropertiesRep_Click,isSingleton);
+                null, cRefresh, cSearch, cClose, cApplyFilter, cProductPropertiesRep_Click,isSingleton);
             // The row count is taken after refresh, so it reflects the loaded rows.
             helper.OnRefresh = OnRefresh;
             cSalesTypes.Items.Clear();

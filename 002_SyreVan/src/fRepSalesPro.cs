@@ -9,7 +9,6 @@ using XPExplorerBar;
 using CyneVex;
 using SyreVan.Repositories;
 using NSCommon;
-using SyreVan.SessionStates;
 using SyreVan.Controls;
 using static SyreVan.Repositories.ReportLayoutRepository;
 using SyreVan.Enums;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using SyreVan.Views;
 using SyreVan.Controls;
-using SyreVan.ccPanels;
 using System.Data.SqlClient;
 
 namespace SyreVan

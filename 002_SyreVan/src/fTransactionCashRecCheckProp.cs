@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using XPExplorerBar;
 using SyreVan.PublicFunctions;
-using SyreVan.PublicFunctions.MyLogin;
 
 namespace SyreVan
 {

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using XPExplorerBar;
 using CyneVex;
-using tourism.Common.FunctionLibrary;
-using SyreVan.FastReportHelper;
 using SyreVan.Repositories;
 using SyreVan.PublicFunctions;
 using SyreVan.Model;

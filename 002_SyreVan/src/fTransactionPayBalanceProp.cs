@@ -7,7 +7,6 @@ using System.Text;
 
 using NSCommon;
 using SyreVan.Repositories;
-using SyreVan.Services;
 using System.Linq;
 using SyreVan.Model;
 using SyreVan.PublicFunctions;

@@ -6,11 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using SyreVan.PublicFunctions;
 using SyreVan.PublicFunctions.MyEnum;
-using SyreVan.PublicFunctions.MyClass;
 using CyneVex;
 using SyreVan.Model;
-using SyreVan.Service;
-using SyreVan.DataProvider;
 
 
 namespace SyreVan

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using CyneVex;
-using SyreVan.GlobalVariables;
 using SyreVan.Model;
 
 namespace SyreVan

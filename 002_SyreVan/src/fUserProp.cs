@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing;
 
-using NSGlobalDal.Properties;
 
 using CyneVex;
 

@@ -28,6 +28,12 @@ namespace NSCommon
         static string tmpConnectionString;
 
         DataTable cursor;
+
+        /// <summary>A new record starts empty, as MakeEmpty leaves it (the records read their strings right after new).</summary>
+        public NSCDBClass2()
+        {
+            MakeEmpty();
+        }
         int cursorPos;
 
         /// <summary>

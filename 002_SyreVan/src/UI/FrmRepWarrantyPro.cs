@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using SyreVan.Controls;
 using SyreVan.PublicFunctions;
 using System.Text;
-using SyreVan.Models;
 using System.Data.SqlClient;
 using SyreVan.Repositories;
 using CyneVex;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using CyneVex;
-using SyreVan.Invoices;
 using SyreVan.Repositories;
 using SyreVan.Model;
 

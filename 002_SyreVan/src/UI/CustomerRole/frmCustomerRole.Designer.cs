@@ -1,5 +1,3 @@
-using SyreVan.CommonClasses;
-using SyreVan.Library;
 
 using NSCommon;
 

@@ -4,8 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using SyreVan.CommonClasses;
-using SyreVan.Library;
 
 using NSCommon;
 using System.Data.SqlClient;

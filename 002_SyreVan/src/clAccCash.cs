@@ -1,0 +1,47 @@
+using System.Data.SqlClient;
+using NSCommon;
+
+namespace SyreVan
+{
+    /// <summary>
+    /// صندوق (حساب نقدی)
+    /// </summary>
+    public class clAccCash : clAccount
+    {
+        static clAccCash()
+        {
+            NSCDBClass2.Initialize(typeof(clAccCash), AccountantSettings.ConnectionString, "dbAccount", "id");
+        }
+
+        public clAccCash() { }
+
+        public clAccCash(int id)
+        {
+            Load(id);
+        }
+
+        public override void MakeEmpty()
+        {
+            base.MakeEmpty();
+            dataType = DataTypes.Cash;
+            accAccountType = AccAccountTypes.Cash;
+            AccBalanceSheetType = AccountBalanceSheetType.Asset;
+            BalanceType = BalanceTypes.PositiveOnly;
+        }
+
+        public override string AccTypeName
+        {
+            get { return "صندوق"; }
+        }
+
+        public override bool Load(int id)
+        {
+            return Load(" where AccAccountType = @AccType and id = @ID ", new SqlParameter[] { new SqlParameter("ID", id), new SqlParameter("AccType", AccAccountType) }, false);
+        }
+
+        public override bool Load(string Name)
+        {
+            return Load(" where AccAccountType = @AccType and name = @Name ", new SqlParameter[] { new SqlParameter("Name", Name), new SqlParameter("AccType", AccAccountType) }, false);
+        }
+    }
+}
