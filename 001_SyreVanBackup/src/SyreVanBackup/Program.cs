@@ -29,6 +29,9 @@ namespace SyreVanBackup
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // Windows only (DESIGN.md section 6): under Mono the account can't be mapped and this throws.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
             string username = Environment.UserDomainName + "\\" + Environment.UserName;
             FileSystemAccessRule rule = new FileSystemAccessRule(username, FileSystemRights.FullControl, AccessControlType.Allow);
             DirectorySecurity sec = new DirectorySecurity();
@@ -41,6 +44,7 @@ namespace SyreVanBackup
             DirectorySecurity sec2 = new DirectorySecurity();
             sec2.SetAccessRule(rule);
             Directory.SetAccessControl(Path.GetDirectoryName(Application.ExecutablePath), sec2);
+            }
      
             // проверяем параметры запуска программы
             bool hiden = false;

@@ -127,6 +127,9 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
                #endregion Move database files
 
                 #region Update File Permisions
+                // Windows only (as Program.Main, DESIGN.md section 6): elsewhere SetAccessControl is not supported.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                {
                 
                 SecurityIdentifier everyone = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
                 NTAccount ntaccount = everyone.Translate(typeof(NTAccount)) as NTAccount;
@@ -158,6 +161,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
 
                #endregion Full Control   
 
+                }
                 #endregion Update File Permisions 
 
                 #region Attach DB                                              
