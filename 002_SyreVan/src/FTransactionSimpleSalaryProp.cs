@@ -95,7 +95,7 @@ namespace SyreVan
                 return;
             }
             // A positive kz means an existing voucher was edited.
-            ActionType = kz > 0 ? ActionType.ChangeProperties : ActionType.NewRecord;
+            ActionType = kz > 0 ? ActionType.Edit : ActionType.Add;
             this.result = t.id;
             SyreVan.Model.DBLog log = new SyreVan.Model.DBLog();
             log.ActionTypeId = (byte)ActionType;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CyneVex;
-using DataGridViewProperties;
 using XPExplorerBar;
 using System.Data.SqlClient;
 using System.ComponentModel;
@@ -14,7 +13,6 @@ using CrystalDecisions.Shared;
 using System.Data;
 using NSCommon;
 using System.CodeDom;
-using Accountant.Classes;
 
 namespace SyreVan
 {
@@ -44,8 +42,8 @@ namespace SyreVan
         #endregion
         public NSReportFormHelper(INSReportForm form, DataGridView gridView,
                 TaskItem cDetails, TaskItem cRefresh, TaskItem cSearch, TaskItem cClose,
-                Button cApplyFilters, ContextMenuStrip contextMenu, EventHandler defaultAction,
-                bool isSingleton)
+                Button cApplyFilters, ContextMenuStrip contextMenu, EventHandler defaultAction = null,
+                bool isSingleton = false)
         {
             
             this.form = form;

@@ -14,7 +14,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
 using XPExplorerBar;
-using static SyreVan.AccountingCommon;
 
 namespace SyreVan
 {
@@ -50,7 +49,7 @@ namespace SyreVan
         public NSReportFormHelperPro(Form windowForm, int reportId, INSReportFormPro form,
                                         GridControl gridControl,
                                         TaskItem cDetails, TaskItem cRefresh,
-                                        TaskItem cSearch, TaskItem cClose, Button cApplyFilters, EventHandler defaultAction, bool isSingleton)
+                                        TaskItem cSearch, TaskItem cClose, Button cApplyFilters, EventHandler defaultAction = null, bool isSingleton = false)
         {
             this.windowForm = windowForm;
             this.reportId = reportId;

@@ -7,7 +7,6 @@ using System.Security.AccessControl;
 using System.Windows.Forms;
 using SyreVan.Model;
 using SyreVan.Repositories;
-using SyreVan.Repositories.WebSiteRepositories;
 using SyreVan.SyncWebSite.API;
 using SyreVan.SyncWebSite.Models;
 using IO=System.IO;

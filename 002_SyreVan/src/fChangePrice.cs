@@ -140,7 +140,7 @@ namespace SyreVan
             this.systemTaskPane = new XPExplorerBar.TaskPane();
             this.cAddDeduct = new System.Windows.Forms.ComboBox();
             this.cBuyOrSell = new System.Windows.Forms.ComboBox();
-            this.cAmount = new NSCommon.ccNumber();
+            this.cAmount = new SyreVan.ccNumber();
             this.cPercen = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
             this.cRound = new System.Windows.Forms.ComboBox();
@@ -255,7 +255,7 @@ namespace SyreVan
             this.cAmount.Currency = "ریال";
             this.cAmount.Location = new System.Drawing.Point(185, 80);
             this.cAmount.MaxLength = 32767;
-            this.cAmount.Mode = NSCommon.ccNumberMode.Number;
+            this.cAmount.Mode = SyreVan.ccNumberMode.Number;
             this.cAmount.Name = "cAmount";
             this.cAmount.PasswordChar = '\0';
             this.cAmount.ReadOnly = false;

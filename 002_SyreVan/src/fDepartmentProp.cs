@@ -99,7 +99,7 @@ namespace SyreVan
             string str;
             if (!this.nsErrorProvider.IsValid(out str))
             {
-                NSMessageBox.Show((object)str, "خطا");
+                NSMessageBox.Show(str, "خطا");
             }
             else
             {

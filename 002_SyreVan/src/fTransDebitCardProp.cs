@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using CyneVex;
 using PosInterface;
-using POS_PC_v3.Transaction;
+using static POS_PC_v3.Transaction;
 using SSP1126.PcPos.Infrastructure;
 using Connection = POS_PC_v3.Transaction.Connection;
 

@@ -144,7 +144,7 @@ namespace SyreVan
 			{
 				// kz is still the ID the dialog was opened with, so a positive value means an
 				// existing record was edited.
-				ActionType = kz > 0 ? ActionType.Edit : ActionType.NewItem;
+				ActionType = kz > 0 ? ActionType.Edit : ActionType.Add;
 				result = trans.id;
 
 				DBLog log = new DBLog();

@@ -99,7 +99,7 @@ namespace SyreVan
             {
                 // A positive kz means an existing record was edited. Otherwise the record was
                 // added.
-                this.ActionType = kz > 0 ? ActionType.Modify : ActionType.AddNew;
+                this.ActionType = kz > 0 ? ActionType.Edit : ActionType.Add;
                 this.result = tran.id;
                 DBLog log = new DBLog()
                 {

@@ -223,7 +223,7 @@ namespace SyreVan
             if (transaction.Save())
             {
                 // An existing voucher (kz > 0) is logged as an edit, a new one as an add.
-                this.ActionType = kz > 0 ? SyreVan.PublicFunctions.MyEnum.ActionType.Persistence : SyreVan.PublicFunctions.MyEnum.ActionType.Add;
+                this.ActionType = kz > 0 ? SyreVan.PublicFunctions.MyEnum.ActionType.Edit : SyreVan.PublicFunctions.MyEnum.ActionType.Add;
                 this.result = transaction.id;
                 DBLog dBLog = new DBLog();
                 dBLog.ActionTypeId = (byte)this.ActionType;

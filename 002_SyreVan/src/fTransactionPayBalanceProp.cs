@@ -149,7 +149,7 @@ namespace SyreVan
             }
             if (trans.Save(cItems.FilePath, 0))
             {
-                ActionType = kz > 0 ? MyEnum.ActionType.Edited : MyEnum.ActionType.Added;
+                ActionType = kz > 0 ? MyEnum.ActionType.Edit : MyEnum.ActionType.Add;
                 result = trans.id;
 
                 SaveLog(new Model.DBLog

@@ -152,7 +152,7 @@ namespace SyreVan
             }
             // A positive kz means an existing record is being edited; zero or less means a new one
             // is being issued.
-            ActionType = kz > 0 ? PublicFunctions.MyEnum.ActionType.ویرایش : PublicFunctions.MyEnum.ActionType.صدور;
+            ActionType = kz > 0 ? PublicFunctions.MyEnum.ActionType.Edit : PublicFunctions.MyEnum.ActionType.Add;
             result = Trans.id;
             SaveLog(new SyreVan.Model.DBLog
             {

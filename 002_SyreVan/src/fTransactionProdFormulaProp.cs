@@ -126,7 +126,7 @@ namespace SyreVan
 
             if (Trans.Save())
             {
-                ActionType = (kz > 0 ? ActionType.Edit : ActionType.Insert);
+                ActionType = (kz > 0 ? ActionType.Edit : ActionType.Add);
                 result = Trans.id;
                 SyreVan.Model.DBLog log = new SyreVan.Model.DBLog();
                 log.ActionTypeId = (byte)ActionType;

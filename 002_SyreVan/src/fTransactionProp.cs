@@ -98,14 +98,14 @@ namespace SyreVan
 				}
 				else if (trans.Save(cItems.FilePath, 0))
 				{
-					ActionType = (kz > 0 ? PublicFunctions.MyEnum.ActionType.Update : PublicFunctions.MyEnum.ActionType.Insert);
+					ActionType = (kz > 0 ? PublicFunctions.MyEnum.ActionType.Edit : PublicFunctions.MyEnum.ActionType.Add);
 					result = trans.id;
 					SaveLog(new SyreVan.Model.DBLog()
 					{
 						ActionTypeId = (byte)ActionType,
 						Comment = this.ActionType.ToString() + " " + this.Text + " به شماره " + trans.Number.ToString(),
 						RecordId = trans.id,
-						TableId = (byte)PublicEnums.TableId.DBTransaction
+						TableId = (byte)PublicFunctions.MyEnum.TableId.Transaction
 					});
 					this.DialogResult = DialogResult.OK;
 				}

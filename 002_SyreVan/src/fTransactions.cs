@@ -174,10 +174,10 @@ namespace SyreVan
                 {
                     SyreVan.Model.DBLog log = new Model.DBLog()
                     {
-                        ActionTypeId = (int)SyreVan.Model.DBLogActionType.delete,
+                        ActionTypeId = (int)SyreVan.PublicFunctions.MyEnum.ActionType.Delete,
                         Comment = "حذف " + Text + (personId > 0 ? (amount > decimal.Zero ? " از " : " به ") + personName : "") + " شماره " + transNo,
                         RecordId = id,
-                        TableId = (int)SyreVan.Model.DBLogTable.Transaction,
+                        TableId = (int)SyreVan.PublicFunctions.MyEnum.TableId.Transaction,
                     };
                     SaveLog(log);
                 }

@@ -8,7 +8,7 @@ using NSCommon;
 
 using transactionItems = System.Collections.Generic.List<SyreVan.Model.dbTransactionItem>;
 using SyreVan.PublicFunctions;
-using clAppSettings;
+using static SyreVan.clAppSettings;
 
 namespace SyreVan.Repositories
 {

@@ -56,7 +56,7 @@ namespace SyreVan.UI
             this.cmbType = new System.Windows.Forms.ComboBox();
             this.label6 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.cPerson = new SyreVan.Controls.ccACCSelect();
+            this.cPerson = new SyreVan.ccACCSelect();
             this.expando1 = new XPExplorerBar.Expando();
             this.cRowCount = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
@@ -533,7 +533,7 @@ namespace SyreVan.UI
         private System.Windows.Forms.ComboBox cmbType;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label4;
-        private Controls.ccACCSelect cPerson;
+        private SyreVan.ccACCSelect cPerson;
         private XPExplorerBar.Expando expando1;
         private System.Windows.Forms.Label cRowCount;
         private System.Windows.Forms.Label label5;

@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+
+namespace SyreVan
+{
+    /// <summary>
+    /// The goods lines of a sale or purchase (or of a production formula's used / produced
+    /// batches): a ccPayRec whose grid is reachable for column settings.
+    /// </summary>
+    public class ccBuySell : ccPayRec
+    {
+        public ccBuySell()
+        {
+            Batch = 0;
+            grid.ColumnWidthChanged += delegate { ColumnSettingsChanged = true; };
+            grid.ColumnDisplayIndexChanged += delegate { ColumnSettingsChanged = true; };
+        }
+
+        public DataGridView cPRGridView
+        {
+            get { return grid; }
+        }
+
+        /// <summary>Set when the user resized or moved a column (the form then saves the layout).</summary>
+        public bool ColumnSettingsChanged { get; set; }
+
+        public decimal Total
+        {
+            get { return TotalVisible; }
+        }
+
+        /// <summary>Fills the grid's width with its visible columns after a saved layout is applied.</summary>
+        public void AdjustGridviewColumns()
+        {
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+        }
+    }
+}
