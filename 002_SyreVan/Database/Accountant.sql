@@ -303,6 +303,10 @@ CREATE TABLE [dbo].[DBProduct] (
 	[StroeId] int NOT NULL DEFAULT (0),
 	[MovadianUnitCode] nvarchar(20) NULL,
 	[ImageLink] nvarchar(200) NULL,
+	[BuySerialNo] bit NOT NULL DEFAULT (0),
+	[BuyExpirationDate] bit NOT NULL DEFAULT (0),
+	[SaleSerialNo] bit NOT NULL DEFAULT (0),
+	[SaleExpirationDate] bit NOT NULL DEFAULT (0),
 	CONSTRAINT [PK_DBProduct] PRIMARY KEY ([id])
 )
 CREATE TABLE [dbo].[DBProductBarcode] (

@@ -102,7 +102,7 @@ namespace SyreVan
             log.Comment = ActionType.ToString() + " " + (cPayOrRec.SelectedIndex == 0 ? cPayOrRec.Text + " به " : cPayOrRec.Text + " از ") +
                         this.cPerson.Text + " به شماره " + t.Number;
             log.RecordId = t.id;
-            log.TableId = (byte)DBTableName.SimpleSalary;
+            log.TableId = (byte)PublicFunctions.MyEnum.TableId.Transaction;
             this.SaveLog(log);
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             // Only the print button prints; the Ctrl+Enter path passes null as sender, so it never
@@ -146,7 +146,7 @@ namespace SyreVan
             // vouchers keep their amounts.
             if (this.kz > 1) return;
             this.Transaction.PersonId = cPerson.SelectedValue;
-            decimal salary = ((cPerson.SelectedObject as clPerson)?.Salary ?? 0);
+            decimal salary = 0; // DBPerson keeps no salary, so each line starts at 0.
             cAmount.Text = ((decimal)salary).ToString(GlobalVars.MoneyFormat);
             // Every item gets the negated salary; with no employee, or no salary, each amount
             // becomes 0.

@@ -124,6 +124,10 @@ namespace SyreVan
 				return "";
 			return string.Format("{0} {1}", ConvertShortDate(d), d.ToString("HH:mm"));
 		}
+		public static string ConvertShortDate(DateTime? d)
+		{
+			return d.HasValue ? ConvertShortDate(d.Value) : "";
+		}
 		public static string ConvertShortDate(DateTime d)
 		{
 			if (d == DateNotSet)

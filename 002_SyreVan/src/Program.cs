@@ -14,6 +14,7 @@ using CyneVex;
 using NSCommon;
 using System.Net;
 using SyreVan.Model.WebSite;
+using PersianPreviewLocalizer;
 
 namespace SyreVan
 {
@@ -30,7 +31,7 @@ namespace SyreVan
             // grid, editor and print preview built later shows Persian texts.
             GridLocalizer.Active = new PersianGridLocalizer();
             Localizer.Active = new PersianEditorsLocalizer();
-            PreviewLocalizer.Active = new PersianPreviewLocalizer();
+            PreviewLocalizer.Active = new PersianPreviewLocalizer.PersianPreviewLocalizer();
 
             // When run under the Visual Studio hosting process, exceptions are left to reach the
             // debugger. In any other host they are routed to the handlers below.
@@ -53,6 +54,8 @@ namespace SyreVan
 
             try
             {
+                // Windows only (shared/DESIGN.md section 6): elsewhere the account can't be mapped.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                 {
                     string id = Environment.UserDomainName + @"\" + Environment.UserName;
                     FileSystemAccessRule rule = new FileSystemAccessRule(id, FileSystemRights.FullControl, AccessControlType.Allow);
@@ -100,6 +103,9 @@ namespace SyreVan
                 // The form's constructor can decide to end the program, for example after a failed
                 // login. In that case no message loop is started.
                 if (mainForm.Closing) return;
+
+                // The connection and the user are known after the login.
+                CheckWebSiteQuantity();
 
                 Application.Run( mainForm );
 

@@ -6,6 +6,7 @@ namespace SyreVan
     /// <summary>
     /// حساب بانکی
     /// </summary>
+    [FormsAttr(SelectForm = typeof(fAccBank), PropForm = typeof(fAccBankProp), OptionsId = 0)]
     public class clAccBank : clAccount
     {
         static clAccBank()

@@ -6,6 +6,7 @@ namespace SyreVan
     /// <summary>
     /// صندوق (حساب نقدی)
     /// </summary>
+    [FormsAttr(SelectForm = typeof(fAccCash), PropForm = typeof(fAccCashProp), OptionsId = 0)]
     public class clAccCash : clAccount
     {
         static clAccCash()

@@ -6,6 +6,7 @@ namespace SyreVan
     /// <summary>
     /// دارایی ثابت
     /// </summary>
+    [FormsAttr(SelectForm = typeof(fAccFixedAsset), PropForm = typeof(fAccFixedAssetProp), OptionsId = 0)]
     public class clAccFixedAsset : clAccount
     {
         static clAccFixedAsset()

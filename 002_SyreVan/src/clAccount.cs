@@ -186,5 +186,21 @@ namespace SyreVan
         {
             return Name;
         }
+    
+        /// <summary>جمع مانده حسابها (جمع مبالغ اقلام تراکنشهای آنها)</summary>
+        public static decimal Balance(int[] ids)
+        {
+            decimal sum = 0;
+            foreach (int id in ids)
+                sum += (decimal)NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
+                    "select isnull(sum(Amount), 0) from dbTransactionItems where AccId = @id", new[] { new SqlParameter("id", id) });
+            return sum;
+        }
+
+        /// <summary>مانده حساب در پس زمینه؛ نتیجه clBalanceResult است</summary>
+        public static void BalanceAsync(int id, System.ComponentModel.RunWorkerCompletedEventHandler done)
+        {
+            clBalanceResult.Run(id, i => Balance(new[] { i }), done);
+        }
     }
 }

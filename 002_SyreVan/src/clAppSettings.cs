@@ -66,6 +66,8 @@ namespace SyreVan
         public int LabelWhatToPrint { get; set; }
         public string LabelUnit { get; set; } = "ریال";
         public int LabelWidth { get; set; } = 38;
+        /// <summary>پوشه فایلهای پیوست اسناد (نام فایل در DBTransactionFiles.FileLink).</summary>
+        public string ImagePath { get; set; } = System.AppDomain.CurrentDomain.BaseDirectory + "Images\\";
         public int LabelHeight { get; set; } = 25;
         public int LabelPageWidth { get; set; } = 210;
         public int LabelPageHeight { get; set; } = 297;

@@ -15,6 +15,7 @@ namespace SyreVan
     /// <summary>
     /// چک پرداختی (برگ دسته چک، جدول dbCheckPay)؛ جزئیات ردیفهای چک پرداختی، پاس و برگشت آن.
     /// </summary>
+    [FormsAttr(PropForm = typeof(fCheckPayProp), OptionsId = 0)]
     public class clCheckPay : NSCDBClass2, ITransDetail
     {
         static clCheckPay()
@@ -134,6 +135,37 @@ namespace SyreVan
         public override string ToString()
         {
             return ToString(false, true, true, true, true);
+        }
+    
+        /// <summary>dbCheckPay keeps no return date.</summary>
+        public DateTime? ReturnedDate { get { return null; } }
+
+        public bool CanEdit(bool preCheck, bool showMsg)
+        {
+            return GlobalVars.ActiveUser.HasPermision(PermissionTypes.TransPayCheck, null, false, showMsg, true, preCheck, id);
+        }
+
+        /// <summary>The cheque's transaction items (paid, cashed, received back), oldest first.</summary>
+        public System.Collections.Generic.List<int> AllTransItemIds
+        {
+            get
+            {
+                var list = new System.Collections.Generic.List<int>();
+                foreach (System.Data.DataRow r in NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString,
+                    "select id from dbTransactionItems where detailsId = @id and [Type] in (40, 41, 43) order by id",
+                    new[] { new SqlParameter("@id", id) }).Tables[0].Rows)
+                    list.Add(Convert.ToInt32(r["id"]));
+                return list;
+            }
+        }
+
+        /// <summary>The next unused leaf after the given one in the same cheque book, or 0.</summary>
+        public static int NextAvailableCheckId(int checkId)
+        {
+            object o = NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
+                "select top 1 id from dbCheckPay where CheckbookId = (select CheckbookId from dbCheckPay where id = @id) and Status = @s and id > @id order by id",
+                new[] { new SqlParameter("@id", checkId), new SqlParameter("@s", (int)CheckPayStatus.InBank) });
+            return o == null || o is DBNull ? 0 : Convert.ToInt32(o);
         }
     }
 }

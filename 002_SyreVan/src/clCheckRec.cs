@@ -14,6 +14,7 @@ namespace SyreVan
     /// <summary>
     /// چک دریافتی (جدول dbCheckRec)؛ جزئیات ردیفهای چک دریافتی، خرج چک و پاس شدن آن.
     /// </summary>
+    [FormsAttr(SelectForm = typeof(fChecksRec), PropForm = typeof(fCheckRecProp), OptionsId = 0)]
     public class clCheckRec : NSCDBClass2, ITransDetail
     {
         static clCheckRec()
@@ -121,6 +122,49 @@ namespace SyreVan
         public override string ToString()
         {
             return ToString(false, true, true, true, false);
+        }
+    
+        /// <summary>Raised after a cheque's state is changed outside its transactions (returned, in bank).</summary>
+        public static event Action<int> Edited;
+
+        public void FireOnEdit(int checkId)
+        {
+            if (Edited != null) Edited(checkId);
+        }
+
+        public bool CanEdit(bool preCheck, bool showMsg)
+        {
+            return GlobalVars.ActiveUser.HasPermision(PermissionTypes.TransRecCheck, null, false, showMsg, true, preCheck, id);
+        }
+
+        /// <summary>The cheque's transaction items (received, paid on, cashed, returned), oldest first.</summary>
+        public System.Collections.Generic.List<int> AllTransItemIds
+        {
+            get
+            {
+                var list = new System.Collections.Generic.List<int>();
+                foreach (System.Data.DataRow r in NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString,
+                    "select id from dbTransactionItems where detailsId = @id and [Type] in (11, 50, 51, 52) order by id",
+                    new[] { new SqlParameter("@id", id) }).Tables[0].Rows)
+                    list.Add(Convert.ToInt32(r["id"]));
+                return list;
+            }
+        }
+
+        /// <summary>The bank the cheque was deposited in.</summary>
+        public clAccBank InBankBank { get { return Bank; } }
+
+        /// <summary>Bank names already used on received cheques, for auto-completion.</summary>
+        public static System.Collections.Generic.List<string> Banks
+        {
+            get
+            {
+                var list = new System.Collections.Generic.List<string>();
+                foreach (System.Data.DataRow r in NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString,
+                    "select distinct BankName from dbCheckRec where BankName is not null").Tables[0].Rows)
+                    list.Add((string)r["BankName"]);
+                return list;
+            }
         }
     }
 }

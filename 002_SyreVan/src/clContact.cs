@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace SyreVan
 {
-    [FormsAttr(SelectForm = typeof(fPhoneBook))]
+    [FormsAttr(SelectForm = typeof(fPhoneBook), PropForm = typeof(fContactProp))]
     public class clContact : NSCDBClass2
     {
         #region Static

@@ -9,6 +9,7 @@ namespace SyreVan
     /// <summary>
     /// اشخاص (جدول DBPerson)؛ تلفنها و نشانیها در dbContacts نگهداری می شوند.
     /// </summary>
+    [FormsAttr(SelectForm = typeof(fPersons), PropForm = typeof(fPersonProp), OptionsId = 0)]
     public class clPerson : NSCDBClass2
     {
         static clPerson()
@@ -98,6 +99,26 @@ namespace SyreVan
         public override string ToString()
         {
             return CompanyOrName;
+        }
+    
+        /// <summary>مانده حساب شخص در پس زمینه؛ نتیجه clBalanceResult است</summary>
+        public static void BalanceAsync(int id, System.ComponentModel.RunWorkerCompletedEventHandler done)
+        {
+            clBalanceResult.Run(id, i => (decimal)NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
+                "select isnull(sum(Amount), 0) from dbTransactionItems where PersonId = @id", new[] { new SqlParameter("id", i) }), done);
+        }
+    
+        static int defaultAccountId;
+        /// <summary>حساب اشخاص (بدهکاران / بستانکاران پیش فرض) که اقلام اشخاص به آن ثبت می شوند</summary>
+        public static int DefaultAccountId
+        {
+            get
+            {
+                if (defaultAccountId == 0)
+                    defaultAccountId = Convert.ToInt32(NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
+                        "select top 1 id from dbAccount where AccAccountType = @t and isDefault = 1 order by id", new[] { new SqlParameter("t", (int)AccAccountTypes.PayRec) }));
+                return defaultAccountId;
+            }
         }
     }
 }

@@ -52,6 +52,9 @@ namespace SyreVan
 
         public string Label { get { return Name; } }
 
+        /// <summary>گزارش تفکیکی موجودی در آغاز بر همه ویژگیها تفکیک می کند</summary>
+        public bool GroupProdBy { get { return true; } }
+
         /// <summary>
         /// نام فیلد clSaleProp که مقدار این ویژگی را نگه می دارد (prop1 تا prop10).
         /// </summary>

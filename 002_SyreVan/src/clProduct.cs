@@ -10,6 +10,7 @@ namespace SyreVan
     /// <summary>
     /// کالا یا خدمت (جدول DBProduct) با ویژگیهایش، و محاسبه سود فروش کالاها.
     /// </summary>
+    [FormsAttr(SelectForm = typeof(fProduct), PropForm = typeof(fProductProp), OptionsId = 0)]
     public class clProduct : NSCDBClass2
     {
         static clProduct()
@@ -35,6 +36,10 @@ namespace SyreVan
         public bool Hidden;
         public bool Taxable;
         public bool DecimalUnit;
+        /// <summary>Whether buying (and returning a purchase) asks for serial numbers and expiration dates.</summary>
+        public bool BuySerialNo, BuyExpirationDate;
+        /// <summary>Whether selling (and a sale return) asks for them.</summary>
+        public bool SaleSerialNo, SaleExpirationDate;
         public decimal UnitWeight;
         public int DepartmentId;
         public int StroeId;
@@ -84,6 +89,9 @@ namespace SyreVan
                 return properties;
             }
         }
+
+        /// <summary>ویژگیهای کالا</summary>
+        public List<clProdProperty> GetProperties() { return Properties; }
 
         public List<clProdProperty> BuyProperties { get { return Properties.FindAll(p => p.InBuy != clProdProperty.ProdPropertyReqirement.None); } }
 
@@ -236,6 +244,61 @@ order by ti.PersonId, t.[Date], ti.id").Tables[0];
         public override string ToString()
         {
             return Name;
+        }
+    
+        /// <summary>موجودی کالا در پس زمینه؛ نتیجه clBalanceResult است</summary>
+        public static void BalanceAsync(int id, System.ComponentModel.RunWorkerCompletedEventHandler done)
+        {
+            clBalanceResult.Run(id, i => Balance(i, null, 0), done);
+        }
+    
+        /// <summary>دیگر قیمتهای فروش (هر سطر OtherSellPrices یک قیمت)</summary>
+        public List<decimal> GetOtherSalesPrices()
+        {
+            List<decimal> prices = new List<decimal>();
+            foreach (string line in (OtherSellPrices ?? "").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                decimal p;
+                if (decimal.TryParse(line, out p)) prices.Add(p);
+            }
+            return prices;
+        }
+
+        public void SetOtherSalesPrices(List<decimal> prices)
+        {
+            OtherSellPrices = string.Join("\r\n", prices.ConvertAll(p => p.ToString()));
+        }
+
+        /// <summary>
+        /// قیمتهای سطحی که خودکار ساخته می شوند (GenerateAutomatically) را از قیمت پایه کالا
+        /// (0 مصرف کننده، 1 خرید، 2 فروش) با درصد یا مبلغ AutoAmount و گرد کردن RoundTo دوباره حساب می کند.
+        /// </summary>
+        public void UpdateAutoGeneratePrices()
+        {
+            DataTable tiers = NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString,
+                "select Id, AutoAmount, ChangeType, IsIncreaser, RoundTo, BasePrice from dbTierPrice where ProductId = @p and GenerateAutomatically = 1",
+                new[] { new SqlParameter("p", id) }).Tables[0];
+            foreach (DataRow r in tiers.Rows)
+            {
+                decimal basePrice = (int)r["BasePrice"] == 0 ? ConsumerPrice : (int)r["BasePrice"] == 1 ? BuyPrice : SellPrice;
+                decimal change = (int)r["ChangeType"] == 0 ? basePrice * (decimal)r["AutoAmount"] / 100 : (decimal)r["AutoAmount"];
+                decimal price = (bool)r["IsIncreaser"] ? basePrice + change : basePrice - change;
+                int roundTo = (int)r["RoundTo"];
+                if (roundTo > 0)
+                {
+                    decimal unit = (decimal)Math.Pow(10, roundTo - 1);
+                    price = Math.Round(price / unit, MidpointRounding.AwayFromZero) * unit;
+                }
+                NSCCommon.RunSqlNonQuery(AccountantSettings.ConnectionString, "update dbTierPrice set Price = @price where Id = @id",
+                    new[] { new SqlParameter("price", price), new SqlParameter("id", (int)r["Id"]) });
+            }
+        }
+    
+        /// <summary>موجودی کالا تا تاریخ داده شده در یک انبار (0: همه انبارها)</summary>
+        public static decimal Balance(int id, DateTime? toDate, int storeId)
+        {
+            return (decimal)NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString, "select dbo.ProdAvailableInStore(@id, @store, @date)",
+                new[] { new SqlParameter("id", id), new SqlParameter("store", storeId), new SqlParameter("date", (object)toDate ?? DBNull.Value) });
         }
     }
 }

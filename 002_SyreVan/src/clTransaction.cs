@@ -12,6 +12,7 @@ namespace SyreVan
     /// می شود؛ اگر چیزی ذخیره نشود همه برگردانده می شود و IsRolledBack درست می شود.
     /// مانده سند (جمع مبلغ ردیفها) باید صفر باشد.
     /// </summary>
+    [FormsAttr(PropForm = typeof(fTransactionProp), OptionsId = 0)]
     public class clTransaction : NSCDBClass2, IPermission
     {
         static clTransaction()
@@ -24,7 +25,12 @@ namespace SyreVan
             None = 0,
             Pay = 1,
             Rec = 2,
+            Expense = Pay,
+            Income = Rec,
         }
+
+        public const string table = "dbTransactions";
+        public const string pretable = "dbPreTransactions";
 
         public int id;
         public int Number;
@@ -229,6 +235,11 @@ namespace SyreVan
         /// <summary>
         /// سند را با کلاس متناسب با نوعش (TransTypeAttr) بار می کند؛ سند بدون کلاس خاص clTransaction می شود.
         /// </summary>
+        public static clTransaction LoadTransaction(int id)
+        {
+            return LoadTransaction(id, false);
+        }
+
         public static clTransaction LoadTransaction(int id, bool readOnly)
         {
             return LoadTransaction(id, readOnly, AccountantSettings.ConnectionString);

@@ -176,10 +176,23 @@ namespace SyreVan
         /// <summary>
         /// ستونهای ردیف src را در dst می نویسد.
         /// </summary>
-        public void Copy(clTransactionItem src, clTransactionItem dst)
+        public static void Copy(clTransactionItem src, clTransactionItem dst)
         {
             foreach (FieldInfo f in typeof(clTransactionItem).GetFields(BindingFlags.Public | BindingFlags.Instance))
                 f.SetValue(dst, f.GetValue(src));
+        }
+
+        /// <summary>
+        /// ردیف را با کلاس متناسب با نوعش بار می کند.
+        /// </summary>
+        public static clTransactionItem LoadInstance(int id)
+        {
+            object t = NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString, "select [Type] from dbTransactionItems where id = @id", new[] { new SqlParameter("@id", id) });
+            if (t == null || t is DBNull) return null;
+            clTransactionItem item = clTransaction.NewItem((TransactionItemTypes)Convert.ToInt32(t));
+            item.Load(id);
+            item.ParentTransaction = clTransaction.LoadTransaction(item.transId, true);
+            return item;
         }
 
         /// <summary>

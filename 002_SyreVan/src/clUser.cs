@@ -10,6 +10,7 @@ namespace SyreVan
     /// کاربر برنامه (جدول DBUsers، کلید PersonId همان شناسه شخص). مجوزها در ستون perm نگهداری
     /// می شوند؛ perm برابر "*" یعنی همه مجوزها (مدیر).
     /// </summary>
+    [FormsAttr(SelectForm = typeof(fUsers), PropForm = typeof(fUserProp), OptionsId = 0)]
     public class clUser : NSCDBClass2
     {
         static clUser()

@@ -190,7 +190,7 @@ namespace SyreVan
             #region یک سطر انتخاب شده باشد، گزارش آن را باز می کند
             if (Helper.SelectedIds.Length == 1)
             {
-                fRepLedger f = new fRepLedger(Helper.SelectedIds[0]);
+                fRepLedgerPro f = new fRepLedgerPro(Helper.SelectedIds[0], (int)Repositories.ReportLayoutRepository.ReportType.دفتر_کل);
                 f.Show(GlobalVars.MainForm);
                 return;
             }
@@ -205,13 +205,13 @@ namespace SyreVan
                 case System.Windows.Forms.DialogResult.Cancel:
                     break;
                 case System.Windows.Forms.DialogResult.No:
-                    fRepLedger f = new fRepLedger(Helper.SelectedIds[0]);
+                    fRepLedgerPro f = new fRepLedgerPro(Helper.SelectedIds[0], (int)Repositories.ReportLayoutRepository.ReportType.دفتر_کل);
                     f.Show(GlobalVars.MainForm);
                     break;
                 case System.Windows.Forms.DialogResult.Yes:
                     foreach (int currentid in Helper.SelectedIds)
                     {
-                        fRepLedger f1 = new fRepLedger(currentid);
+                        fRepLedgerPro f1 = new fRepLedgerPro(currentid, (int)Repositories.ReportLayoutRepository.ReportType.دفتر_کل);
                         f1.Show(GlobalVars.MainForm);
                     }
                     break;

@@ -392,7 +392,7 @@ order by parentid, number
                 CyneVex.NSMessageBox.Show("ابتدا باید یک حساب را انتخاب کنید.", "خطا");
                 return;
             }
-            fRepLedger ledger = new fRepLedger((int)((DataRow)node.Tag)["id"]);
+            fRepLedgerPro ledger = new fRepLedgerPro((int)((DataRow)node.Tag)["id"], (int)Repositories.ReportLayoutRepository.ReportType.دفتر_کل);
             ledger.Show(GlobalVars.MainForm);
         }
 
@@ -407,7 +407,7 @@ order by parentid, number
             DataRow row = node.Tag as DataRow;
             // A group opens the sub-account report for itself; a leaf account opens it for its
             // parent.
-            fRepAccounts report = new fRepAccounts((int)row[(DataTypes)row["datatype"] == DataTypes.Group ? "id" : "parentid"]);
+            fRepAccountsPro report = new fRepAccountsPro((int)row[(DataTypes)row["datatype"] == DataTypes.Group ? "id" : "parentid"], (int)Repositories.ReportLayoutRepository.ReportType.گزارش_حسابها);
             report.Show(GlobalVars.MainForm);
         }
 

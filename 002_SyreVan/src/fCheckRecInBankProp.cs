@@ -60,7 +60,7 @@ namespace SyreVan
 
 			// When no ids were passed, or the list is empty, check stays a fresh record, so the
 			// date falls back to today unless InBank is set on it.
-			this.cDate.Date=new CyneVex.NSDate(check.InBank?check.InBankDate:DateTime.Today);
+			this.cDate.Date=new CyneVex.NSDate(check.InBank?check.InBankDate??DateTime.Today:DateTime.Today);
 			this.cIsInBank.Checked=true;
 			cBank.SetValue(check.BankId,false);
 			// Called directly because setting Checked to true may not raise CheckedChanged if it
@@ -98,10 +98,10 @@ namespace SyreVan
 			{
 				// When unchecked, the checks are cleared to not-in-bank with the unset date and
 				// bank id -1.
-				string query=string.Format("update {0} set InBank = {1}, InBankDate = '{2}', BankId = {3} where id in ({4}) ",
+				string query=string.Format("update {0} set InBank = {1}, InBankDate = @d, BankId = {3} where id in ({4}) ",
 					NSCDBClass2.GetTableName(typeof(clCheckRec)),
 					cIsInBank.Checked?1:0,
-					SyreVan.Repositories.DBPublicRepository.GetDateSting(cIsInBank.Checked?cDate.Date.date:GlobalVars.DateNotSet,false),
+					0,
 					cIsInBank.Checked?cBank.SelectedValue:-1,
 					CommaSepStr(cCheck.Selectedvalues)
 					);
@@ -109,7 +109,7 @@ namespace SyreVan
 				System.Data.SqlClient.SqlConnection con=NSCCommon.OpenSQLConnection(conStr);
 				// One update covers all selected checks, so they change together or not at all.
 				System.Data.SqlClient.SqlTransaction tsc=con.BeginTransaction(System.Data.IsolationLevel.RepeatableRead);
-				int rowsAffected=NSCCommon.RunSqlNonQuery(con,tsc,query);
+				int rowsAffected=NSCCommon.RunSqlNonQuery(con,tsc,query,new[]{new System.Data.SqlClient.SqlParameter("@d",cIsInBank.Checked?cDate.Date.date:GlobalVars.DateNotSet)});
 				// Commits only if every selected id matched a row; a missing or already changed
 				// check makes the count differ and the whole update is rolled back.
 				if(cCheck.Selectedvalues.Count == rowsAffected)

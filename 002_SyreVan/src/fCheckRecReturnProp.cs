@@ -56,7 +56,7 @@ namespace SyreVan
             }
 			// Without initial ids, or with an empty list, check stays a fresh record and the date
 			// defaults to today unless Returned is set on it.
-			this.cDate.Date=new CyneVex.NSDate(check.Returned?check.ReturnedDate:DateTime.Today);
+			this.cDate.Date=new CyneVex.NSDate(check.Returned?check.ReturnedDate??DateTime.Today:DateTime.Today);
 			this.cIsReturned.Checked=true;
 			// Called directly since assigning Checked=true may not raise CheckedChanged when it
 			// was already true.
@@ -101,17 +101,17 @@ namespace SyreVan
 					// Answering No aborts before any database work, leaving every check unchanged.
 					if(NSMessageBox.Show(warnMsg,"هشدار",MessageBoxButtons.YesNo)==DialogResult.No)return;
 				}
-				string query=string.Format("update {0} set returned = {1}, returneddate = '{2}' where id in ({3}) ",
+				string query=string.Format("update {0} set returned = {1}, returneddate = @d where id in ({3}) ",
 					NSCDBClass2.GetTableName(typeof(clCheckRec)),
 					cIsReturned.Checked?1:0,
-					SyreVan.Repositories.DBPublicRepository.GetDateSting(cIsReturned.Checked?cDate.Date.date:GlobalVars.DateNotSet,false),
+					0,
 					CommaSepStr(cCheck.Selectedvalues)
 					);
 				string conStr=AccountantSettings.ConnectionString;
 				System.Data.SqlClient.SqlConnection con=NSCCommon.OpenSQLConnection(conStr);
 				// All selected checks are updated in one statement inside one transaction.
 				System.Data.SqlClient.SqlTransaction tsc=con.BeginTransaction(System.Data.IsolationLevel.RepeatableRead);
-				int rowsAffected=NSCCommon.RunSqlNonQuery(con,tsc,query);
+				int rowsAffected=NSCCommon.RunSqlNonQuery(con,tsc,query,new[]{new System.Data.SqlClient.SqlParameter("@d",cIsReturned.Checked?cDate.Date.date:GlobalVars.DateNotSet)});
 				// A row count that differs from the selection count means some id did not match,
 				// so nothing is committed.
 				if(cCheck.Selectedvalues.Count == rowsAffected)

@@ -139,7 +139,7 @@ namespace SyreVan {
             // An existing opening voucher (subtype 1000) is loaded for editing. Otherwise a new
             // one is tagged as the init transaction, so that a later load or InitialTransId finds
             // it.
-            if (!Transaction.Load("where TransactionSubType = 1000"))
+            if (!(InitialTransId > 0 && Transaction.Load(InitialTransId)))
             {
                 Transaction.TransactionSubType = TransactionSubTypes.InitTransaction;
                 Transaction.Comment = "سند افتتاحیه";
@@ -268,7 +268,7 @@ namespace SyreVan {
             // The batch is 1000 plus the tab index, so this tab (index 0) gives 1000, matching
             // cCashRegisters.Batch. Reordering the tabs would put new items in a different batch
             // from their grid.
-            item.batch = 1000 + tabControl1.SelectedIndex;
+            item.batch = (short)(1000 + tabControl1.SelectedIndex);
             cCashRegister.SetValue(0, false);
             cCashAmount.Value = 0;
             cCashRegister.Focus();
@@ -288,7 +288,7 @@ namespace SyreVan {
             item.Amount = cBankAmount.Value;
             item.Comment = "سند افتتاحیه";
             // Tab index 1 gives 1001, which matches cBanks.Batch.
-            item.batch = 1000 + tabControl1.SelectedIndex;
+            item.batch = (short)(1000 + tabControl1.SelectedIndex);
             cBank.SetValue(0, false);
             cBankAmount.Value = 0;
             cBank.Focus();
@@ -325,7 +325,7 @@ namespace SyreVan {
             if (cPersonDueDate.Checked)
                 item.OnAccountProp.DueDate = cPersonDate.Date.date;
             // Tab index 2 gives 1002, which matches cPersons.Batch.
-            item.batch = 1000 + tabControl1.SelectedIndex;
+            item.batch = (short)(1000 + tabControl1.SelectedIndex);
             cPerson.SetValue(0, false);
             cPersonAmount.Value = 0;
             cPersonDueDate.Checked = false;
@@ -353,7 +353,7 @@ namespace SyreVan {
             item.Amount = -cShareHolderAmount.Value;
             item.Comment = "سند افتتاحیه";
             // Tab index 6 gives 1006, which matches cShareHolders.Batch.
-            item.batch = 1000 + tabControl1.SelectedIndex;
+            item.batch = (short)(1000 + tabControl1.SelectedIndex);
             cShareHolder.SetValue(0, false);
             cShareHolderAmount.Value = 0;
             cShareHolder.Focus();

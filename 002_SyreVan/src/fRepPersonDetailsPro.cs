@@ -198,7 +198,7 @@ namespace SyreVan
                 }
                 // The person's name is added only for a positive selection; 0 means no person, so
                 // nothing is appended.
-                string personName = cPerson.SelectedValue > 0 ? " - " + ((cPerson.SelectedObject as clPerson).CompanyOrNameWTitle) : "";
+                string personName = cPerson.SelectedValue > 0 ? " - " + ((cPerson.SelectedObject as clPerson).CompanyOrName) : "";
                 HeaderFilters = this.cYear.SelectedDisplayName + personName + " " + HeaderFilters;
 
                 string currencyRate = "";
@@ -293,7 +293,7 @@ order by t.date, transId, id
             cCurrency.Items.Clear();
             foreach (clCurrency item in clCurrency.ActiveCurrencies)
             {
-                cCurrency.Items.Add(item.Symbol);
+                cCurrency.Items.Add(item.Code);
             }
             cCurrency.SelectedIndex = 0;
 
@@ -397,7 +397,7 @@ order by t.date, transId, id
                 }
                 else if ((int)dr[idIndex] != 0)
                 {
-                    clTransactionItem item = clTransactionItem.LoadInstance((int)dr[idIndex], cn, null, null);
+                    clTransactionItem item = clTransactionItem.LoadInstance((int)dr[idIndex]);
                     // For a transfer between two different people, the text names the other side
                     // of the transfer. A negative amount reads "transfer from", and a positive one
                     // reads "transfer to".
@@ -406,10 +406,10 @@ order by t.date, transId, id
                         && item.ParentTransaction != null && item.ParentTransaction.Person != null)
                     {
                         if ((decimal)dr[amountIndex] < 0)
-                            desc[i] = "انتقال از حساب " + (item.personId == personId ? item.ParentTransaction.Person.Name :
-                                (item as clTransOnAccount).Person.Name);
-                        else desc[i] = "انتقال به حساب " + (item.personId == personId ? item.ParentTransaction.Person.Name :
-                            (item as clTransOnAccount).Person.Name);
+                            desc[i] = "انتقال از حساب " + (item.personId == personId ? item.ParentTransaction.Person.CompanyOrName :
+                                (item as clTransOnAccount).Person.CompanyOrName);
+                        else desc[i] = "انتقال به حساب " + (item.personId == personId ? item.ParentTransaction.Person.CompanyOrName :
+                            (item as clTransOnAccount).Person.CompanyOrName);
                     }
                     else desc[i] = item.ActionString + " " + item.DetailsString;
                 }

@@ -481,7 +481,7 @@ order by ordering, effectivedate";
 
                     case "row":
                         e.DisplayText = (e.ListSourceRowIndex + 1).ToString();
-                        e.Column.FilterMode = ColumnFilterMode.Value;
+                        e.Column.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.Value;
                         break;
                     case "credit":
                         var cred = (e.Value is DBNull) ? 0 : (decimal)e.Value;
@@ -531,7 +531,7 @@ order by ordering, effectivedate";
                             else if (duedate < DateTime.Today)
                                 e.DisplayText = "معوقه";
                         }
-                        e.Column.FilterMode = ColumnFilterMode.Value;
+                        e.Column.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.Value;
                         break;
                     case "type":
                         // A type of -1 marks a summary row from the query and is shown as "balance
@@ -540,7 +540,7 @@ order by ordering, effectivedate";
                             e.DisplayText = "مانده از قبل";
                         else
                             e.DisplayText = clEnumNames.Name((TransactionItemTypes)e.Value);
-                        e.Column.FilterMode = ColumnFilterMode.Value;
+                        e.Column.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.Value;
                         break;
 
                     case "transactiontype":
@@ -548,14 +548,14 @@ order by ordering, effectivedate";
                             e.DisplayText = "";
                         else
                             e.DisplayText = clEnumNames.Name((TransactionTypes)e.Value);
-                        e.Column.FilterMode = ColumnFilterMode.Value;
+                        e.Column.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.Value;
                         break;
                     case "sum":
                         // The value comes from the worker's array. An index past its length shows
                         // 0, which covers the time before the array matches the new data.
                         decimal value = e.ListSourceRowIndex < runningTotal.Length ? runningTotal[e.ListSourceRowIndex] : 0;
                         e.DisplayText = value.ToString(GlobalVars.MoneyFormat);
-                        e.Column.FilterMode = ColumnFilterMode.Value;
+                        e.Column.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.Value;
                         break;
                 }
 

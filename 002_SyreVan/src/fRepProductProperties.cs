@@ -228,7 +228,7 @@ group by p.id,  p.unit, p.bigunit, p.ConvertionRatio,p.Name, p.IsService {1} {4}
         }
         private void cProductSaleRep_Click(object sender, EventArgs e)
         {
-            fRepProductSales sales = new fRepProductSales(cProduct.SelectedValue);
+            fRepProductSalesPro sales = new fRepProductSalesPro(cProduct.SelectedValue, (int)Repositories.ReportLayoutRepository.ReportType.خریده_ها_و_فروخته_ها);
             sales.cYear.SelectedIndex = this.cYear.SelectedIndex;
             sales.Show(GlobalVars.MainForm);
         }

@@ -397,7 +397,7 @@ cEachStore.Checked ? ",a.name" : ""
             this.label8 = new System.Windows.Forms.Label();
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.errorProvider.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.contextMenuStrip1.SuspendLayout();
             this.systemTaskPane.BeginInit();
             this.systemTaskPane.SuspendLayout();
@@ -429,7 +429,7 @@ cEachStore.Checked ? ",a.name" : ""
             // 
             // detailsToolStripMenuItem
             // 
-            this.detailsToolStripMenuItem.Image = global::Img16.info;
+            this.detailsToolStripMenuItem.Image = global::SyreVan.Img16.info;
             this.detailsToolStripMenuItem.Name = "detailsToolStripMenuItem";
             this.detailsToolStripMenuItem.Size = new System.Drawing.Size(135, 22);
             this.detailsToolStripMenuItem.Text = "نمایش";
@@ -441,7 +441,7 @@ cEachStore.Checked ? ",a.name" : ""
             // 
             // refreshToolStripMenuItem
             // 
-            this.refreshToolStripMenuItem.Image = global::Img16.refresh;
+            this.refreshToolStripMenuItem.Image = global::SyreVan.Img16.refresh;
             this.refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
             this.refreshToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
             this.refreshToolStripMenuItem.Size = new System.Drawing.Size(135, 22);
@@ -453,7 +453,7 @@ cEachStore.Checked ? ",a.name" : ""
             this.systemTaskPane.AutoScrollMargin = new System.Drawing.Size(12, 12);
             this.systemTaskPane.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.systemTaskPane.CustomSettings.GradientDirection = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
-            this.systemTaskPane.CustomSettings.Watermark = global::Img.SelectBackground;
+            this.systemTaskPane.CustomSettings.Watermark = global::SyreVan.Img.SelectBackground;
             this.systemTaskPane.CustomSettings.WatermarkAlignment = System.Drawing.ContentAlignment.TopRight;
             this.systemTaskPane.Dock = System.Windows.Forms.DockStyle.Left;
             this.systemTaskPane.Expandos.AddRange(new XPExplorerBar.Expando[] {
@@ -494,14 +494,14 @@ cEachStore.Checked ? ",a.name" : ""
             this.expando10.SpecialGroup = true;
             this.expando10.TabIndex = 0;
             this.expando10.Text = "گزارش تفکیکی موجودی کالا";
-            this.expando10.TitleImage = global::Img24.sales_report_icon32;
+            this.expando10.TitleImage = global::SyreVan.Img24.sales_report_icon32;
             // 
             // cProductSaleRep
             // 
             this.cProductSaleRep.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cProductSaleRep.BackColor = System.Drawing.Color.Transparent;
-            this.cProductSaleRep.Image = global::Img16.application;
+            this.cProductSaleRep.Image = global::SyreVan.Img16.application;
             this.cProductSaleRep.Location = new System.Drawing.Point(12, 42);
             this.cProductSaleRep.Name = "cProductSaleRep";
             this.cProductSaleRep.Size = new System.Drawing.Size(212, 16);
@@ -530,7 +530,7 @@ cEachStore.Checked ? ",a.name" : ""
             this.cSearch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cSearch.BackColor = System.Drawing.Color.Transparent;
-            this.cSearch.Image = global::Img16.search;
+            this.cSearch.Image = global::SyreVan.Img16.search;
             this.cSearch.Location = new System.Drawing.Point(12, 82);
             this.cSearch.Name = "cSearch";
             this.cSearch.Size = new System.Drawing.Size(212, 16);
@@ -544,7 +544,7 @@ cEachStore.Checked ? ",a.name" : ""
             this.cClose.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cClose.BackColor = System.Drawing.Color.Transparent;
-            this.cClose.Image = global::Img16.delete;
+            this.cClose.Image = global::SyreVan.Img16.delete;
             this.cClose.Location = new System.Drawing.Point(12, 102);
             this.cClose.Name = "cClose";
             this.cClose.Size = new System.Drawing.Size(212, 16);
@@ -589,11 +589,11 @@ cEachStore.Checked ? ",a.name" : ""
             this.expando2.Size = new System.Drawing.Size(238, 370);
             this.expando2.TabIndex = 1;
             this.expando2.Text = "گزینه ها";
-            this.expando2.TitleImage = global::Img24.process_accept;
+            this.expando2.TitleImage = global::SyreVan.Img24.process_accept;
             // 
             // cApplyFilter
             // 
-            this.cApplyFilter.Image = global::Img16.refresh;
+            this.cApplyFilter.Image = global::SyreVan.Img16.refresh;
             this.cApplyFilter.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.cApplyFilter.Location = new System.Drawing.Point(73, 334);
             this.cApplyFilter.Name = "cApplyFilter";
@@ -752,7 +752,7 @@ cEachStore.Checked ? ",a.name" : ""
             this.expando1.Size = new System.Drawing.Size(238, 80);
             this.expando1.TabIndex = 2;
             this.expando1.Text = "اطلاعات";
-            this.expando1.TitleImage = global::Img24.info;
+            this.expando1.TitleImage = global::SyreVan.Img24.info;
             // 
             // cRowCount
             // 
@@ -827,7 +827,7 @@ cEachStore.Checked ? ",a.name" : ""
             this.Controls.SetChildIndex(this.systemTaskPane, 0);
             this.Controls.SetChildIndex(this.translator, 0);
             this.Controls.SetChildIndex(this.gridControl1, 0);
-            this.errorProvider.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             this.systemTaskPane.EndInit();
             this.systemTaskPane.ResumeLayout(false);

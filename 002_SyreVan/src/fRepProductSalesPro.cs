@@ -546,12 +546,9 @@ where 1=1 "
                         // Loads the item and its serials from the database for every cell draw of
                         // this column, so showing serials on many rows costs one load per row.
                         var itemId = (int)(gridControl1.DataSource as DataTable).Rows[e.ListSourceRowIndex]["itemId"];
-                        var item = clTransactionItem.CreateInstance(TransactionItemTypes.Sale);
-                        item.Load(itemId);
-                        item.LoadSerialList();
                         try
                         {
-                            e.DisplayText = item.Serials;
+                            e.DisplayText = string.Join(", ", System.Linq.Enumerable.Select(Repositories.Repository.FilterBy<Model.DBSerial>(sr => sr.BuyId == itemId || sr.SaleId == itemId || sr.ReturnBuyId == itemId || sr.ReturnSaleId == itemId), sr => sr.SerialNo));
                         }
                         catch
                         {

@@ -97,7 +97,7 @@ namespace SyreVan
             // The item stores a payment as a negative amount, so it is negated for display. For
             // example, Money -1,500,000 shows as 1,500,000. Line 134 reverses this on save.
             cAmount.Money = -item.Money;
-            if (item.CheckId > 0 && item.CheckPay.CheckNo > 0)
+            if (item.CheckId > 0 && !string.IsNullOrEmpty(item.CheckPay.CheckNo))
             {
                 // The item's own cheque is added to the list before SetValue at 103, so the
                 // selection can find it.
@@ -222,7 +222,7 @@ namespace SyreVan
 
             if (cCheckPayable.SelectedValue > 0)
             {
-                dbCheckPay objCheck = Repository.SelectByPK<dbCheckPay>(cCheckPayable.SelectedValue.ToString());
+                dbCheckPay objCheck = Repositories.Repository.SelectByPK<dbCheckPay>(cCheckPayable.SelectedValue.ToString());
                 int? TempId = objCheck?.dbCheckBook?.idTemplate;
                 // A null or zero template id means the cheque book has no template.
                 if (TempId == 0 || TempId == null)
@@ -230,7 +230,7 @@ namespace SyreVan
                     NSMessageBox.Show("شما الگویی را وارد نکرده اید");
                     return;
                 }
-                string TempPath = Repository.SelectByPK<DBCheckBookTemplate>(TempId.ToString())?.FilePath;
+                string TempPath = Repositories.Repository.SelectByPK<DBCheckBookTemplate>(TempId.ToString())?.FilePath;
                 // FilePath is appended straight to the CheckTemplates folder with no separator
                 // added.
                 if ((!string.IsNullOrEmpty(TempPath)) && File.Exists(GlobalProperties.CheckTemplates + TempPath))

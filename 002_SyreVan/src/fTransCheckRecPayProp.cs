@@ -145,7 +145,7 @@ namespace SyreVan
                 }
                 // Delivery is set only while all entries so far are valid; on the first invalid
                 // one the dialog stays open and nothing is returned.
-                to.DeliveryToPerson = chbDelivery.Checked;
+                to.CheckRec.DeliveryToPerson = chbDelivery.Checked;
             }
             result = objs;
             DialogResult = DialogResult.OK;

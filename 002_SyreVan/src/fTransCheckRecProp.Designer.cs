@@ -71,7 +71,7 @@ namespace SyreVan
             this.listviewTypeImageList.Images.SetKeyName(1, "sortza2.bmp");
             // cClose
             this.cClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cClose.Image = global::Img24.delete;
+            this.cClose.Image = global::SyreVan.Img24.delete;
             this.cClose.Location = new System.Drawing.Point(398, 463);
             this.cClose.Name = "cClose";
             this.cClose.Size = new System.Drawing.Size(135, 32);
@@ -81,7 +81,7 @@ namespace SyreVan
             this.cClose.UseVisualStyleBackColor = true;
             this.cClose.Click += new System.EventHandler(this.cClose_Click);
             // cOK
-            this.cOK.Image = global::Img24.accept;
+            this.cOK.Image = global::SyreVan.Img24.accept;
             this.cOK.Location = new System.Drawing.Point(223, 463);
             this.cOK.Name = "cOK";
             this.cOK.Size = new System.Drawing.Size(135, 32);
@@ -178,7 +178,7 @@ namespace SyreVan
             this.systemTaskPane.AutoScrollMargin = new System.Drawing.Size(12, 12);
             this.systemTaskPane.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.systemTaskPane.CustomSettings.GradientDirection = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
-            this.systemTaskPane.CustomSettings.Watermark = global::Img.SelectBackground;
+            this.systemTaskPane.CustomSettings.Watermark = global::SyreVan.Img.SelectBackground;
             this.systemTaskPane.CustomSettings.WatermarkAlignment = System.Drawing.ContentAlignment.TopRight;
             this.systemTaskPane.Dock = System.Windows.Forms.DockStyle.Left;
             this.systemTaskPane.Location = new System.Drawing.Point(0, 0);
@@ -275,9 +275,9 @@ namespace SyreVan
             this.label10.Text = "صاحب حساب:";
             // pictureBox1
             this.pictureBox1.BackColor = System.Drawing.Color.RoyalBlue;
-            this.pictureBox1.BackgroundImage = global::Img128.OrangeBG;
+            this.pictureBox1.BackgroundImage = global::SyreVan.Img128.OrangeBG;
             this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.pictureBox1.Image = global::Img128.check_icon;
+            this.pictureBox1.Image = global::SyreVan.Img128.check_icon;
             this.pictureBox1.Location = new System.Drawing.Point(12, 169);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Padding = new System.Windows.Forms.Padding(0, 5, 0, 0);

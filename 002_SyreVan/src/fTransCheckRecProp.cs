@@ -83,7 +83,7 @@ namespace SyreVan
             cRoutingNum.Text = item.CheckRec.RoutingNo;
             cCheckNo.Text = item.CheckRec.CheckNo.ToString();
             cNotes.Text = item.CheckRec.Notes;
-            txtBranchCode.Value = item.CheckRec.BranchCode;
+            txtBranchCode.Value = MyConverter.GetDecimal(item.CheckRec.BranchCode);
             txtNationalCode.Text = item.CheckRec.NationalCode;
             txtShebaNo.Text = item.CheckRec.ShabaNumber;
             // A check with id <= 0 has not been stored yet, so the holder defaults to the
@@ -107,10 +107,10 @@ namespace SyreVan
                 item.CheckRec.BankBranch = cBankBranch.Text;
                 item.CheckRec.BankName  = cBankName.Text;
                 item.CheckRec.RoutingNo = cRoutingNum.Text;
-                item.CheckRec.CheckNo = Convert.ToDecimal(cCheckNo.Text);
+                item.CheckRec.CheckNo = cCheckNo.Text.Trim();
                 item.CheckRec.DueDate = cDate.Date.date;
                 item.CheckRec.NameOnAccount = cNameOnAccount.Text;
-                item.CheckRec.BranchCode = MyConverter.GetInt(txtBranchCode.Value);
+                item.CheckRec.BranchCode = MyConverter.GetInt(txtBranchCode.Value).ToString();
                 item.CheckRec.NationalCode = txtNationalCode.Text;
                 item.CheckRec.ShabaNumber = txtShebaNo.Text;
 

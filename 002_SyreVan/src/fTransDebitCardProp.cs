@@ -453,7 +453,7 @@ namespace SyreVan
             }
             // Only a zero amount, as on a new item, takes the transaction's default direction. The
             // enum is one higher than the combo index, so the value 2 selects index 1 (receipt).
-            if ((item.Amount == 0) && (item.ParentTransaction.ItemsDefaultMode != PayRecTypes.Undefined))
+            if ((item.Amount == 0) && (item.ParentTransaction.ItemsDefaultMode != clTransaction.ItemDefaultModes.None))
                 cPayRec.SelectedIndex = (int)item.ParentTransaction.ItemsDefaultMode - 1;
             this.cComment.Text = item.Comment;
             this.cBank.SetValue(item.AccId, true);
@@ -579,7 +579,7 @@ namespace SyreVan
                 // Lists only the terminals linked to the selected bank account. If the query
                 // throws, the list is cleared, currenTerminal becomes null and the terminal step
                 // is skipped.
-                cmbTerminal.DataSource = Repository.FilterBy<DBTerminal>(terminal => terminal.idAccount == cBank.SelectedValue);
+                cmbTerminal.DataSource = Repositories.Repository.FilterBy<DBTerminal>(terminal => terminal.idAccount == cBank.SelectedValue);
             }
             catch
             {
@@ -717,7 +717,7 @@ namespace SyreVan
                 // before the result is checked.
                 if (clAppSettings.AppSettings.SaveBankTransaction)
                 {
-                    Repository.Insert(new DbBankTransaction
+                    Repositories.Repository.Insert(new DbBankTransaction
                     {
                         TerminalNo=PosRes.TerminalId,
                         CardNumber = PosRes.CardNumberMask,
@@ -759,7 +759,7 @@ namespace SyreVan
             // The device date is converted from the Persian calendar.
             if (clAppSettings.AppSettings.SaveBankTransaction)
             {
-                Repository.Insert(new DbBankTransaction
+                Repositories.Repository.Insert(new DbBankTransaction
                 {
                     TerminalNo = this.paymentResult.TerminalId,
                     CardNumber = this.paymentResult.CardNumber,
@@ -883,7 +883,7 @@ namespace SyreVan
                     connection.PC_PORT_ReadTimeout = 180000;
                 }
 
-                POS_PC_v3.Transaction.Transaction transaction = new POS_PC_v3.Transaction.Transaction(connection);
+                POS_PC_v3.Transaction transaction = new POS_PC_v3.Transaction(connection);
                 POS_PC_v3.Result result = new POS_PC_v3.Result();
 
                 if (cAmount.Value < 1000)
@@ -897,7 +897,7 @@ namespace SyreVan
                 // test below.
                 if (clAppSettings.AppSettings.SaveBankTransaction)
                 {
-                    Repository.Insert(new DbBankTransaction
+                    Repositories.Repository.Insert(new DbBankTransaction
                     {
                         TerminalNo = result.TerminalNo,
                         CardNumber = result.PAN,

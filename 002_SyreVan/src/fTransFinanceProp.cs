@@ -96,7 +96,7 @@ namespace SyreVan
         protected override void FillForm()
             {
             decimal tmpTotal = transaction.Total;
-            if (transaction.ItemsDefaultMode != TransItemsMode.None)
+            if (transaction.ItemsDefaultMode != clTransaction.ItemDefaultModes.None)
                 cPayRec.SelectedIndex = ((int)transaction.ItemsDefaultMode) - 1;
             else
                 cPayRec.SelectedIndex = (tmpTotal < 0 ? 1 : 0); // پرداخت
@@ -220,7 +220,7 @@ namespace SyreVan
                             SelectedItem.CheckRec.Copy(PreviousCheckPay.CheckRec, SelectedItem.CheckRec);
                             SelectedItem.id = 0;
                             SelectedItem.CheckRec.id = 0;
-                            SelectedItem.CheckRec.CheckNo++;
+                            SelectedItem.CheckRec.CheckNo = (MyConverter.GetDecimal(SelectedItem.CheckRec.CheckNo) + 1).ToString();
                             currentDate = SelectedItem.CheckRec.DueDate;
                             }
                         else
@@ -264,7 +264,7 @@ namespace SyreVan
 
                 // The item is added to Item before its dialog opens, so a cancel can remove it
                 // from the transaction together with all earlier ones.
-                frPay = (clFormBase)item.GetPropForm(item);
+                frPay = (clFormBase)FormFactory.PropForm(item);
 
                 Item.Add(item);
 
@@ -454,7 +454,7 @@ namespace SyreVan
                 else
                     name2 += cmp2.Company;
                 }
-            var tel1 = cmp.Phones.Trim();
+            var tel1 = cmp.LandLinePhones.Trim();
             if (!string.IsNullOrEmpty(cmp.CellPhones?.Trim()))
                 {
                 if (!string.IsNullOrEmpty(tel1))
@@ -462,7 +462,7 @@ namespace SyreVan
                 else
                     tel1 = cmp.CellPhones;
                 }
-            var tel2 = cmp2.Phones.Trim();
+            var tel2 = cmp2.LandLinePhones.Trim();
             if (!string.IsNullOrEmpty(cmp2.CellPhones.Trim()))
                 {
                 if (!string.IsNullOrEmpty(tel2))

@@ -72,7 +72,7 @@ namespace SyreVan
             }
             // With a zero amount the sign says nothing, so the transaction's default mode chooses
             // the direction; the enum value minus one is used as the combo index.
-            if (item.Amount == 0 && item.ParentTransaction.ItemsDefaultMode != TransactionItemsDefaultModes.None)
+            if (item.Amount == 0 && item.ParentTransaction.ItemsDefaultMode != clTransaction.ItemDefaultModes.None)
                 cPayRec.SelectedIndex = (int)item.ParentTransaction.ItemsDefaultMode - 1;
 
             cComment.Text = item.Comment;

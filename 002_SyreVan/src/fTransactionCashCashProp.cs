@@ -144,14 +144,14 @@ namespace SyreVan
 			{
 				// kz is still the ID the dialog was opened with, so a positive value means an
 				// existing record was edited.
-				ActionType = kz > 0 ? ActionType.Edit : ActionType.Add;
+				ActionType = kz > 0 ? PublicFunctions.MyEnum.ActionType.Edit : PublicFunctions.MyEnum.ActionType.Add;
 				result = trans.id;
 
 				DBLog log = new DBLog();
 				log.ActionTypeId = (byte)ActionType;
 				log.Comment =  ActionType.ToString() + " انتقال از صندوق " + cFromCash.Text + " به صندوق " + cToCash.Text + " به شماره " + trans.Number;
 				log.RecordId = trans.id;
-                log.TableId = (byte)CCTablesName.cctblTransactionCashCash;
+                log.TableId = (byte)PublicFunctions.MyEnum.TableId.Transaction;
 				SaveLog(log);
 				DialogResult = DialogResult.OK;
 			}

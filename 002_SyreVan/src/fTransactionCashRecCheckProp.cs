@@ -215,7 +215,7 @@ namespace SyreVan
         {
           // The action type is fixed before logging so the log entry records an edit or a new
           // entry.
-          ActionType = (this.kz > 0) ? MyEnum.ActionType.Edit : MyEnum.ActionType.Add;
+          ActionType = (this.kz > 0) ? PublicFunctions.MyEnum.ActionType.Edit : PublicFunctions.MyEnum.ActionType.Add;
           result = transCheckPay.id;
 
           // ذخیره سازی سوابق تغییرات در جدول لاگ
@@ -223,7 +223,7 @@ namespace SyreVan
           log.ActionTypeId = (byte)ActionType;
           log.Comment = ActionType.ToString() + " " + this.Text + " به شماره " + transCheckPay.Number;
           log.RecordId = transCheckPay.id;
-          log.TableId = (byte)MyEnum.TableId.TransactionItem;
+          log.TableId = (byte)PublicFunctions.MyEnum.TableId.TransactionItem;
           SaveLog(log);
 
           this.DialogResult = DialogResult.OK;

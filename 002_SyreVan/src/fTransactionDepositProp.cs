@@ -99,7 +99,7 @@ namespace SyreVan
             {
                 // A positive kz means an existing record was edited. Otherwise the record was
                 // added.
-                this.ActionType = kz > 0 ? ActionType.Edit : ActionType.Add;
+                this.ActionType = kz > 0 ? PublicFunctions.MyEnum.ActionType.Edit : PublicFunctions.MyEnum.ActionType.Add;
                 this.result = tran.id;
                 DBLog log = new DBLog()
                 {
@@ -111,7 +111,7 @@ namespace SyreVan
                         + " به شماره " + tran.Number.ToString()
                     ,
                     RecordId = tran.id,
-                    TableId = (byte)LogTables.Deposit,
+                    TableId = (byte)PublicFunctions.MyEnum.TableId.Transaction,
                 };
                 base.SaveLog(log);
                 DialogResult = DialogResult.OK;

@@ -133,7 +133,7 @@ namespace SyreVan
             {
                 // kz above zero means an existing voucher was edited, so the log records a save
                 // rather than an insert.
-                ActionType = (kz > 0) ? ActionType.Edit : ActionType.Add;
+                ActionType = (kz > 0) ? PublicFunctions.MyEnum.ActionType.Edit : PublicFunctions.MyEnum.ActionType.Add;
                 result = t.id;
                 SaveLog(new SyreVan.Model.DBLog
                 {

@@ -149,7 +149,7 @@ namespace SyreVan
             }
             if (trans.Save(cItems.FilePath, 0))
             {
-                ActionType = kz > 0 ? MyEnum.ActionType.Edit : MyEnum.ActionType.Add;
+                ActionType = kz > 0 ? PublicFunctions.MyEnum.ActionType.Edit : PublicFunctions.MyEnum.ActionType.Add;
                 result = trans.id;
 
                 SaveLog(new Model.DBLog

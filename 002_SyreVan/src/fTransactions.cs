@@ -160,7 +160,7 @@ namespace SyreVan
             // still be written to the log after the row is gone.
             clTransaction transObj = CreateObject(false, null) as clTransaction;
             transObj.Load(id);
-            var personName = transObj.Person?.Name;
+            var personName = transObj.Person?.CompanyOrName;
             var personId = transObj.PersonId;
             var amount = transObj.Amount;
             // The log shows the external document number when present, else the internal number.
@@ -442,7 +442,6 @@ namespace SyreVan
         private void fChecksPayed_FormClosing(object sender, FormClosingEventArgs e)
         {
             helper.formClosing(sender, e);
-            clBaseForm_FormClosing(sender, e);
         }
 
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -552,7 +551,7 @@ namespace SyreVan
                 // selection remain.
                 fProductsToPrint.ResetInstance();
                 fProductsToPrint.Instance.TransIds = transIds;
-                fProductsToPrint.Instance.MakeVisible();
+                FormFactory.MakeVisible(fProductsToPrint.Instance);
             }
         }
 

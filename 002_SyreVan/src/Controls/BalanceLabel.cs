@@ -122,9 +122,9 @@ namespace SyreVan.Controls
             {
                 object o = accountSelectControl.SelectedObject;
                 if (o is clAccount)
-                    new fRepLedger(AccountSelectControl.SelectedValue).Show(GlobalVars.MainForm);
+                    new fRepLedgerPro(AccountSelectControl.SelectedValue, (int)Repositories.ReportLayoutRepository.ReportType.دفتر_کل).Show(GlobalVars.MainForm);
                 else if (o is clPerson)
-                    new fRepPersonDetails(AccountSelectControl.SelectedValue, new CyneVex.NSDate(DateTime.Now.AddDays(-30)), new CyneVex.NSDate(DateTime.Now)).Show(GlobalVars.MainForm);
+                    new fRepPersonDetailsPro(AccountSelectControl.SelectedValue, new CyneVex.NSDate(DateTime.Now.AddDays(-30)), new CyneVex.NSDate(DateTime.Now)).Show(GlobalVars.MainForm);
                 else if (o is clProduct)
                     new fRepProductProperties(AccountSelectControl.SelectedValue).Show(GlobalVars.MainForm);
             }

@@ -20,10 +20,11 @@ namespace SyreVan.Controls
 
         private void cNew_Click(object sender, System.EventArgs e)
         {
-            this.Transaction.ItemBatch = this.Batch;
+            this.Transaction.ItemBatch = (short)this.Batch;
             clFormBase f = new fTransSaleProp(this.Transaction);
             if (f.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
+                ReLoad();
             }
         }
         private void BarcodeError()
@@ -146,6 +147,7 @@ namespace SyreVan.Controls
                     cBarCode.Select();
                 }
             }
+            AddProduct(p, amount);
         }
 
         private void cClearTimer_Tick(object sender, System.EventArgs e)

@@ -84,5 +84,9 @@ namespace SyreVan.Properties {
         internal static System.Drawing.Bitmap ajax_loader {
             get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("ajax_loader", resourceCulture))); }
         }
+
+        internal static string RowCount {
+            get { return ResourceManager.GetString("RowCount", resourceCulture); }
+        }
     }
 }

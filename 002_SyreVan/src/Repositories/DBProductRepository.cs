@@ -10,7 +10,7 @@ namespace SyreVan.Repositories
     using NSCommon;
     using System.Linq;
 
-    public class DBProductRepository : EntityBase, IRepository<DBProduct>
+    public class DBProductRepository : SyreVan.Repository.EntityBase, SyreVan.Repository.IRepository<DBProduct>
     {
         /// <summary>
         /// دریافت تعداد موجودی کالا</summary>

@@ -31,7 +31,7 @@ namespace SyreVan.Repositories
         /// that has ImageLink and id columns. A missing row, an empty link or a non-numeric link
         /// all yield 0.
         /// </summary>
-        public static int GetImageId(int Id, DBPublicRepository.TableType tableType)
+        public static int GetImageId(int Id, SyreVan.Repository.DBPublicRepository.TableType tableType)
         {
             string sqlQueryFindPostIdByImageId = string.Format("SELECT TOP(1)[ImageLink] FROM [dbo].[{0}] WHERE id= {1}", tableType, Id);
             var lastIdScalarValue = NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString, sqlQueryFindPostIdByImageId);
@@ -45,7 +45,7 @@ namespace SyreVan.Repositories
             return lastImageId;
         }
 
-        public static void UpdateImageLink(int id, string imageLink, DBPublicRepository.TableType tableType)
+        public static void UpdateImageLink(int id, string imageLink, SyreVan.Repository.DBPublicRepository.TableType tableType)
         {
             // ImageLink is written without the N prefix, so characters outside the database code
             // page may not survive.

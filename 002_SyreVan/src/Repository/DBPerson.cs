@@ -1,6 +1,7 @@
 using System;
 using CyneVex;
 using NSCommon;
+using SyreVan.PublicFunctions;
 using System.ServiceModel;
 using System.Data;
 using System.Windows.Forms;

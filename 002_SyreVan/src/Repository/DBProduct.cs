@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using NSCommon;
+using SyreVan.PublicFunctions;
 
 
 namespace SyreVan.Repository

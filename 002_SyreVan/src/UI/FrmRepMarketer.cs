@@ -182,13 +182,13 @@ where t.TransactionSubType  in ({0},{1})", 6, 8);
             // opened.
             if (!clAppSettings.AppSettings.ShowAccountDetailsMarketer)
             {
-                fRepSales frep = new fRepSales(personId, cFromDate.Date, cToDate.Date);
+                fRepSalesPro frep = new fRepSalesPro(personId, cFromDate.Date, cToDate.Date);
                 frep.cYear.SelectedIndex = cYear.SelectedIndex;
                 frep.Show(GlobalVars.MainForm);
             }
             else
             {
-                fRepPersonDetails frep = new fRepPersonDetails(personId, cFromDate.Date, cToDate.Date);
+                fRepPersonDetailsPro frep = new fRepPersonDetailsPro(personId, cFromDate.Date, cToDate.Date);
                 frep.cYear.SelectedIndex = cYear.SelectedIndex;
                 frep.Show(GlobalVars.MainForm);
             }

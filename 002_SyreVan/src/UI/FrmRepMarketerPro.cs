@@ -237,7 +237,7 @@ namespace SyreVan.UI
             }
             else
             {
-                fRepPersonDetails fRepPerson = new fRepPersonDetails(id, this.cFromDate.Date, this.cToDate.Date);
+                fRepPersonDetailsPro fRepPerson = new fRepPersonDetailsPro(id, this.cFromDate.Date, this.cToDate.Date);
                 fRepPerson.cYear.SelectedIndex = this.cYear.SelectedIndex;
                 fRepPerson.Show(GlobalVars.MainForm);
             }

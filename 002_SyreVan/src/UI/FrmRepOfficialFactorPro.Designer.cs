@@ -106,7 +106,7 @@ namespace SyreVan.UI
             this.systemTaskPane.AutoScrollMargin = new System.Drawing.Size(12, 12);
             this.systemTaskPane.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.systemTaskPane.CustomSettings.GradientDirection = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
-            this.systemTaskPane.CustomSettings.Watermark = global::SyreVan.UI.Img.SelectBackground;
+            this.systemTaskPane.CustomSettings.Watermark = global::SyreVan.Img.SelectBackground;
             this.systemTaskPane.CustomSettings.WatermarkAlignment = System.Drawing.ContentAlignment.TopRight;
             this.systemTaskPane.Dock = System.Windows.Forms.DockStyle.Left;
             this.systemTaskPane.Expandos.AddRange(new XPExplorerBar.Expando[] {
@@ -147,14 +147,14 @@ namespace SyreVan.UI
             this.expando10.SpecialGroup = true;
             this.expando10.TabIndex = 0;
             this.expando10.Text = "گزارش فاکتورهای رسمی";
-            this.expando10.TitleImage = global::SyreVan.UI.Img24.sales_report_icon32;
+            this.expando10.TitleImage = global::SyreVan.Img24.sales_report_icon32;
             // 
             // cDetails
             // 
             this.cDetails.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cDetails.BackColor = System.Drawing.Color.Transparent;
-            this.cDetails.Image = global::SyreVan.UI.Img16.info;
+            this.cDetails.Image = global::SyreVan.Img16.info;
             this.cDetails.Location = new System.Drawing.Point(12, 42);
             this.cDetails.Name = "cDetails";
             this.cDetails.Size = new System.Drawing.Size(208, 20);
@@ -182,7 +182,7 @@ namespace SyreVan.UI
             this.cSearch.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cSearch.BackColor = System.Drawing.Color.Transparent;
-            this.cSearch.Image = global::SyreVan.UI.Img16.search;
+            this.cSearch.Image = global::SyreVan.Img16.search;
             this.cSearch.Location = new System.Drawing.Point(12, 90);
             this.cSearch.Name = "cSearch";
             this.cSearch.Size = new System.Drawing.Size(208, 20);
@@ -196,7 +196,7 @@ namespace SyreVan.UI
             this.cClose.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.cClose.BackColor = System.Drawing.Color.Transparent;
-            this.cClose.Image = global::SyreVan.UI.Img16.delete;
+            this.cClose.Image = global::SyreVan.Img16.delete;
             this.cClose.Location = new System.Drawing.Point(12, 114);
             this.cClose.Name = "cClose";
             this.cClose.Size = new System.Drawing.Size(208, 20);
@@ -240,11 +240,11 @@ namespace SyreVan.UI
             this.expando2.Size = new System.Drawing.Size(234, 415);
             this.expando2.TabIndex = 1;
             this.expando2.Text = "گزینه ها";
-            this.expando2.TitleImage = global::SyreVan.UI.Img24.process_accept;
+            this.expando2.TitleImage = global::SyreVan.Img24.process_accept;
             // 
             // cApplyFilter
             // 
-            this.cApplyFilter.Image = global::SyreVan.UI.Img16.refresh;
+            this.cApplyFilter.Image = global::SyreVan.Img16.refresh;
             this.cApplyFilter.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.cApplyFilter.Location = new System.Drawing.Point(71, 200);
             this.cApplyFilter.Name = "cApplyFilter";
@@ -404,7 +404,7 @@ namespace SyreVan.UI
             this.expando1.Size = new System.Drawing.Size(234, 120);
             this.expando1.TabIndex = 2;
             this.expando1.Text = "اطلاعات";
-            this.expando1.TitleImage = global::SyreVan.UI.Img24.info;
+            this.expando1.TitleImage = global::SyreVan.Img24.info;
             // 
             // cRowCount
             // 
@@ -454,7 +454,7 @@ namespace SyreVan.UI
             // 
             // detailsToolStripMenuItem
             // 
-            this.detailsToolStripMenuItem.Image = global::SyreVan.UI.Img16.info;
+            this.detailsToolStripMenuItem.Image = global::SyreVan.Img16.info;
             this.detailsToolStripMenuItem.Name = "detailsToolStripMenuItem";
             this.detailsToolStripMenuItem.Size = new System.Drawing.Size(160, 26);
             this.detailsToolStripMenuItem.Text = "نمایش";
@@ -466,7 +466,7 @@ namespace SyreVan.UI
             // 
             // refreshToolStripMenuItem
             // 
-            this.refreshToolStripMenuItem.Image = global::SyreVan.UI.Img16.refresh;
+            this.refreshToolStripMenuItem.Image = global::SyreVan.Img16.refresh;
             this.refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
             this.refreshToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
             this.refreshToolStripMenuItem.Size = new System.Drawing.Size(160, 26);

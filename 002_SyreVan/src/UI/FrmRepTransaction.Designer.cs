@@ -54,7 +54,7 @@ namespace SyreVan.UI
             this.label4 = new System.Windows.Forms.Label();
             this.cmbTerminal = new System.Windows.Forms.ComboBox();
             this.label7 = new System.Windows.Forms.Label();
-            this.cBank = new SyreVan.UI.ccACCSelect();
+            this.cBank = new SyreVan.ccACCSelect();
             this.expando1 = new XPExplorerBar.Expando();
             this.cRowCount = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
@@ -420,7 +420,7 @@ namespace SyreVan.UI
             this.cBank.MultiSelect = false;
             this.cBank.Name = "cBank";
             this.cBank.ParentAccount = 0;
-            this.cBank.SelectDataType = SyreVan.UI.ccAccSelectTypes.AccBank;
+            this.cBank.SelectDataType = SyreVan.ccAccSelectTypes.AccBank;
             this.cBank.Size = new System.Drawing.Size(161, 22);
             this.cBank.TabIndex = 219;
             this.cBank.SelectedIndexChanged += new System.EventHandler(this.cBank_SelectedIndexChanged);

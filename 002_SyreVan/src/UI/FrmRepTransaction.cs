@@ -207,7 +207,7 @@ where 1=1 ");
             {
                 // The terminal list is limited to terminals whose account matches the chosen bank.
                 // Any failure leaves the list empty instead of showing stale terminals.
-                cmbTerminal.DataSource = Repository.FilterBy<DBTerminal>(terminal => terminal.idAccount == (cBank.SelectedValue ) );
+                cmbTerminal.DataSource = Repositories.Repository.FilterBy<DBTerminal>(terminal => terminal.idAccount == (cBank.SelectedValue ) );
             }
             catch
             {

@@ -332,7 +332,7 @@ namespace SyreVan.UI
             // 
             // detailsToolStripMenuItem
             // 
-            detailsToolStripMenuItem.Image = (System.Drawing.Image)SyreVan.UI.Img16.info;
+            detailsToolStripMenuItem.Image = (System.Drawing.Image)SyreVan.Img16.info;
             detailsToolStripMenuItem.Name = "detailsToolStripMenuItem";
             detailsToolStripMenuItem.Size = new System.Drawing.Size(160, 26);
             detailsToolStripMenuItem.Text = "نمایش";
@@ -344,7 +344,7 @@ namespace SyreVan.UI
             // 
             // refreshToolStripMenuItem
             // 
-            refreshToolStripMenuItem.Image = (System.Drawing.Image)SyreVan.UI.Img16.refresh;
+            refreshToolStripMenuItem.Image = (System.Drawing.Image)SyreVan.Img16.refresh;
             refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
             refreshToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F5;
             refreshToolStripMenuItem.Size = new System.Drawing.Size(160, 26);
@@ -356,7 +356,7 @@ namespace SyreVan.UI
             systemTaskPane.AutoScrollMargin = new System.Drawing.Size(12, 12);
             systemTaskPane.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             systemTaskPane.CustomSettings.GradientDirection = System.Drawing.Drawing2D.LinearGradientMode.Horizontal;
-            systemTaskPane.CustomSettings.Watermark = SyreVan.UI.Img.SelectBackground;
+            systemTaskPane.CustomSettings.Watermark = SyreVan.Img.SelectBackground;
             systemTaskPane.CustomSettings.WatermarkAlignment = System.Drawing.ContentAlignment.TopRight;
             systemTaskPane.Dock = System.Windows.Forms.DockStyle.Left;
             systemTaskPane.Expandos.AddRange(new XPExplorerBar.Expando[] { expando10, expando2, expando1 });
@@ -389,13 +389,13 @@ namespace SyreVan.UI
             expando10.SpecialGroup = true;
             expando10.TabIndex = 0;
             expando10.Text = "گزارش عملیاتها";
-            expando10.TitleImage = (System.Drawing.Image)SyreVan.UI.Img24.sales_report_icon32;
+            expando10.TitleImage = (System.Drawing.Image)SyreVan.Img24.sales_report_icon32;
             // 
             // cDetails
             // 
             cDetails.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             cDetails.BackColor = System.Drawing.Color.Transparent;
-            cDetails.Image = (System.Drawing.Image)SyreVan.UI.Img16.info;
+            cDetails.Image = (System.Drawing.Image)SyreVan.Img16.info;
             cDetails.Location = new System.Drawing.Point(12, 42);
             cDetails.Name = "cDetails";
             cDetails.Size = new System.Drawing.Size(225, 20);
@@ -421,7 +421,7 @@ namespace SyreVan.UI
             // 
             cSearch.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             cSearch.BackColor = System.Drawing.Color.Transparent;
-            cSearch.Image = (System.Drawing.Image)SyreVan.UI.Img16.search;
+            cSearch.Image = (System.Drawing.Image)SyreVan.Img16.search;
             cSearch.Location = new System.Drawing.Point(12, 90);
             cSearch.Name = "cSearch";
             cSearch.Size = new System.Drawing.Size(225, 20);
@@ -434,7 +434,7 @@ namespace SyreVan.UI
             // 
             cClose.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             cClose.BackColor = System.Drawing.Color.Transparent;
-            cClose.Image = (System.Drawing.Image)SyreVan.UI.Img16.delete;
+            cClose.Image = (System.Drawing.Image)SyreVan.Img16.delete;
             cClose.Location = new System.Drawing.Point(12, 114);
             cClose.Name = "cClose";
             cClose.Size = new System.Drawing.Size(225, 20);
@@ -466,11 +466,11 @@ namespace SyreVan.UI
             expando2.Size = new System.Drawing.Size(251, 420);
             expando2.TabIndex = 1;
             expando2.Text = "گزینه ها";
-            expando2.TitleImage = (System.Drawing.Image)SyreVan.UI.Img24.process_accept;
+            expando2.TitleImage = (System.Drawing.Image)SyreVan.Img24.process_accept;
             // 
             // cApplyFilter
             // 
-            cApplyFilter.Image = (System.Drawing.Image)SyreVan.UI.Img16.refresh;
+            cApplyFilter.Image = (System.Drawing.Image)SyreVan.Img16.refresh;
             cApplyFilter.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
             cApplyFilter.Location = new System.Drawing.Point(86, 201);
             cApplyFilter.Name = "cApplyFilter";
@@ -623,7 +623,7 @@ namespace SyreVan.UI
             expando1.Size = new System.Drawing.Size(251, 129);
             expando1.TabIndex = 2;
             expando1.Text = "اطلاعات";
-            expando1.TitleImage = (System.Drawing.Image)SyreVan.UI.Img24.info;
+            expando1.TitleImage = (System.Drawing.Image)SyreVan.Img24.info;
             // 
             // cRowCount
             // 

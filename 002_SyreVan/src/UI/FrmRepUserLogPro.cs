@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using SyreVan.Model;
 using SyreVan.PublicFunctions;
+using MyEnum = SyreVan.PublicFunctions.MyEnum;
 using DevExpress.XtraGrid.Views.Base;
 using System.Text;
 using System.Data.SqlClient;
@@ -204,7 +205,7 @@ where 1=1 ");
 
             // PersonId is the value member because the query joins DBUsers on PersonId =
             // DBLog.UserId, so the selected value is the one compared with UserId.
-            cmbUser.DataSource = Repository.SelectAll<DBUser>();
+            cmbUser.DataSource = Repositories.Repository.SelectAll<DBUser>();
             cmbUser.DisplayMember = nameof(DBUser.Username);
             cmbUser.ValueMember = nameof(DBUser.PersonId);
 

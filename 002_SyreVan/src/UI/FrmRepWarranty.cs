@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 using SyreVan.PublicFunctions;
+using MyEnum = SyreVan.PublicFunctions.MyEnum;
 using SyreVan.Repositories;
 using CyneVex;
 
@@ -112,6 +113,8 @@ where 1=1 ");
 
             helper = new NSReportFormHelper(this, dataGridView1, null, cRefresh, cSearch, cClose, cApplyFilter, contextMenuStrip1, null, isSingleton);
             helper.OnRefresh = OnRefresh;
+            // A double click opens the document for editing (FrmWarrantyProp) and shows the list again.
+            dataGridView1.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && (dataGridView1.Rows[e.RowIndex].DataBoundItem as DataRowView)?["id"] is int id && new FrmWarrantyProp(id).ShowDialog() == DialogResult.OK) helper.cRefresh_Click(null, null); };
 
             // The report opens on the last seven days; the to-date keeps its designer default.
             cFromDate.Date = new NSDate(DateTime.Today.AddDays(-7));

@@ -399,7 +399,7 @@ namespace SyreVan.UI
             this.cPerson.MultiSelect = false;
             this.cPerson.Name = "cPerson";
             this.cPerson.ParentAccount = 0;
-            this.cPerson.SelectDataType = SyreVan.Controls.ccAccSelectTypes.Person;
+            this.cPerson.SelectDataType = SyreVan.ccAccSelectTypes.Person;
             this.cPerson.Size = new System.Drawing.Size(163, 26);
             this.cPerson.TabIndex = 219;
             // 

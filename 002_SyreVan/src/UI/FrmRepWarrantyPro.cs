@@ -7,6 +7,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using SyreVan.Controls;
 using SyreVan.PublicFunctions;
+using MyEnum = SyreVan.PublicFunctions.MyEnum;
 using System.Text;
 using System.Data.SqlClient;
 using SyreVan.Repositories;

@@ -57,7 +57,7 @@ namespace SyreVan.UI
         {
             // Only this product's serials are loaded, and any serial already returned to the
             // supplier is dropped for every sale type.
-            IList<DBSerial> allSerials = Repository.FilterBy<DBSerial>(serial => serial.ProductionId == product.id && !serial.ReturnBuyId.HasValue);
+            IList<DBSerial> allSerials = Repositories.Repository.FilterBy<DBSerial>(serial => serial.ProductionId == product.id && !serial.ReturnBuyId.HasValue);
             switch (_saleTypes)
             {
                 case SalesType.Buy:

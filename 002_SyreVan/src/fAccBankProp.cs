@@ -1,0 +1,9 @@
+namespace SyreVan
+{
+    /// <summary>مشخصات بانک</summary>
+    public class fAccBankProp : fRecordProp
+    {
+        public fAccBankProp(int ID, bool readOnly)
+            : base(new clAccBank(), ID, readOnly, "بانک", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+    }
+}

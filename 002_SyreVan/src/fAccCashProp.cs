@@ -1,0 +1,9 @@
+namespace SyreVan
+{
+    /// <summary>مشخصات صندوق</summary>
+    public class fAccCashProp : fRecordProp
+    {
+        public fAccCashProp(int ID, bool readOnly)
+            : base(new clAccCash(), ID, readOnly, "صندوق", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+    }
+}

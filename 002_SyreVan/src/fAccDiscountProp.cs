@@ -1,0 +1,9 @@
+namespace SyreVan
+{
+    /// <summary>مشخصات تخفیف</summary>
+    public class fAccDiscountProp : fRecordProp
+    {
+        public fAccDiscountProp(int ID, bool readOnly)
+            : base(new clAccDiscount(), ID, readOnly, "تخفیف", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SyreVan
+{
+    /// <summary>مشخصات مواد مصرفی</summary>
+    public class fAccSupplyProp : fRecordProp
+    {
+        public fAccSupplyProp(int ID, bool readOnly)
+            : base(new clAccSupply(), ID, readOnly, "مواد مصرفی", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+    }
+}

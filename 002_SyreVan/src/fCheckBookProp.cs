@@ -1,0 +1,9 @@
+namespace SyreVan
+{
+    /// <summary>مشخصات دسته چک</summary>
+    public class fCheckBookProp : fRecordProp
+    {
+        public fCheckBookProp(int ID, bool readOnly)
+            : base(new clCheckBook(), ID, readOnly, "دسته چک", new string[] { "BankId", "FirstNo", "LastNo", "Comment" }, new string[] { "شماره حساب بانک", "از شماره", "تا شماره", "توضیحات" }) { }
+    }
+}

@@ -1,0 +1,1168 @@
+using System;
+using System.Windows.Forms;
+using SyreVan.Repositories;
+using static SyreVan.Repositories.ReportLayoutRepository;
+
+namespace SyreVan
+{
+    /// <summary>
+    /// The menu and tool strip handlers of the main panel. A handler whose form comes with a later
+    /// piece of work is left empty until that form exists (shared/analysis/handlers.md maps them).
+    /// </summary>
+    public partial class fPanel
+    {
+        // 
+        private void tableLayoutPanel1_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        // 
+        private void LblClub_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        // 
+        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        // 
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        // 
+        private void lblTelegram_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        // 
+        private void lblSite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+        }
+
+        // pbxNews
+        private void pbxNews_Click(object sender, EventArgs e)
+        {
+        }
+
+        // 
+        private void pbxNews_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        // 
+        private void pbxNews_MouseHover(object sender, EventArgs e)
+        {
+        }
+
+        // 
+        private void menuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+        }
+
+        // دفترچه تلفن
+        private void phoneBookToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ایجاد / اصلاح | موسسات
+        private void موسساتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new fInstances(false).ShowDialog(this);
+        }
+
+        // فعال سازی و به روزرسانی افزونه ها
+        private void فعالسازیوتکمیلاطلاعاتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ارتقا به آخرین ورژن | ارتقا به آخرین ورژن بتا | toolStripButton1
+        private void ارتقابهآخرینورژنToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تاریخچه ورژنها
+        private void تاریخچهورژنهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // درباره حسابداری
+        private void دربارهحسابداریToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // دریافت / پرداخت جدید | اصلاح دریافت / پرداخت
+        private void تسویهحسابجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new fTransactionPayBalanceProp(0, false).Show(GlobalVars.MainForm);
+        }
+
+        // اصلاح دریافت / پرداخت | اصلاح دریافت / پرداخت | اصلاح پرداخت /دریافت
+        private void اصلاحتسویهحسابToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // هزینه / درآمد | هزینه / درآمد
+        private void هزينهدرآمدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح  هزینه/درآمد | اصلاح هزینه / درآمد | اصلاح هزینه و درآمد
+        private void اصلاحدرآمدهزینهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.IncomeExpense));
+        }
+
+        // پيش پرداخت / پيش دريافت
+        private void پيشپرداختپيشدريافتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new fTransactionPrePaymentProp(0, false).Show(GlobalVars.MainForm);
+        }
+
+        // اصلاح پیش پرداخت / پیش دریافت
+        private void اصلاحپیشپرداختپیشدریافتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.PrePayment));
+        }
+
+        // انتقال بین صندوقها | انتقال بین صندوقها
+        private void انتقالبینصندوقهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new fTransactionCashCashProp(0, false).Show(GlobalVars.MainForm);
+        }
+
+        // اصلاح انتقال بین صندوقها | اصلاح انتقال بین صندوقها
+        private void اصلاحانتقالبینصندوقهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.CashCash));
+        }
+
+        // وام / قرض | وام
+        private void وامقرضToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح وام / قرض | اصلاح وام
+        private void اصلاحوامقرضToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Loan));
+        }
+
+        // واریز به حساب | واریز به حساب
+        private void واریزبهحسابToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new fTransactionDepositProp(0, false).Show(GlobalVars.MainForm);
+        }
+
+        // اصلاح واریز به حساب | اصلاح واریز به حساب | اصلاح واریز به حساب
+        private void اصلاحواریزبهحسابToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Deposit));
+        }
+
+        // حواله / واریز به حساب دیگران | حواله / واریز به حساب دیگران | حواله / واریز به حساب دیگران | حواله / واریز به حساب دیگران
+        private void حوالهواریزبهحسابدیگرانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new fTransactionPayDepositProp(0, false).Show(GlobalVars.MainForm);
+        }
+
+        // اصلاح حواله / واریز به حساب دیگران | اصلاح حواله / واریز به حساب دیگران | اصلاح حواله / واریز به حساب دیگران | اصلاح حواله / واریز به حساب دیگران
+        private void اصلاححوالهواریزبهحسابدیگرانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.PayDeposit));
+        }
+
+        // سند حسابداری جدید
+        private void سندحسابداریجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new fTransactionProp(0, false).Show(GlobalVars.MainForm);
+        }
+
+        // اصلاح سند حسابداری
+        private void transactionsToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+        }
+
+        // معامله
+        private void معاملهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // خرید
+        private void خریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح خرید | اصلاح خرید
+        private void اصلاحخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.Purchase, false));
+        }
+
+        // بازگشت از خرید | بازگشت از خرید
+        private void بازگشتازخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح بازگشت از خرید | اصلاح بازگشت از خرید
+        private void اصلاحبازگشتازخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.PurchaseReturn, false));
+        }
+
+        // فروش
+        private void فروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح فروش | اصلاح فروش
+        private void اصلاحفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.Sale, false));
+        }
+
+        // بازگشت از فروش | برگشت از فروش
+        private void بازگشتازفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح بازگشت از فروش | اصلاح برگشت از فروش
+        private void اصلاحبازگشتازفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.SaleReturn, false));
+        }
+
+        // پیش فاکتور خرید
+        private void پیشفاکتورخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح پیش فاکتور خرید
+        private void اصلاحپیشفاکتورخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // پیش فاکتور فروش
+        private void پیشفاکتورفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح پیش فاکتور فروش
+        private void اصلاحپیشفاکتورفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش خریده ها و فروخته ها | گزارش خریده ها و فروخته ها | گزارش کاردکس کالا | کاردکس کالا | گزارش مجموع خرید و فروشها | تفکیکی موجودی کالا
+        private void خریدوفروشهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fRepProductSalesPro.Instance);
+        }
+
+        // گزارش فاکتورهای خرید و فروش | گزارش فاکتورهای خرید و فروش | فاکتورهای خرید و فروش
+        private void فاکتورهایخریدوToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepSalesPro.Instance);
+        }
+
+        // گزارش سود و زیان تجمیعی کالاها
+        private void گزارشسودوزیانتجمیعیکالاهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // نوع هزینه / درآمد جدید
+        private void نوعهزینهدرآمدجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح نوع هزینه / در آمد | درآمدها / هزینه ها
+        private void earnedFeeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش
+        private void toolStripMenuItem27_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح شخص | حساب اشخاص | اصلاح شخص
+        private void personToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // دریافت / پرداخت جدید
+        private void جدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ورود لیست
+        private void وروردلیستStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح نقش مشتری
+        private void toolStripMenuItem73_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        // نقش مشتری جدید
+        private void toolStripMenuItem72_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح کارمند
+        private void کارمندانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // پرداخت حقوق
+        private void پرداختحقوقToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح حقوق
+        private void اصلاححقوقToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش حقوقها
+        private void گزارشحقوقهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح سرمایه گذارها
+        private void اصلاحسرمایهگذارهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // سرمایه جدید
+        private void سرمایهجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح سرمایه
+        private void اصلاحسرمایهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش سرمایه ها
+        private void گزارشسرمایهگذارهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // برداشت جدید
+        private void برداشتجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح برداشت
+        private void اصلاحبرداشتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش برداشتها
+        private void گزارشبرداشتهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش کار بازاریاب
+        private void گزارشکاربازاریابToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش حساب اشخاص (بدهکاران و بستانکاران) | حساب اشخاص | گزارش حساب اشخاص
+        private void گزارشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // صورتحساب شخص | صورتحساب شخص
+        private void صورتحسابشخصToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepPersonDetailsPro.Instance);
+        }
+
+        // حساب سررسیدار شخص | حساب سررسیدار شخص | گزارش حساب سررسید دار
+        private void دفترتفصیلیاشخاصToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepPersonDuePro.Instance);
+        }
+
+        // دفتر کل شخص
+        private void دفترکلشخصToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // سند ضمانتی جدید
+        private void ضمانتجدیدtoolStripMenuItem67_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح سند ضمانتی
+        private void اصلاحضمانتtoolStripMenuItem68_Click(object sender, EventArgs e)
+        {
+        }
+
+        // واریز به صندوق
+        private void واریزبهصندوقToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح واریز به صندوق
+        private void اصلاحواریزبهصندوقToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // صندوق جدید
+        private void صندوقجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح صندوق | صندوقها
+        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش
+        private void گزارشToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        // انتقال بین بانکها
+        private void انتقالبینبانکهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح انتقال بین بانکها
+        private void اصلاحانتقالبینبانکهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // چکهای پرداختی
+        private void چکهایپرداختیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fRepChecksPay.Instance);
+        }
+
+        // پاس شدن چک پرداختی
+        private void پاسشدنچکToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // برگشت خوردن چک پرداختی
+        private void برگشتخوردنToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // چکهای دریافتی | چکهای دریافتی
+        private void چکهایدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // پاس کردن چک دریافتی
+        private void پاسکردنچکدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // برگشت زدن چک دریافتی
+        private void برگشتزدنچکدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // به حساب گذاشتن چک دریافتی
+        private void بهحسابگذاشتنچکدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // جدید
+        private void دستهچکجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ایجاد / اصلاح
+        private void اصلاحToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // نمونه چک جدید
+        private void نمونهچکToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح نمونه چک
+        private void اصلاحنمونهچکToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // بانک جدید
+        private void بانکجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح بانک | بانکها
+        private void bankToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // پایانه جدید
+        private void ترمینالجدیدtoolStripMenuItem67_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح پایانه
+        private void تاصلاحترمینالtoolStripMenuItem68_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش بانکها
+        private void toolStripMenuItem26_Click(object sender, EventArgs e)
+        {
+        }
+
+        // صورتحساب بانک | صورتحساب بانک
+        private void صورتحساببانکToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // کالا / خدمات جدید
+        private void کالایجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح کالا / خدمات | گزارش سود و زیان تجمیعی کالاها | اصلاح کالا
+        private void کالاهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ورود لیست
+        private void ورودلیستکالاStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // انبار جدید
+        private void انبارجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح انبار | انبارها | معرفی انبارها
+        private void انبارهاToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        // انبار به انبار
+        private void انباربهانبارToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // سند ضمانتی جدید
+        private void toolStripMenuItem67_Click(object sender, EventArgs e)
+        {
+        }
+
+        // افزودن برند
+        private void toolStripAddingBrand_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح برند
+        private void toolStripEditingBrand_Click(object sender, EventArgs e)
+        {
+        }
+
+        // خصوصیات کالاها
+        private void خصوصیاتکالاهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // چاپ برچسب بارکد
+        private void چاپبرپسبباToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش موجودی کالاها | موجودی کالاها | موجودی کالا
+        private void موجودیکالاهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepProductsPro.Instance);
+        }
+
+        // گزارش تفکیکی موجودی کالا | تفکیکی موجودی کالا
+        private void تفکیکیموجودیکالاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش مجموع خرید و فروشها | گزارش مجموع خرید و فروشها
+        private void مجموعخریدوفروشهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fRepProductTotalSales.Instance);
+        }
+
+        // تولید جدید
+        private void تولیدToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        // حذف تولید
+        private void اصلاحتولیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // فرمول تولید جدید
+        private void فرمولتولیدجدیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اصلاح فرمول تولید
+        private void اصلاحفرمولتولیدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ارسال پیامک تکی
+        private void ارسالپیامکتکیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ارسال پیامک گروهی
+        private void ارسالپیامکtoolStripMenuItem73_Click(object sender, EventArgs e)
+        {
+        }
+
+        // نمونه پیامک جدید
+        private void نمونهپیمکtoolStripMenuItem71_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ویرایش نمونه ها
+        private void ویرایشنمونهپیامکtoolStripMenuItem72_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ویرایش پترن ها
+        private void ویرایشپترنهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // درخواست شارژ
+        private void درخواستشارژToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // مشاهده اعتبار
+        private void مشاهدهاعتبارToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تاریخچه پیامک ها
+        private void تاریخچهپیامکهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش تجمیعی حسابها
+        private void toolStripMenuItem69_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ایجاد فایل مالیات (TTMS)
+        private void ایجادفیلمالیاتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // کالاهای بدون استفاده
+        private void کالاهایبدوناستفادهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تاریخچه فعالیت کاربران
+        private void تاریخچهفعالیتکاربرانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // دفتر روزنامه
+        private void دفترروزنامهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // دفتر کل
+        private void دفترکلToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // گزارش حسابها
+        private void گزارشحسابهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // عملیاتها
+        private void عملیاتهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ریز عملیاتها
+        private void ریزعملیاتهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // صورت سود و زیان
+        private void صورتسودوزیانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ترازنامه
+        private void ترازنامهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // صورتحساب تفصیلی اشخاص
+        private void صورتحسابتفصیلیاشخاصToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // نمونه پیامک جدید
+        private void toolStripMenuItem71_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ریزتراکنش ها
+        private void ریزتراکنشtoolStripMenuItem67_Click(object sender, EventArgs e)
+        {
+        }
+
+        // سریال کالاها
+        private void سریالکالاهاtoolStripMenuItem67_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تفضیلی سود بخشها
+        private void تفصیلیسودبخشهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepDepartmentDetailsPro.Instance);
+        }
+
+        // فاکتورهای رسمی
+        private void فاکتورهایرسمیtoolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(UI.FrmRepOfficialFactorPro.Instance);
+        }
+
+        // چکهای پرداختی
+        private void چکهایپرداختیToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fRepChecksPay.Instance);
+        }
+
+        // چکهای دریافتی
+        private void چکهایدریافتیToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepChecksRecPro.Instance);
+        }
+
+        // تفضیلی سود بخشها
+        private void سودبخشهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // محاسبه مجدد سود ها
+        private void محاسبهمجددسودهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // فایفو
+        private void فایفوToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // میانگین
+        private void میانگینtoolStripMenuItem72_Click(object sender, EventArgs e)
+        {
+        }
+
+        // میانگین تا تاریخ
+        private void میانگینتاریخtoolStripMenuItem72_Click(object sender, EventArgs e)
+        {
+        }
+
+        // آخرین قیمت خرید
+        private void آخرینخریدtoolStripMenuItem72_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اسناد ضمانتی
+        private void اسنادضمانتیtoolStripMenuItem67_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(UI.FrmRepWarranty.Instance);
+        }
+
+        // گزارش تجمیعی حسابها
+        private void گزارشتجمیعیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(new UI.FrmRepAllAccountPro((int)ReportType.گزارش_تجمیعی_حسابها));
+        }
+
+        // ایجاد فایل مالیات (TTMS)
+        private void ایجادفایلمالیاتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // کالاهای بدون استفاده
+        private void کالاهایبدوناستفادهTTMSToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(new UI.FrmRepNotUsedPro((int)ReportType.کالاهای_بدون_استفاده));
+        }
+
+        // تاریخچه فعالیت کاربران
+        private void تاریخچهفعالیتکاربرانToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(new UI.FrmRepUserLogPro((int)ReportType.تاریخچه_فعالیت_کاربران));
+        }
+
+        // دفتر روزنامه
+        private void toolStripMenuItem75_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(new fRepJournalPro((int)ReportType.دفتر_روزنامه));
+        }
+
+        // دفتر کل
+        private void toolStripMenuItem76_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(new fRepLedgerPro(0, (int)ReportType.دفتر_کل));
+        }
+
+        // گزارش حسابها
+        private void toolStripMenuItem77_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(null, (int)ReportType.گزارش_حسابها));
+        }
+
+        // عملیاتها
+        private void toolStripMenuItem78_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepTransactionsPro.Instance);
+        }
+
+        // ریز عملیاتها
+        private void toolStripMenuItem79_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepTransItemsPro.Instance);
+        }
+
+        // صورت سود و زیان
+        private void toolStripMenuItem80_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fIncomeStatementPro.Instance);
+        }
+
+        // ترازنامه
+        private void toolStripMenuItem81_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fBalanceSheetPro.Instance);
+        }
+
+        // حساب اشخاص
+        private void toolStripMenuItem82_Click(object sender, EventArgs e)
+        {
+        }
+
+        // صورتحساب تفصیلی اشخاص
+        private void toolStripMenuItem83_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepPersonDetailsPro.Instance);
+        }
+
+        // حساب سررسیدار شخص
+        private void toolStripMenuItem84_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepPersonDuePro.Instance);
+        }
+
+        // گزارش کار بازاریاب
+        private void toolStripMenuItem85_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(UI.FrmRepMarketerPro.Instance);
+        }
+
+        // صورتحساب بانک
+        private void toolStripMenuItem86_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(new fRepBankDetailPro(null, (int)ReportType.صورتحساب_بانک));
+        }
+
+        // ریزتراکنش ها
+        private void toolStripMenuItem87_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(UI.FrmRepTransactionPro.Instance);
+        }
+
+        // موجودی کالاها
+        private void toolStripMenuItem88_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepProductsPro.Instance);
+        }
+
+        // تفکیکی موجودی کالا
+        private void toolStripMenuItem89_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepProductPropertiesPro.Instance);
+        }
+
+        // کاردکس کالا
+        private void toolStripMenuItem90_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(new fRepProductSalesPro(null, (int)ReportType.کاردکس_کالا));
+        }
+
+        // سریال کالاها
+        private void toolStripMenuItem91_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(UI.FrmRepSerialNoPro.Instance);
+        }
+
+        // خریده ها و فروخته ها
+        private void toolStripMenuItem92_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fRepProductSalesPro.Instance);
+        }
+
+        // فاکتورهای خرید و فروش
+        private void toolStripMenuItem93_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepSalesPro.Instance);
+        }
+
+        // تفضیلی سود بخشها
+        private void toolStripMenuItem94_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepDepartmentDetailsPro.Instance);
+        }
+
+        // فاکتورهای رسمی
+        private void toolStripMenuItem95_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(UI.FrmRepOfficialFactorPro.Instance);
+        }
+
+        // مجموع خرید و فروش
+        private void toolStripMenuItem96_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepProductTotalSalesPro.Instance);
+        }
+
+        // تخمین سفارش
+        private void تخمینسفارشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // چک های پرداختی
+        private void چکهایپرداختیToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(new fRepChecksPayPro((int)ReportType.چک_های_پرداختی));
+        }
+
+        // چک های دریافتی
+        private void چکهایدریافتیToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(fRepChecksRecPro.Instance);
+        }
+
+        // سود بخشها
+        private void toolStripMenuItem97_Click(object sender, EventArgs e)
+        {
+        }
+
+        // فایفو
+        private void فایفوtoolStripMenuItem102_Click(object sender, EventArgs e)
+        {
+        }
+
+        // میانگین
+        private void میانگینtoolStripMenuItem103_Click(object sender, EventArgs e)
+        {
+        }
+
+        // میانگین تا تاریخ
+        private void میانگینتاتاریخtoolStripMenuItem104_Click(object sender, EventArgs e)
+        {
+        }
+
+        // آخرین قیمت خرید
+        private void آخرینقیمتخریدtoolStripMenuItem105_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اسناد ضمانتی
+        private void toolStripMenuItem101_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeReportFormVisible(UI.FrmRepWarrantyPro.Instance);
+        }
+
+        // فاکتور فروش
+        private void فاکتورToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // پیش فاکتور خرید
+        private void فاکتورخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // پیش فاکتور فروش
+        private void پیشفاکتورفروشToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        // پیش فاکتور خرید
+        private void پیشفاکتورخریدToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        // فاکتور مرجوعی فروش
+        private void فاکتورمرجوعیفروشToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // فاکتور مرجوعی خرید
+        private void فاکتورمرجوعیخریدToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // فاکتور رسمی
+        private void فاکتوررسمیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // صورت حساب اشخاص
+        private void صورتحساباشخاصToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // داراییهای ثابت
+        private void fixedAssetToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fAccFixedAsset.Instance);
+        }
+
+        // اسناد پرداختی
+        private void notesPayToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اسناد دریافتی
+        private void notesRecToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // مواد مصرفی
+        private void supplyToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تخفیفها
+        private void تخفیفهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // سایر حسابها
+        private void سایرحسابهاToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // دفتر کل
+        private void دفترکلToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تاریخچه فعالیت کاربران
+        private void usersToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تفضیلی سود بخشها
+        private void departmentToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // سند افتتاحیه
+        private void سندافتتاحیهToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            FormFactory.MakeVisible(fInitialTransaction.Instance);
+        }
+
+        // ترمیم اطلاعات
+        private void ترمیماطلاعاتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // انتقال اطلاعات از حسابداری پژواک قدیمی
+        private void انتقالاطلاعاتازحسابداریپژواکقToolStripMenuItem_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        // حذف کل اطلاعات
+        private void حذفکلاطلاعاتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // انتقال اطلاعات خرید و فروش از حسابداری قدیمی (تست)
+        private void انتقالاطلاعاتخریدوفروشازحسابداریقدیمیتستToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // اعمال مجدد آخرین تغییرات در بانکهای اطلاعاتی
+        private void اعمالمجددآخرینتغییراتدربانکهایاطلاعاتیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // مودیان
+        private void مودیانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // واحد های مودیان
+        private void واحدهایمودیانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // دریافت فایل راهنما
+        private void فایلToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // دریافت فیلم های آموزشی
+        private void فیلمToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        //  فایل های نرم افزارهای کمکی
+        private void فایلکمکیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // سامانه پیامک جوان
+        private void سوالجوابtoolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // خدمات و پشتیبانی
+        private void خدماتپشتیبانیToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // تماس با ما
+        private void تماسباماToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // انتقادات و پیشنهادات
+        private void انتقاداتوپیشنهاداتToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // فروشگاه جوان
+        private void فروشگاهجوانToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        // ماشین حساب
+        private void ماشینحسابToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,20 @@
+namespace SyreVan
+{
+    /// <summary>فهرست کالاها و خدمات</summary>
+    public class fProduct : fSelectList
+    {
+        static fProduct instance;
+        public static fProduct Instance
+        {
+            get
+            {
+                if (instance == null || instance.IsDisposed) instance = new fProduct();
+                return instance;
+            }
+        }
+
+        private fProduct() : base(typeof(clProduct), "کالاها و خدمات", new string[] { "id", "Name", "NickName", "Code", "Unit", "SellPrice", "BuyPrice", "Comment" }, new string[] { "شماره", "نام", "نام اختصاری", "کد", "واحد", "قیمت فروش", "قیمت خرید", "توضیحات" }) { }
+
+        protected override string FilterField { get { return "Name + ' ' + isnull(NickName, '') + ' ' + isnull(Code, '')"; } }
+    }
+}
