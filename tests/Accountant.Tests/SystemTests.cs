@@ -59,11 +59,13 @@ namespace Accountant.Tests
 			try
 			{
 				AccountantSettings.ConnectionString = conn.Replace("%%%%%", AccountantSettings.DBPassword);
+				AccountantSettings.RefreshConnectionString();
 				clSystemTools.DeleteAllData();
 			}
 			finally
 			{
 				AccountantSettings.ConnectionString = saved;
+				AccountantSettings.RefreshConnectionString();
 			}
 
 			Assert.Equal(0, (int)Scalar(conn, "SELECT COUNT(*) FROM DBPerson WHERE firstName = N'علی'"));
