@@ -106,6 +106,7 @@ namespace SyreVan
         // هزینه / درآمد | هزینه / درآمد
         private void هزينهدرآمدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionIncomeExpenseProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح  هزینه/درآمد | اصلاح هزینه / درآمد | اصلاح هزینه و درآمد
@@ -141,6 +142,7 @@ namespace SyreVan
         // وام / قرض | وام
         private void وامقرضToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionLoanProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح وام / قرض | اصلاح وام
@@ -192,6 +194,7 @@ namespace SyreVan
         // خرید
         private void خریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionSaleProp(0, false, (int)SalesType.Buy).Show(GlobalVars.MainForm);
         }
 
         // اصلاح خرید | اصلاح خرید
@@ -203,6 +206,7 @@ namespace SyreVan
         // بازگشت از خرید | بازگشت از خرید
         private void بازگشتازخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionSaleProp(0, false, (int)SalesType.ReturnBuy).Show(GlobalVars.MainForm);
         }
 
         // اصلاح بازگشت از خرید | اصلاح بازگشت از خرید
@@ -214,6 +218,7 @@ namespace SyreVan
         // فروش
         private void فروشToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionSaleProp(0, false, (int)SalesType.Sell).Show(GlobalVars.MainForm);
         }
 
         // اصلاح فروش | اصلاح فروش
@@ -225,6 +230,7 @@ namespace SyreVan
         // بازگشت از فروش | برگشت از فروش
         private void بازگشتازفروشToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionSaleProp(0, false, (int)SalesType.ReturnSell).Show(GlobalVars.MainForm);
         }
 
         // اصلاح بازگشت از فروش | اصلاح برگشت از فروش
@@ -236,6 +242,7 @@ namespace SyreVan
         // پیش فاکتور خرید
         private void پیشفاکتورخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionPreSaleProp(0, false, (int)SalesType.Buy).Show(GlobalVars.MainForm);
         }
 
         // اصلاح پیش فاکتور خرید
@@ -246,6 +253,7 @@ namespace SyreVan
         // پیش فاکتور فروش
         private void پیشفاکتورفروشToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionPreSaleProp(0, false, (int)SalesType.Sell).Show(GlobalVars.MainForm);
         }
 
         // اصلاح پیش فاکتور فروش
@@ -293,6 +301,7 @@ namespace SyreVan
         // دریافت / پرداخت جدید
         private void جدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionPayBalanceProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // ورود لیست
@@ -338,6 +347,7 @@ namespace SyreVan
         // سرمایه جدید
         private void سرمایهجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionCapitalProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح سرمایه
@@ -353,6 +363,7 @@ namespace SyreVan
         // برداشت جدید
         private void برداشتجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionDrawingProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح برداشت
@@ -405,6 +416,7 @@ namespace SyreVan
         // واریز به صندوق
         private void واریزبهصندوقToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionDepositToCashRegisterProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح واریز به صندوق
@@ -430,6 +442,7 @@ namespace SyreVan
         // انتقال بین بانکها
         private void انتقالبینبانکهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionBankBankProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح انتقال بین بانکها
