@@ -132,7 +132,7 @@ namespace SyreVan
                 log.ActionTypeId = (byte)ActionType;
                 log.Comment = ActionType.ToString() + " " + Text + " به شماره " + Trans.Number;
                 log.RecordId = Trans.id;
-                log.TableId = (byte)Tables.TransferFormulaTrans;
+                log.TableId = (byte)TableId.TransferFormulaTrans;
                 base.SaveLog(log);
                 DialogResult = DialogResult.OK;
 

@@ -13,6 +13,7 @@ namespace SyreVan.PublicFunctions.MyEnum
     {
         Transaction = 1,
         TransactionItem = 2,
+        TransferFormulaTrans = 3,
     }
 
     /// <summary>The payment service company of a card terminal (DBTerminal.PspType).</summary>
