@@ -25,8 +25,7 @@ namespace SyreVan
             this.Opacity = 0D;
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Location = new System.Drawing.Point(-100, -100);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "حسابداری";
             this.Shown += new System.EventHandler(this.fMain_Shown);
             this.ResumeLayout(false);

@@ -27,9 +27,10 @@ namespace SyreVan
             GlobalVars.MainForm = this;
             StopWaitApplicationThread();
 
-            // The company (instanceid= or the default of Instances.xml); without one the
-            // connection of AccountantSettings.xml is used.
-            GlobalVars.InstanceCompany = clInstances.Instance.CommandLineOrDefaultInstance;
+            // The company (instanceid= or the default of Instances.xml); without one, a company
+            // on the connection of AccountantSettings.xml.
+            GlobalVars.InstanceCompany = clInstances.Instance.CommandLineOrDefaultInstance
+                ?? new clInstance { ConnStr = AccountantSettings.ConnectionString };
             if (GlobalVars.InstanceCompany != null && !string.IsNullOrEmpty(GlobalVars.InstanceCompany.ConnStr))
             {
                 AccountantSettings.ConnectionString = GlobalVars.InstanceCompany.ConnStr;
