@@ -1,44 +1,50 @@
 using System;
 using System.Windows.Forms;
+using CyneVex;
+using NSCommon;
+using SyreVan.Enums;
+using Stimulsoft.Report;
 using SyreVan.Repositories;
 using static SyreVan.Repositories.ReportLayoutRepository;
 
 namespace SyreVan
 {
     /// <summary>
-    /// The menu and tool strip handlers of the main panel. A handler whose form comes with a later
-    /// piece of work is left empty until that form exists (shared/analysis/handlers.md maps them).
+    /// The menu and tool strip handlers of the main panel (shared/analysis/handlers.md maps them). A
+    /// handler for which nothing in the program names a window or an action is left empty.
     /// </summary>
     public partial class fPanel
     {
-        // 
+        // tableLayoutPanel1
         private void tableLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
         }
 
-        // 
+        // ورود به باشگاه مشتریان
         private void LblClub_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            clSystemTools.OpenLink(classes.Constants.BaseCrmUrl);
         }
 
-        // 
+        // 02100000000
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
         }
 
-        // 
+        // @Obvimex
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
         }
 
-        // 
+        // @Obvimex
         private void lblTelegram_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
         }
 
-        // 
+        // www.Obvimex.example
         private void lblSite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            clSystemTools.OpenLink("http://" + lblSite.Text);
         }
 
         // pbxNews
@@ -46,24 +52,25 @@ namespace SyreVan
         {
         }
 
-        // 
+        // pbxNews
         private void pbxNews_MouseLeave(object sender, EventArgs e)
         {
         }
 
-        // 
+        // pbxNews
         private void pbxNews_MouseHover(object sender, EventArgs e)
         {
         }
 
-        // 
+        // menuStrip1
         private void menuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
         }
 
-        // دفترچه تلفن
+        // دفترچه تلفن | toolStripSplitButton8
         private void phoneBookToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fPhoneBook.Instance);
         }
 
         // ایجاد / اصلاح | موسسات
@@ -75,11 +82,14 @@ namespace SyreVan
         // فعال سازی و به روزرسانی افزونه ها
         private void فعالسازیوتکمیلاطلاعاتToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            NSMessageBox.Show(clSystemTools.Activate(), "فعال سازی");
         }
 
         // ارتقا به آخرین ورژن | ارتقا به آخرین ورژن بتا | toolStripButton1
         private void ارتقابهآخرینورژنToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            string baseUrl;
+            NSMessageBox.Show(clSystemTools.CheckUpgrade(sender == ارتقابهآخرینورژنبتاToolStripMenuItem, out baseUrl), "ارتقا");
         }
 
         // تاریخچه ورژنها
@@ -90,20 +100,22 @@ namespace SyreVan
         // درباره حسابداری
         private void دربارهحسابداریToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new NSCommon.fDemo().Show(this);
         }
 
-        // دریافت / پرداخت جدید | اصلاح دریافت / پرداخت
+        // دریافت / پرداخت جدید | دریافت / پرداخت |  پرداخت /دریافت
         private void تسویهحسابجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionPayBalanceProp(0, false).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح دریافت / پرداخت | اصلاح دریافت / پرداخت | اصلاح پرداخت /دریافت
+        // اصلاح دریافت / پرداخت | اصلاح پرداخت /دریافت
         private void اصلاحتسویهحسابToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.PayBalance));
         }
 
-        // هزینه / درآمد | هزینه / درآمد
+        // هزینه / درآمد | toolStripSplitButton1
         private void هزينهدرآمدToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionIncomeExpenseProp(0, false).Show(GlobalVars.MainForm);
@@ -127,13 +139,13 @@ namespace SyreVan
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.PrePayment));
         }
 
-        // انتقال بین صندوقها | انتقال بین صندوقها
+        // انتقال بین صندوقها
         private void انتقالبینصندوقهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionCashCashProp(0, false).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح انتقال بین صندوقها | اصلاح انتقال بین صندوقها
+        // اصلاح انتقال بین صندوقها
         private void اصلاحانتقالبینصندوقهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.CashCash));
@@ -151,25 +163,25 @@ namespace SyreVan
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Loan));
         }
 
-        // واریز به حساب | واریز به حساب
+        // واریز به حساب | toolStripSplitButton3
         private void واریزبهحسابToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionDepositProp(0, false).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح واریز به حساب | اصلاح واریز به حساب | اصلاح واریز به حساب
+        // اصلاح واریز به حساب
         private void اصلاحواریزبهحسابToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Deposit));
         }
 
-        // حواله / واریز به حساب دیگران | حواله / واریز به حساب دیگران | حواله / واریز به حساب دیگران | حواله / واریز به حساب دیگران
+        // حواله / واریز به حساب دیگران
         private void حوالهواریزبهحسابدیگرانToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionPayDepositProp(0, false).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح حواله / واریز به حساب دیگران | اصلاح حواله / واریز به حساب دیگران | اصلاح حواله / واریز به حساب دیگران | اصلاح حواله / واریز به حساب دیگران
+        // اصلاح حواله / واریز به حساب دیگران
         private void اصلاححوالهواریزبهحسابدیگرانToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.PayDeposit));
@@ -184,6 +196,7 @@ namespace SyreVan
         // اصلاح سند حسابداری
         private void transactionsToolStripMenuItem2_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Other));
         }
 
         // معامله
@@ -191,37 +204,37 @@ namespace SyreVan
         {
         }
 
-        // خرید
+        // خرید | toolStripSplitButton6
         private void خریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionSaleProp(0, false, (int)SalesType.Buy).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح خرید | اصلاح خرید
+        // اصلاح خرید
         private void اصلاحخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.Purchase, false));
         }
 
-        // بازگشت از خرید | بازگشت از خرید
+        // بازگشت از خرید
         private void بازگشتازخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionSaleProp(0, false, (int)SalesType.ReturnBuy).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح بازگشت از خرید | اصلاح بازگشت از خرید
+        // اصلاح بازگشت از خرید
         private void اصلاحبازگشتازخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.PurchaseReturn, false));
         }
 
-        // فروش
+        // فروش | toolStripDropDownButton1
         private void فروشToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new fTransactionSaleProp(0, false, (int)SalesType.Sell).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح فروش | اصلاح فروش
+        // اصلاح فروش
         private void اصلاحفروشToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.Sale, false));
@@ -248,6 +261,7 @@ namespace SyreVan
         // اصلاح پیش فاکتور خرید
         private void اصلاحپیشفاکتورخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.Purchase, true));
         }
 
         // پیش فاکتور فروش
@@ -259,15 +273,16 @@ namespace SyreVan
         // اصلاح پیش فاکتور فروش
         private void اصلاحپیشفاکتورفروشToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.Sale, true));
         }
 
-        // گزارش خریده ها و فروخته ها | گزارش خریده ها و فروخته ها | گزارش کاردکس کالا | کاردکس کالا | گزارش مجموع خرید و فروشها | تفکیکی موجودی کالا
+        // گزارش خریده ها و فروخته ها | گزارش کاردکس کالا | کاردکس کالا | خریده ها و فروخته ها
         private void خریدوفروشهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fRepProductSalesPro.Instance);
         }
 
-        // گزارش فاکتورهای خرید و فروش | گزارش فاکتورهای خرید و فروش | فاکتورهای خرید و فروش
+        // گزارش فاکتورهای خرید و فروش | فاکتورهای خرید و فروش
         private void فاکتورهایخریدوToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeReportFormVisible(fRepSalesPro.Instance);
@@ -276,6 +291,7 @@ namespace SyreVan
         // گزارش سود و زیان تجمیعی کالاها
         private void گزارشسودوزیانتجمیعیکالاهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fRepProductTotalSalesPro.Instance);
         }
 
         // نوع هزینه / درآمد جدید
@@ -291,17 +307,19 @@ namespace SyreVan
         // گزارش
         private void toolStripMenuItem27_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.IncomeExpense, AccountBalanceSheetType.General), (int)ReportType.گزارش_حسابها));
         }
 
-        // اصلاح شخص | حساب اشخاص | اصلاح شخص
+        // اصلاح شخص | معرفی اشخاص
         private void personToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fPersons.Instance);
         }
 
-        // دریافت / پرداخت جدید
+        // شخص جدید | toolStripSplitButton4
         private void جدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new fTransactionPayBalanceProp(0, false).Show(GlobalVars.MainForm);
+            new fPersonProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // ورود لیست
@@ -312,36 +330,43 @@ namespace SyreVan
         // اصلاح نقش مشتری
         private void toolStripMenuItem73_Click_1(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(UI.CustomerRole.frmCustomerRole.Instance);
         }
 
         // نقش مشتری جدید
         private void toolStripMenuItem72_Click_1(object sender, EventArgs e)
         {
+            new UI.CustomerRole.frmAddCustomerRole().ShowDialog(this);
         }
 
         // اصلاح کارمند
         private void کارمندانToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ShowAccountGroup(typeof(clAccSalary));
         }
 
         // پرداخت حقوق
         private void پرداختحقوقToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionSimpleSalaryProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح حقوق
         private void اصلاححقوقToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.SimpleSalary));
         }
 
         // گزارش حقوقها
         private void گزارشحقوقهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Salary, AccountBalanceSheetType.General), (int)ReportType.گزارش_حسابها));
         }
 
         // اصلاح سرمایه گذارها
         private void اصلاحسرمایهگذارهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ShowAccountGroup(typeof(clAccCapital));
         }
 
         // سرمایه جدید
@@ -353,11 +378,13 @@ namespace SyreVan
         // اصلاح سرمایه
         private void اصلاحسرمایهToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Capital));
         }
 
         // گزارش سرمایه ها
         private void گزارشسرمایهگذارهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Capital, AccountBalanceSheetType.Equity), (int)ReportType.گزارش_حسابها));
         }
 
         // برداشت جدید
@@ -369,30 +396,34 @@ namespace SyreVan
         // اصلاح برداشت
         private void اصلاحبرداشتToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Drawing));
         }
 
         // گزارش برداشتها
         private void گزارشبرداشتهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Drawing, AccountBalanceSheetType.Equity), (int)ReportType.گزارش_حسابها));
         }
 
         // گزارش کار بازاریاب
         private void گزارشکاربازاریابToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(UI.FrmRepMarketer.Instance);
         }
 
         // گزارش حساب اشخاص (بدهکاران و بستانکاران) | حساب اشخاص | گزارش حساب اشخاص
         private void گزارشToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset), (int)ReportType.حساب_اشخاص));
         }
 
-        // صورتحساب شخص | صورتحساب شخص
+        // صورتحساب شخص
         private void صورتحسابشخصToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeReportFormVisible(fRepPersonDetailsPro.Instance);
         }
 
-        // حساب سررسیدار شخص | حساب سررسیدار شخص | گزارش حساب سررسید دار
+        // حساب سررسیدار شخص | گزارش حساب سررسید دار
         private void دفترتفصیلیاشخاصToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeReportFormVisible(fRepPersonDuePro.Instance);
@@ -401,16 +432,19 @@ namespace SyreVan
         // دفتر کل شخص
         private void دفترکلشخصToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepLedgerPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset), 0, (int)ReportType.دفتر_کل));
         }
 
         // سند ضمانتی جدید
         private void ضمانتجدیدtoolStripMenuItem67_Click(object sender, EventArgs e)
         {
+            new UI.FrmWarrantyProp(0).ShowDialog(this);
         }
 
         // اصلاح سند ضمانتی
         private void اصلاحضمانتtoolStripMenuItem68_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(UI.FrmRepWarranty.Instance);
         }
 
         // واریز به صندوق
@@ -422,21 +456,25 @@ namespace SyreVan
         // اصلاح واریز به صندوق
         private void اصلاحواریزبهصندوقToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.DepositToCashRegister));
         }
 
         // صندوق جدید
         private void صندوقجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fAccCashProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح صندوق | صندوقها
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fAccCash.Instance);
         }
 
         // گزارش
         private void گزارشToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Cash, AccountBalanceSheetType.Asset), (int)ReportType.گزارش_حسابها));
         }
 
         // انتقال بین بانکها
@@ -448,9 +486,10 @@ namespace SyreVan
         // اصلاح انتقال بین بانکها
         private void اصلاحانتقالبینبانکهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.BankBank));
         }
 
-        // چکهای پرداختی
+        // چکهای پرداختی | toolStripSplitButton7
         private void چکهایپرداختیToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fRepChecksPay.Instance);
@@ -459,41 +498,49 @@ namespace SyreVan
         // پاس شدن چک پرداختی
         private void پاسشدنچکToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionCashPayCheckProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // برگشت خوردن چک پرداختی
         private void برگشتخوردنToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fCheckPayReturnProp(0, false).Show(GlobalVars.MainForm);
         }
 
-        // چکهای دریافتی | چکهای دریافتی
+        // چکهای دریافتی
         private void چکهایدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fChecksRec.Instance);
         }
 
         // پاس کردن چک دریافتی
         private void پاسکردنچکدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionCashRecCheckProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // برگشت زدن چک دریافتی
         private void برگشتزدنچکدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fCheckRecReturnProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // به حساب گذاشتن چک دریافتی
         private void بهحسابگذاشتنچکدریافتیToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fCheckRecInBankProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // جدید
         private void دستهچکجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fCheckBookProp(0, false).Show(GlobalVars.MainForm);
         }
 
-        // ایجاد / اصلاح
+        // اصلاح
         private void اصلاحToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fCheckBooks.Instance);
         }
 
         // نمونه چک جدید
@@ -509,41 +556,49 @@ namespace SyreVan
         // بانک جدید
         private void بانکجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fAccBankProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح بانک | بانکها
         private void bankToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fAccBank.Instance);
         }
 
         // پایانه جدید
         private void ترمینالجدیدtoolStripMenuItem67_Click(object sender, EventArgs e)
         {
+            new UI.FrmTerminalProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح پایانه
         private void تاصلاحترمینالtoolStripMenuItem68_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(UI.FrmTerminal.Instance);
         }
 
         // گزارش بانکها
         private void toolStripMenuItem26_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Bank, AccountBalanceSheetType.Asset), (int)ReportType.گزارش_حسابها));
         }
 
-        // صورتحساب بانک | صورتحساب بانک
+        // صورتحساب بانک
         private void صورتحساببانکToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepBankDetailPro(null, (int)ReportType.صورتحساب_بانک));
         }
 
-        // کالا / خدمات جدید
+        // کالا / خدمات جدید | toolStripSplitButton5
         private void کالایجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fProductProp(0, false).Show(GlobalVars.MainForm);
         }
 
-        // اصلاح کالا / خدمات | گزارش سود و زیان تجمیعی کالاها | اصلاح کالا
+        // اصلاح کالا / خدمات | کالاها | اصلاح کالا
         private void کالاهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fProduct.Instance);
         }
 
         // ورود لیست
@@ -554,41 +609,51 @@ namespace SyreVan
         // انبار جدید
         private void انبارجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fAccStoreProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح انبار | انبارها | معرفی انبارها
         private void انبارهاToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fAccStore.Instance);
         }
 
         // انبار به انبار
         private void انباربهانبارToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.FrmStoreTransferProp().Show(GlobalVars.MainForm);
         }
 
-        // سند ضمانتی جدید
+        // حذف انبار به انبار
         private void toolStripMenuItem67_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.StoreTransfer, false));
         }
 
         // افزودن برند
         private void toolStripAddingBrand_Click(object sender, EventArgs e)
         {
+            new UI.Brand.FrmAddProductBrand().ShowDialog(this);
         }
 
         // اصلاح برند
         private void toolStripEditingBrand_Click(object sender, EventArgs e)
         {
+            new UI.Brand.FrmProductBrand(false).Show(GlobalVars.MainForm);
         }
 
         // خصوصیات کالاها
         private void خصوصیاتکالاهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fPickJobTemplates().ShowDialog(this);
         }
 
         // چاپ برچسب بارکد
         private void چاپبرپسبباToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            fProductsToPrint.ResetInstance();
+            if (fProductsToPrint.Instance != null)
+                FormFactory.MakeVisible(fProductsToPrint.Instance);
         }
 
         // گزارش موجودی کالاها | موجودی کالاها | موجودی کالا
@@ -600,9 +665,10 @@ namespace SyreVan
         // گزارش تفکیکی موجودی کالا | تفکیکی موجودی کالا
         private void تفکیکیموجودیکالاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fRepProductProperties.Instance);
         }
 
-        // گزارش مجموع خرید و فروشها | گزارش مجموع خرید و فروشها
+        // گزارش مجموع خرید و فروشها | مجموع خرید و فروشها
         private void مجموعخریدوفروشهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fRepProductTotalSales.Instance);
@@ -611,66 +677,81 @@ namespace SyreVan
         // تولید جدید
         private void تولیدToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            new UI.FrmProductionProp().Show(GlobalVars.MainForm);
         }
 
         // حذف تولید
         private void اصلاحتولیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.ProductionProduce, false));
         }
 
         // فرمول تولید جدید
         private void فرمولتولیدجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fTransactionProdFormulaProp(0, false).Show(GlobalVars.MainForm);
         }
 
         // اصلاح فرمول تولید
         private void اصلاحفرمولتولیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.ProductionProduce, true));
         }
 
         // ارسال پیامک تکی
         private void ارسالپیامکتکیToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.Sms.FrmSmsSend(false).Show(GlobalVars.MainForm);
         }
 
         // ارسال پیامک گروهی
         private void ارسالپیامکtoolStripMenuItem73_Click(object sender, EventArgs e)
         {
+            new UI.Sms.FrmSmsSend(true).Show(GlobalVars.MainForm);
         }
 
         // نمونه پیامک جدید
         private void نمونهپیمکtoolStripMenuItem71_Click(object sender, EventArgs e)
         {
+            new UI.Sms.FrmSmsTemplates(true).Show(GlobalVars.MainForm);
         }
 
         // ویرایش نمونه ها
         private void ویرایشنمونهپیامکtoolStripMenuItem72_Click(object sender, EventArgs e)
         {
+            new UI.Sms.FrmSmsTemplates(false).Show(GlobalVars.MainForm);
         }
 
         // ویرایش پترن ها
         private void ویرایشپترنهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(UI.FrmSmsPattern.Instance);
         }
 
         // درخواست شارژ
         private void درخواستشارژToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            string answer = clSms.RequestCredit(GlobalVars.ActiveUser.UserName);
+            NSMessageBox.Show(answer.StartsWith("-") ? clSms.ErrorText(answer) : "درخواست شارژ ثبت شد: " + answer, "پیامک");
         }
 
         // مشاهده اعتبار
         private void مشاهدهاعتبارToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            string answer = clSms.GetCredit();
+            NSMessageBox.Show(answer.StartsWith("-") ? clSms.ErrorText(answer) : "اعتبار پنل پیامک: " + answer, "پیامک");
         }
 
         // تاریخچه پیامک ها
         private void تاریخچهپیامکهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.Sms.FrmSmsHistory().Show(GlobalVars.MainForm);
         }
 
         // گزارش تجمیعی حسابها
         private void toolStripMenuItem69_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new UI.FrmRepAllAccountPro((int)ReportType.گزارش_تجمیعی_حسابها));
         }
 
         // ایجاد فایل مالیات (TTMS)
@@ -681,66 +762,79 @@ namespace SyreVan
         // کالاهای بدون استفاده
         private void کالاهایبدوناستفادهToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new UI.FrmRepNotUsedPro((int)ReportType.کالاهای_بدون_استفاده));
         }
 
         // تاریخچه فعالیت کاربران
         private void تاریخچهفعالیتکاربرانToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(new UI.FrmRepUserLogPro((int)ReportType.تاریخچه_فعالیت_کاربران));
         }
 
         // دفتر روزنامه
         private void دفترروزنامهToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepJournalPro((int)ReportType.دفتر_روزنامه));
         }
 
         // دفتر کل
         private void دفترکلToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepLedgerPro(0, (int)ReportType.دفتر_کل));
         }
 
         // گزارش حسابها
         private void گزارشحسابهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(null, (int)ReportType.گزارش_حسابها));
         }
 
         // عملیاتها
         private void عملیاتهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fRepTransactionsPro.Instance);
         }
 
         // ریز عملیاتها
         private void ریزعملیاتهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fRepTransItemsPro.Instance);
         }
 
         // صورت سود و زیان
         private void صورتسودوزیانToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fIncomeStatementPro.Instance);
         }
 
         // ترازنامه
         private void ترازنامهToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fBalanceSheetPro.Instance);
         }
 
         // صورتحساب تفصیلی اشخاص
         private void صورتحسابتفصیلیاشخاصToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fRepPersonDetailsPro.Instance);
         }
 
-        // نمونه پیامک جدید
+        // گزارش کار بازاریاب
         private void toolStripMenuItem71_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(UI.FrmRepMarketer.Instance);
         }
 
         // ریزتراکنش ها
         private void ریزتراکنشtoolStripMenuItem67_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(UI.FrmRepTransaction.Instance);
         }
 
         // سریال کالاها
         private void سریالکالاهاtoolStripMenuItem67_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(UI.ReportsPro.FrmRepSerialPro.Instance);
         }
 
         // تفضیلی سود بخشها
@@ -767,9 +861,10 @@ namespace SyreVan
             FormFactory.MakeReportFormVisible(fRepChecksRecPro.Instance);
         }
 
-        // تفضیلی سود بخشها
+        // سود بخشها
         private void سودبخشهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fRepDepartmentsPro.Instance);
         }
 
         // محاسبه مجدد سود ها
@@ -780,21 +875,25 @@ namespace SyreVan
         // فایفو
         private void فایفوToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.Fifo);
         }
 
         // میانگین
         private void میانگینtoolStripMenuItem72_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.Average);
         }
 
         // میانگین تا تاریخ
         private void میانگینتاریخtoolStripMenuItem72_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.AverageToDate);
         }
 
         // آخرین قیمت خرید
         private void آخرینخریدtoolStripMenuItem72_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.LastPurchasePrice);
         }
 
         // اسناد ضمانتی
@@ -871,6 +970,7 @@ namespace SyreVan
         // حساب اشخاص
         private void toolStripMenuItem82_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset), (int)ReportType.حساب_اشخاص));
         }
 
         // صورتحساب تفصیلی اشخاص
@@ -960,6 +1060,7 @@ namespace SyreVan
         // تخمین سفارش
         private void تخمینسفارشToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fRepOrderEstimatePro.Instance);
         }
 
         // چک های پرداختی
@@ -977,26 +1078,31 @@ namespace SyreVan
         // سود بخشها
         private void toolStripMenuItem97_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeReportFormVisible(fRepDepartmentsPro.Instance);
         }
 
         // فایفو
         private void فایفوtoolStripMenuItem102_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.Fifo);
         }
 
         // میانگین
         private void میانگینtoolStripMenuItem103_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.Average);
         }
 
         // میانگین تا تاریخ
         private void میانگینتاتاریخtoolStripMenuItem104_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.AverageToDate);
         }
 
         // آخرین قیمت خرید
         private void آخرینقیمتخریدtoolStripMenuItem105_Click(object sender, EventArgs e)
         {
+            CalculateSalesProfit(ProfitTypes.LastPurchasePrice);
         }
 
         // اسناد ضمانتی
@@ -1008,31 +1114,37 @@ namespace SyreVan
         // فاکتور فروش
         private void فاکتورToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            DesignLayout(clTransSale.GetFilePath(SalesType.Sell));
         }
 
-        // پیش فاکتور خرید
+        // فاکتور خرید
         private void فاکتورخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            DesignLayout(clTransSale.GetFilePath(SalesType.Buy));
         }
 
         // پیش فاکتور فروش
         private void پیشفاکتورفروشToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            DesignLayout(clTransSale.GetFilePath(SalesType.Sell, true));
         }
 
         // پیش فاکتور خرید
         private void پیشفاکتورخریدToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            DesignLayout(clTransSale.GetFilePath(SalesType.Buy, true));
         }
 
         // فاکتور مرجوعی فروش
         private void فاکتورمرجوعیفروشToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            DesignLayout(clTransSale.GetFilePath(SalesType.ReturnSell));
         }
 
         // فاکتور مرجوعی خرید
         private void فاکتورمرجوعیخریدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            DesignLayout(clTransSale.GetFilePath(SalesType.ReturnBuy));
         }
 
         // فاکتور رسمی
@@ -1064,16 +1176,19 @@ namespace SyreVan
         // مواد مصرفی
         private void supplyToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fAccSupply.Instance);
         }
 
         // تخفیفها
         private void تخفیفهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fAccDiscount.Instance);
         }
 
         // سایر حسابها
         private void سایرحسابهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fAccOther.Instance);
         }
 
         // دفتر کل
@@ -1081,14 +1196,16 @@ namespace SyreVan
         {
         }
 
-        // تاریخچه فعالیت کاربران
+        // کاربران
         private void usersToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fUsers.Instance);
         }
 
-        // تفضیلی سود بخشها
+        // بخشها
         private void departmentToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            FormFactory.MakeVisible(fDepartments.Instance);
         }
 
         // سند افتتاحیه
@@ -1100,6 +1217,7 @@ namespace SyreVan
         // ترمیم اطلاعات
         private void ترمیماطلاعاتToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            NSMessageBox.Show(clSystemTools.RepairData() + " سطر بی پشتوانه پاک شد.", "ترمیم اطلاعات");
         }
 
         // انتقال اطلاعات از حسابداری پژواک قدیمی
@@ -1110,6 +1228,8 @@ namespace SyreVan
         // حذف کل اطلاعات
         private void حذفکلاطلاعاتToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (NSMessageBox.Show("همه اطلاعات (جز کاربران، حسابهای سیستمی و تنظیمات) پاک شود؟", "حذف کل اطلاعات", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                clSystemTools.DeleteAllData();
         }
 
         // انتقال اطلاعات خرید و فروش از حسابداری قدیمی (تست)
@@ -1125,11 +1245,13 @@ namespace SyreVan
         // مودیان
         private void مودیانToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.FrmMovadianSettings().ShowDialog(this);
         }
 
         // واحد های مودیان
         private void واحدهایمودیانToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.FrmMovadianUnits().ShowDialog(this);
         }
 
         // دریافت فایل راهنما
@@ -1177,5 +1299,28 @@ namespace SyreVan
         {
         }
 
+        /// <summary>The employees' or shareholders' list (fAccountGroup) for the given account class.</summary>
+        private void ShowAccountGroup(Type accountType)
+        {
+            fAccountGroup.Instance.AccountType = accountType;
+            FormFactory.MakeVisible(fAccountGroup.Instance);
+        }
+
+        /// <summary>Recalculates the sales' profit by the given method (the report menus' recalculation items).</summary>
+        private void CalculateSalesProfit(ProfitTypes type)
+        {
+            Cursor = Cursors.WaitCursor;
+            clProduct.CalculateSalesProfit(type);
+            Cursor = Cursors.Default;
+            NSMessageBox.Show("سود فروشها دوباره محاسبه شد.", "محاسبه مجدد سود ها");
+        }
+
+        /// <summary>Opens an invoice layout (.mrt) in the report designer.</summary>
+        private void DesignLayout(string path)
+        {
+            StiReport report = new StiReport();
+            report.Load(path);
+            report.Design();
+        }
     }
 }

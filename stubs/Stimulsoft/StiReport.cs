@@ -1,7 +1,8 @@
 // Stand-in for Stimulsoft's StiReport, written for this program (the renderer can't be had here).
 // It keeps the layout file path it is given and the tables registered under their names; Render
 // takes a copy of those tables as the report's pages, and Show opens a window with one tab per
-// table, its rows in a read-only grid. The layout itself is not interpreted.
+// table, its rows in a read-only grid. The layout itself is not interpreted: Design opens the
+// layout file as text, to be edited and saved back.
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -44,6 +45,18 @@ namespace Stimulsoft.Report
             form.Controls.Add(tabs);
             if (!dialogWindow) form.Show();
             else using (form) form.ShowDialog();
+        }
+
+        public void Design()
+        {
+            var form = new Form { Text = Path.GetFileName(layoutPath ?? ""), Width = 800, Height = 600, StartPosition = FormStartPosition.CenterScreen };
+            var text = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false,
+                Text = File.Exists(layoutPath) ? File.ReadAllText(layoutPath) : "" };
+            var save = new Button { Dock = DockStyle.Bottom, Text = "ذخیره" };
+            save.Click += (s, e) => { Directory.CreateDirectory(Path.GetDirectoryName(layoutPath)); File.WriteAllText(layoutPath, text.Text); form.Close(); };
+            form.Controls.Add(text);
+            form.Controls.Add(save);
+            using (form) form.ShowDialog();
         }
     }
 }
