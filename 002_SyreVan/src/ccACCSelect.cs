@@ -223,7 +223,7 @@ namespace SyreVan
 
         public override string Text
         {
-            get { return cCombo.Text; }
+            get { return multiSelect ? string.Join(", ", System.Linq.Enumerable.Cast<object>(cList.CheckedItems)) : cCombo.Text; }
             set { cCombo.Text = value; }
         }
 

@@ -106,7 +106,7 @@ namespace SyreVan
             msg = "";
             errorCode = 0;
             if (string.IsNullOrWhiteSpace(CheckNo)) { msg = "شماره چک وارد نشده است."; errorCode = 301; }
-            else if (Status != CheckPayStatus.InBank && Amount <= 0) { msg = "مبلغ چک باید بیشتر از صفر باشد."; errorCode = 302; }
+            else if (Status != CheckPayStatus.InBank && Amount == 0) { msg = "مبلغ چک مشخص نشده است."; errorCode = 302; }
             return errorCode == 0 || GlobalVars.IsValidShowMessage(msg, errorCode, showError);
         }
 

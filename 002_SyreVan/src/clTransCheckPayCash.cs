@@ -55,7 +55,7 @@ namespace SyreVan
             if (!base.IsValid(out msg, out errorCode, showError)) return false;
             if (CheckPay.id == 0)
                 return GlobalVars.IsValidShowMessage(msg = "چک انتخاب نشده است.", errorCode = 1121660, showError);
-            if (Math.Abs(amount) != CheckPay.Amount)
+            if (Math.Abs(amount) != Math.Abs(CheckPay.Amount))
                 return GlobalVars.IsValidShowMessage(msg = "مبلغ ردیف با مبلغ چک برابر نیست.", errorCode = 1121661, showError);
             return true;
         }

@@ -4,6 +4,6 @@ namespace SyreVan
     public class fAccDiscountProp : fRecordProp
     {
         public fAccDiscountProp(int ID, bool readOnly)
-            : base(new clAccDiscount(), ID, readOnly, "تخفیف", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+            : base(new clAccDiscount(0, 0), ID, readOnly, "تخفیف", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
     }
 }

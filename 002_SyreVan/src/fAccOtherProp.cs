@@ -4,6 +4,6 @@ namespace SyreVan
     public class fAccOtherProp : fRecordProp
     {
         public fAccOtherProp(int ID, bool readOnly)
-            : base(new clAccOther(), ID, readOnly, "حساب", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+            : base(new clAccOther(0, 0), ID, readOnly, "حساب", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
     }
 }

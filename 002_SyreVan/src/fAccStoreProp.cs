@@ -6,7 +6,7 @@ namespace SyreVan
     public class fAccStoreProp : fRecordProp
     {
         public fAccStoreProp(int ID, bool readOnly)
-            : base(new clAccStore(), ID, LimitedReadOnly(ID, readOnly), "انبار", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+            : base(new clAccStore(0, 0), ID, LimitedReadOnly(ID, readOnly), "انبار", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
 
         static bool LimitedReadOnly(int ID, bool readOnly)
         {

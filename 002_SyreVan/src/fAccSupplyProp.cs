@@ -4,6 +4,6 @@ namespace SyreVan
     public class fAccSupplyProp : fRecordProp
     {
         public fAccSupplyProp(int ID, bool readOnly)
-            : base(new clAccSupply(), ID, readOnly, "مواد مصرفی", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+            : base(new clAccSupply(0, 0), ID, readOnly, "مواد مصرفی", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
     }
 }

@@ -8,7 +8,7 @@ namespace SyreVan
         public fAccountGroupProp(int ID, bool readOnly) : this(ID, readOnly, TypeOf(ID)) { }
 
         public fAccountGroupProp(int ID, bool readOnly, object accountType)
-            : base((clAccount)Activator.CreateInstance((Type)accountType), ID, readOnly, ((clAccount)Activator.CreateInstance((Type)accountType)).AccTypeName,
+            : base((clAccount)Activator.CreateInstance((Type)accountType, 0, 0), ID, readOnly, ((clAccount)Activator.CreateInstance((Type)accountType)).AccTypeName,
                   new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
 
         static Type TypeOf(int id)

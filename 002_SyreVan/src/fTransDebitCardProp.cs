@@ -916,7 +916,7 @@ namespace SyreVan
                 // Only a Yes lets the save continue.
                 if (result.ReturnCode !=100)
                 {
-                    if (NSMessageBox.Show("آیا مایل به ثبت تراکنش بدون استفاده از PC POS میباشید؟", paymentResult.ErrorMsg, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                    if (NSMessageBox.Show("آیا مایل به ثبت تراکنش بدون استفاده از PC POS میباشید؟", result.ReasonCode, MessageBoxButtons.YesNo) != DialogResult.Yes)
                         return false;
                 }
                 return true;

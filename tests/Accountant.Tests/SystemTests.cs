@@ -118,14 +118,14 @@ namespace Accountant.Tests
 		public readonly int SmsPort = SqlServerStandIn.FreePort(), VendorPort = SqlServerStandIn.FreePort(), SitePort = SqlServerStandIn.FreePort();
 		readonly Process server;
 
-		public WebServicesStandIn()
+		public WebServicesStandIn(string options = "")
 		{
 			string root = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(root, "Accountant.sln")))
 				root = Path.GetDirectoryName(root);
 			string folder = Path.Combine(root, "stubs", "WebServices");
-			server = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --sms-port {1} --vendor-port {2} --site-port {3} --versions \"{4}\"",
-				Path.Combine(folder, "bin", "Debug", "net10.0", "WebServices.dll"), SmsPort, VendorPort, SitePort, Path.Combine(folder, "versions.txt")))
+			server = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --sms-port {1} --vendor-port {2} --site-port {3} --versions \"{4}\" {5}",
+				Path.Combine(folder, "bin", "Debug", "net10.0", "WebServices.dll"), SmsPort, VendorPort, SitePort, Path.Combine(folder, "versions.txt"), options))
 				{ UseShellExecute = false, RedirectStandardOutput = true });
 			for (int i = 0; i < 100; i++)
 			{
