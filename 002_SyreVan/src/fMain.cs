@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using CyneVex;
+using NSCommon;
 
 namespace SyreVan
 {
@@ -36,6 +37,16 @@ namespace SyreVan
                 AccountantSettings.ConnectionString = GlobalVars.InstanceCompany.ConnStr;
                 AccountantSettings.RefreshConnectionString();
             }
+
+            // Without a reachable database the connection settings come first.
+            string error;
+            if (!NSCCommon.CanOpenSQLConnection(AccountantSettings.ConnectionString, 3, out error))
+                using (fSQLConnectionSettings settings = new fSQLConnectionSettings())
+                    if (settings.ShowDialog() != DialogResult.OK)
+                    {
+                        Closing = true;
+                        return;
+                    }
 
             if (!Login())
             {
