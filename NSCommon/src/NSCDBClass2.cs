@@ -11,9 +11,10 @@ namespace NSCommon
 {
     /// <summary>
     /// Base of the persisted classes: one object is one row of the table its class registered
-    /// with Initialize. The columns are kept in the public fields, and in the properties marked
-    /// [NSSerializedField], of the same name (case is ignored); members that are not columns of
-    /// the table are left alone. The key column is an identity: a key of 0 means a new row.
+    /// with Initialize. The columns are kept in the public fields, in the properties marked
+    /// [NSSerializedField], and in the class's other fields, of the same name (case is ignored);
+    /// members that are not columns of the table are left alone. The key column is an identity: a
+    /// key of 0 means a new row.
     /// </summary>
     public class NSCDBClass2
     {
@@ -104,6 +105,8 @@ namespace NSCommon
                     if (p.IsDefined(typeof(NSSerializedFieldAttribute), true) && p.GetSetMethod(true) != null
                         && p.GetIndexParameters().Length == 0 && !d.ContainsKey(p.Name))
                         d[p.Name] = p;
+                foreach (FieldInfo f in type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                    if (!f.IsInitOnly && !d.ContainsKey(f.Name)) d[f.Name] = f;
                 members[type] = d;
                 return d;
             }
@@ -352,12 +355,13 @@ namespace NSCommon
 
         /// <summary>
         /// Resets the public fields and marked properties: the key to 0, texts to "", the rest to
-        /// their type's default.
+        /// their type's default. A class's other fields are its own to reset.
         /// </summary>
         public virtual void MakeEmpty()
         {
             foreach (MemberInfo m in MembersOf(GetType()).Values)
             {
+                if (m is FieldInfo fi && !fi.IsPublic) continue;
                 Type t = MemberType(m);
                 SetMember(m, t == typeof(string) ? "" : (t.IsValueType ? Activator.CreateInstance(t) : null));
             }
