@@ -2,7 +2,7 @@ using System;
 
 namespace SyreVan
 {
-    /// <summary>فهرست حسابهای گروهی: کارمندان، سرمایه گذاران، برداشت (نوع را AccountType می دهد)</summary>
+    /// <summary>فهرست حسابهای گروهی: کارمندان، سرمایه گذاران، برداشت، درآمد / هزینه، اسناد دریافتی و پرداختی (نوع را AccountType می دهد)</summary>
     public class fAccountGroup : fSelectList
     {
         static fAccountGroup instance;
@@ -20,7 +20,7 @@ namespace SyreVan
             Helper.propFormParams = typeof(clAccSalary);
         }
 
-        /// <summary>نوع حساب فهرست: clAccSalary، clAccCapital یا clAccDrawing</summary>
+        /// <summary>نوع حساب فهرست: clAccSalary، clAccCapital، clAccDrawing، clAccIncomeExpense، clAccNotesRec یا clAccNotesPay</summary>
         public Type AccountType
         {
             get { return DataType; }

@@ -2,7 +2,7 @@ using System;
 
 namespace SyreVan
 {
-    /// <summary>مشخصات حساب گروهی (کارمند، سرمایه گذار، برداشت)</summary>
+    /// <summary>مشخصات حساب گروهی (کارمند، سرمایه گذار، برداشت، درآمد / هزینه، اسناد دریافتی و پرداختی)</summary>
     public class fAccountGroupProp : fRecordProp
     {
         public fAccountGroupProp(int ID, bool readOnly) : this(ID, readOnly, TypeOf(ID)) { }
@@ -19,6 +19,9 @@ namespace SyreVan
             {
                 case AccAccountTypes.Capital: return typeof(clAccCapital);
                 case AccAccountTypes.Drawing: return typeof(clAccDrawing);
+                case AccAccountTypes.IncomeExpense: return typeof(clAccIncomeExpense);
+                case AccAccountTypes.NotesRec: return typeof(clAccNotesRec);
+                case AccAccountTypes.NotesPay: return typeof(clAccNotesPay);
                 default: return typeof(clAccSalary);
             }
         }

@@ -297,11 +297,13 @@ namespace SyreVan
         // نوع هزینه / درآمد جدید
         private void نوعهزینهدرآمدجدیدToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new fAccountGroupProp(0, false, typeof(clAccIncomeExpense)).Show(GlobalVars.MainForm);
         }
 
         // اصلاح نوع هزینه / در آمد | درآمدها / هزینه ها
         private void earnedFeeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ShowAccountGroup(typeof(clAccIncomeExpense));
         }
 
         // گزارش
@@ -1166,11 +1168,13 @@ namespace SyreVan
         // اسناد پرداختی
         private void notesPayToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ShowAccountGroup(typeof(clAccNotesPay));
         }
 
         // اسناد دریافتی
         private void notesRecToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            ShowAccountGroup(typeof(clAccNotesRec));
         }
 
         // مواد مصرفی
@@ -1299,7 +1303,7 @@ namespace SyreVan
         {
         }
 
-        /// <summary>The employees' or shareholders' list (fAccountGroup) for the given account class.</summary>
+        /// <summary>The list of one kind of grouped accounts (fAccountGroup), for the given account class.</summary>
         private void ShowAccountGroup(Type accountType)
         {
             fAccountGroup.Instance.AccountType = accountType;

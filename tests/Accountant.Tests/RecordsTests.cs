@@ -154,5 +154,33 @@ namespace Accountant.Tests
                 Assert.Equal(int.Parse(a.Number) + 1, int.Parse(b.Number));
             }
         }
+
+        [Fact]
+        public void IncomeExpenseAndNotesAccountsAreOfferedInTheirPickersAndReopenByIdAlone()
+        {
+            var kinds = new[] { Tuple.Create(typeof(clAccIncomeExpense), ccAccSelectTypes.AccIncomeExpense, 17),
+                Tuple.Create(typeof(clAccNotesRec), ccAccSelectTypes.AccNotesRec, 18), Tuple.Create(typeof(clAccNotesPay), ccAccSelectTypes.AccNotesPay, 19) };
+            foreach (var k in kinds)
+            {
+                string name = Unique("حساب ");
+                using (Form f = new fAccountGroupProp(0, false, k.Item1))
+                {
+                    f.Show();
+                    f.Controls.Find("cName", true)[0].Text = name;
+                    ((Button)f.AcceptButton).PerformClick();
+                }
+                clAccount a = new clAccount();
+                Assert.True(a.Load(name));
+                Assert.Equal(k.Item3, a.ParentId);
+                var picker = new ccACCSelect { SelectDataType = k.Item2 };
+                picker.FillList();
+                Assert.Contains(a.id, picker.ItemIds);
+                using (Form f = new fAccountGroupProp(a.id, true))
+                {
+                    f.Show();
+                    Assert.Equal(name, f.Controls.Find("cName", true)[0].Text);
+                }
+            }
+        }
     }
 }
