@@ -72,7 +72,7 @@ namespace SyreVan
 
     /// <summary>
     /// Kinds of transaction (dbTransactions.TransactionType), numbered after the first of their
-    /// TransactionSubTypes.
+    /// TransactionSubTypes; deals are 6, as TtmsGenerator.GetItems reads them.
     /// </summary>
     public enum TransactionTypes
     {
@@ -80,7 +80,7 @@ namespace SyreVan
         [EnumName("انتقال بین صندوقها")] CashCash = 1,
         [EnumName("پرداخت حقوق")] SimpleSalary = 2,
         [EnumName("وام / قرض")] Loan = 3,
-        [EnumName("خرید و فروش")] Sale = 5,
+        [EnumName("خرید و فروش")] Sale = 6,
         [EnumName("هزینه / درآمد")] IncomeExpense = 9,
         [EnumName("برداشت")] Drawing = 11,
         [EnumName("سرمایه")] Capital = 12,

@@ -548,11 +548,13 @@ namespace SyreVan
         // نمونه چک جدید
         private void نمونهچکToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.FrmCheckTemplates(true).Show(GlobalVars.MainForm);
         }
 
         // اصلاح نمونه چک
         private void اصلاحنمونهچکToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.FrmCheckTemplates(false).Show(GlobalVars.MainForm);
         }
 
         // بانک جدید
@@ -759,6 +761,7 @@ namespace SyreVan
         // ایجاد فایل مالیات (TTMS)
         private void ایجادفیلمالیاتToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.FrmTtms().Show(GlobalVars.MainForm);
         }
 
         // کالاهای بدون استفاده
@@ -913,6 +916,7 @@ namespace SyreVan
         // ایجاد فایل مالیات (TTMS)
         private void ایجادفایلمالیاتToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UI.FrmTtms().Show(GlobalVars.MainForm);
         }
 
         // کالاهای بدون استفاده
