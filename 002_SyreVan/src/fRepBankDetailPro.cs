@@ -155,7 +155,7 @@ namespace SyreVan
             // FromDate, so that ordering by [date] puts it first. [sum] leaves out cheque items
             // and [sumbasedondue] includes them, which gives the two opening balances.
             string cmd2 = string.Format(@"
-                        select -1 id, 0 row, '' number, {0} duedate, '{0}' date, 0 credit,0 debit, -1 [type],'' comment ,sum(case when cp.id is null then items.Amount else 0 end) [sum], sum(items.Amount) [sumbasedondue], '' username, '' accountname, -1 transactiontype, -1 transactionsubtype, -1 transitemid, '' personname, ''  externaldocno, '' itemcomment from dbtransactionitems items WITH (NOLOCK)
+                        select -1 id, 0 row, '' number, '{0}' duedate, '{0}' date, 0 credit,0 debit, -1 [type],'' comment ,sum(case when cp.id is null then items.Amount else 0 end) [sum], sum(items.Amount) [sumbasedondue], '' username, '' accountname, -1 transactiontype, -1 transactionsubtype, -1 transitemid, '' personname, ''  externaldocno, '' itemcomment from dbtransactionitems items WITH (NOLOCK)
                         inner join dbtransactions trans WITH (NOLOCK)
                         on items.transid = trans.id
                         inner join dbaccount account WITH (NOLOCK)

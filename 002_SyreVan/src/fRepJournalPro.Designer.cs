@@ -317,7 +317,7 @@ namespace SyreVan
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(104, 23);
             this.label8.TabIndex = 5;
-            this.label8.Text = "جمع بدهکار:";
+            this.label8.Text = "جمع بستانکار:";
             // 
             // label9
             // 
@@ -325,7 +325,7 @@ namespace SyreVan
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.Size(96, 23);
             this.label9.TabIndex = 6;
-            this.label9.Text = "جمع بستانکار:";
+            this.label9.Text = "جمع بدهکار:";
             // 
             // fileAndFolderTasksExpando
             // 

@@ -83,9 +83,10 @@ static class Conv
         if (System.DateTime.TryParseExact(s, DateIn, Inv, DateTimeStyles.AllowWhiteSpaces, out var d)) return d;
         throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
     }
+    // (System.Decimal's own bounds, kept as doubles, come back as themselves)
     public static decimal Dec(object v) => v switch
     {
-        long l => l, double d => decimal.Parse(d.ToString("R", Inv), NumberStyles.Float, Inv), decimal m => m,
+        long l => l, double d => Math.Abs(d) >= 7.9228162514264337E+28 ? (d < 0 ? decimal.MinValue : decimal.MaxValue) : decimal.Parse(d.ToString("R", Inv), NumberStyles.Float, Inv), decimal m => m,
         string s => decimal.TryParse(s.Trim(), NumberStyles.Float, Inv, out var r) ? r : throw new SqlError(8114, "Error converting data type nvarchar to numeric."),
         bool b => b ? 1 : 0, _ => Convert.ToDecimal(v, Inv)
     };

@@ -200,10 +200,9 @@ namespace Accountant.Tests
         }
 
         /// <summary>
-        /// Cash boxes, banks and shareholders made and edited in their windows and found in their
-        /// lists (RecordsTests makes employees, other accounts and supply). Discount accounts are
-        /// left out: their unlimited bounds (decimal.MinValue / MaxValue) don't fit dbAccount's
-        /// MinBalance / MaxBalance, so one saved can't be loaded again.
+        /// Cash boxes, banks, shareholders and discounts (whose bounds are decimal.MinValue /
+        /// MaxValue) made and edited in their windows and found in their lists (RecordsTests makes
+        /// employees, other accounts and supply).
         /// </summary>
         [Fact]
         public void Accounts_ByType()
@@ -213,6 +212,7 @@ namespace Accountant.Tests
                 Tuple.Create<Func<int, Form>, Func<fSelectList>>(i => new fAccCashProp(i, false), () => fAccCash.Instance),
                 Tuple.Create<Func<int, Form>, Func<fSelectList>>(i => new fAccBankProp(i, false), () => fAccBank.Instance),
                 Tuple.Create<Func<int, Form>, Func<fSelectList>>(i => new fAccountGroupProp(i, false, typeof(clAccCapital)), () => Group(typeof(clAccCapital))),
+                Tuple.Create<Func<int, Form>, Func<fSelectList>>(i => new fAccDiscountProp(i, false), () => fAccDiscount.Instance),
             };
             foreach (var kind in kinds)
             {

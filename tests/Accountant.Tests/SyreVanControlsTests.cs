@@ -11,6 +11,7 @@ using Xunit;
 namespace Accountant.Tests
 {
     /// <summary>ccNumber: amounts shown with Persian digits and separators in GlobalVars' formats, and read back.</summary>
+    [Collection("Database")]
     public class CcNumberTests
     {
         [Fact]
