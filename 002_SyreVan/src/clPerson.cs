@@ -105,7 +105,7 @@ namespace SyreVan
         public static void BalanceAsync(int id, System.ComponentModel.RunWorkerCompletedEventHandler done)
         {
             clBalanceResult.Run(id, i => (decimal)NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
-                "select isnull(sum(Amount), 0) from dbTransactionItems where PersonId = @id", new[] { new SqlParameter("id", i) }), done);
+                "select isnull(sum(Amount), 0) from dbTransactionItems where PersonId = @id and DetailsType not in (6, 10)", new[] { new SqlParameter("id", i) }), done);
         }
     
         static int defaultAccountId;

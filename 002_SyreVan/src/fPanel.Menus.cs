@@ -705,25 +705,25 @@ namespace SyreVan
         // ارسال پیامک تکی
         private void ارسالپیامکتکیToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new UI.Sms.FrmSmsSend(false).Show(GlobalVars.MainForm);
+            new UI.Sms.FrmSmsSend(false).ShowDialog(this);
         }
 
         // ارسال پیامک گروهی
         private void ارسالپیامکtoolStripMenuItem73_Click(object sender, EventArgs e)
         {
-            new UI.Sms.FrmSmsSend(true).Show(GlobalVars.MainForm);
+            new UI.Sms.FrmSmsSend(true).ShowDialog(this);
         }
 
         // نمونه پیامک جدید
         private void نمونهپیمکtoolStripMenuItem71_Click(object sender, EventArgs e)
         {
-            new UI.Sms.FrmSmsTemplates(true).Show(GlobalVars.MainForm);
+            new UI.Sms.FrmSmsTemplates(true).ShowDialog(this);
         }
 
         // ویرایش نمونه ها
         private void ویرایشنمونهپیامکtoolStripMenuItem72_Click(object sender, EventArgs e)
         {
-            new UI.Sms.FrmSmsTemplates(false).Show(GlobalVars.MainForm);
+            new UI.Sms.FrmSmsTemplates(false).ShowDialog(this);
         }
 
         // ویرایش پترن ها

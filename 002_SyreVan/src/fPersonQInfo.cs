@@ -38,7 +38,7 @@ namespace SyreVan
 			if (showBalance)
 			{
 				object o = NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
-					"select sum(Amount) from dbTransactionItems where personId = @p", new[] { new SqlParameter("@p", personId) });
+					"select sum(Amount) from dbTransactionItems where personId = @p and DetailsType not in (6, 10)", new[] { new SqlParameter("@p", personId) });
 				decimal balance = o == null || o is DBNull ? 0 : Convert.ToDecimal(o);
 				text += "\r\nمانده: " + Math.Abs(balance).ToString(GlobalVars.MoneyFormat) + (balance > 0 ? " بدهکار" : balance < 0 ? " بستانکار" : "");
 			}

@@ -42,8 +42,8 @@ namespace SyreVan.UI.Sms
 
 		private void cNew_Click(object sender, EventArgs e)
 		{
-			current = new DBSmsTemplate { CanDeleted = true };
 			cList.ClearSelected();
+			current = new DBSmsTemplate { CanDeleted = true };
 			cName.Text = cHeader.Text = cBody.Text = cFooter.Text = "";
 			cName.Select();
 		}
