@@ -72,17 +72,6 @@ namespace SyreVan
             BalanceEnforcement = BalanceEnforcementTypes.Ignore;
         }
 
-        public bool IsDefault
-        {
-            get
-            {
-                return isDefault;
-            }
-            set
-            {
-                isDefault = value;
-            }
-        }
 
         /// <summary>
         /// پیدا کردن نام فارسی حساب
@@ -101,10 +90,6 @@ namespace SyreVan
         public override bool Load(string Name)
         {
             return Load(" where AccAccountType = @AccType and name = @Name ", new SqlParameter[] { new SqlParameter("Name", Name), new SqlParameter("AccType", AccAccountType) }, false);
-        }
-
-        public void SetDefaults()
-        {
         }
     }
     #endregion
