@@ -68,7 +68,8 @@ class Translator
             case BinaryQueryExpression b:
                 {
                     string l = Member(b.FirstQueryExpression, up, out cols), r = Member(b.SecondQueryExpression, up, out var c2);
-                    cols = cols.Select((c, i) => new Col(c.Name, i < c2.Count ? SqlT.Prec(c.T, c2[i].T) : c.T)).ToList();
+                    var c1 = cols; cols = cols.Select((c, i) => new Col(c.Name, i < c2.Count ? SqlT.Prec(c.T, c2[i].T) : c.T)).ToList();
+                    l = Conform(l, c1, cols); r = Conform(r, c2, cols);
                     string op = b.BinaryQueryExpressionType switch
                     {
                         BinaryQueryExpressionType.Union => b.All ? " UNION ALL " : " UNION ",
@@ -84,6 +85,14 @@ class Translator
         string s = Query(q, up, out cols, false);
         bool wrap = q is QuerySpecification qs && (qs.TopRowFilter != null || qs.OrderByClause != null) || q is QueryParenthesisExpression;
         return wrap ? "SELECT * FROM (" + s + ")" : s;
+    }
+    // a member's values converted to the set operation's column types where its own differ (as SQL Server converts them)
+    static string Conform(string sql, List<Col> have, List<Col> want)
+    {
+        bool Differs(int i) => have[i].T != null && i < want.Count && want[i].T.N != have[i].T.N;
+        if (!Enumerable.Range(0, have.Count).Any(Differs)) return sql;
+        return "SELECT " + string.Join(", ", have.Select((c, i) => Q(c.Name == "" ? "c" + i : c.Name) is var n && Differs(i)
+            ? "tsql_cast(" + n + ", " + Lit(want[i].T.ToString()) + ", " + Lit(c.T.ToString()) + ", 0) AS " + n : n)) + " FROM (" + sql + ")";
     }
     string Offset(OffsetClause o) => o == null ? "" : throw SqlError.NotSupported("OFFSET/FETCH");
 

@@ -198,6 +198,7 @@ namespace Accountant.Tests
             {
                 var rows = Run(f).Rows.Cast<DataRow>().ToList();
                 Assert.Equal(0m, (decimal)rows.Single(r => (int)r["id"] == -2)["debit"]);
+                Assert.Equal(-2, (int)rows[0]["id"]);   // the balance before, dated the day before, sorts first
                 Assert.Equal(new[] { 300m, 300m }, rows.Where(r => (int)r["transid"] == buy.id).Select(r => (decimal)r["debit"]));
                 DataRow cash = rows.Single(r => (int)r["transid"] == pay.id);
                 Assert.Equal(-120m, (decimal)cash["debit"]);
