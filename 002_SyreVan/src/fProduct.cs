@@ -1,3 +1,6 @@
+using System;
+using System.Windows.Forms;
+
 namespace SyreVan
 {
     /// <summary>فهرست کالاها و خدمات</summary>
@@ -13,7 +16,19 @@ namespace SyreVan
             }
         }
 
-        private fProduct() : base(typeof(clProduct), "کالاها و خدمات", new string[] { "id", "Name", "NickName", "Code", "Unit", "SellPrice", "BuyPrice", "Comment" }, new string[] { "شماره", "نام", "نام اختصاری", "کد", "واحد", "قیمت فروش", "قیمت خرید", "توضیحات" }) { }
+        private fProduct() : base(typeof(clProduct), "کالاها و خدمات", new string[] { "id", "Name", "NickName", "Code", "Unit", "SellPrice", "BuyPrice", "Comment" }, new string[] { "شماره", "نام", "نام اختصاری", "کد", "واحد", "قیمت فروش", "قیمت خرید", "توضیحات" })
+        {
+            ReportItem.Visible = true;
+            ReportItem.Text = "تغییر قیمت";
+        }
+
+        /// <summary>تغییر قیمت کالاهای انتخاب شده (fChangePrice)</summary>
+        protected override void cReport_Click(object sender, EventArgs e)
+        {
+            using (fChangePrice f = new fChangePrice { GridView = Grid })
+                if (f.ShowDialog(this) == DialogResult.OK)
+                    Helper.cRefresh_Click(null, EventArgs.Empty);
+        }
 
         protected override string FilterField { get { return "Name + ' ' + isnull(NickName, '') + ' ' + isnull(Code, '')"; } }
     }

@@ -128,7 +128,11 @@ namespace SyreVan
             cItemsSelectedBalance.Text = e.Result is decimal ? ((decimal)e.Result).ToString(GlobalVars.MoneyFormat) : "";
         }
 
-        private void cReport_Click(object sender, EventArgs e)
+        /// <summary>The list's grid and its report task item, for lists that put another command there.</summary>
+        protected DataGridView Grid { get { return dataGridView1; } }
+        protected XPExplorerBar.TaskItem ReportItem { get { return cReport; } }
+
+        protected virtual void cReport_Click(object sender, EventArgs e)
         {
             if (Helper.SelectedIds.Length == 0)
             {

@@ -24,6 +24,9 @@ static class Soap
         }
         ctx.Response.ContentType = "text/xml; charset=utf-8";
         var envelope = new XElement(Env + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Env.NamespaceName), new XElement(Env + "Body", answer));
+        // One connection per call: Mono's WCF client can hang on a second call over a kept-alive
+        // connection.
+        ctx.Response.Headers.Connection = "close";
         await ctx.Response.WriteAsync(envelope.ToString(SaveOptions.DisableFormatting));
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -147,6 +148,32 @@ namespace Accountant.Tests
             Assert.True(new clProductGroup { ProductId = id, groupId = g }.Save());
             Assert.True(clProductGroup.IsMember(id, g));
             Assert.False(new clPrdGroup(g).IsDeletable(false));
+        }
+
+        /// <summary>
+        /// Change prices (fChangePrice on the products list's selected rows): 10 percent up on buy
+        /// and sale prices, rounded to whole units.
+        /// </summary>
+        [Fact]
+        public void Products_PricesRaisedByPercentForTheSelectedRows()
+        {
+            var p = new fProductProp(0, false);
+            Submit(p, "Name", Unique("کالا"), "SellPrice", "1005", "BuyPrice", "800");
+            int id = p.Result.id;
+            GlobalVars.InstanceCompany = new clInstance { ConnStr = cs };
+            var list = fProduct.Instance;
+            list.Show();
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            var grid = all(list).OfType<DataGridView>().First();
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, id)).Selected = true;
+            var f = new fChangePrice { GridView = grid };
+            f.Show();
+            Find<ccNumber>(f, "cAmount").Value = 10;
+            Press(f, "انجام");
+            Assert.Equal(new[] { 1106m, 880m }, new[] { new clProduct(id).SellPrice, new clProduct(id).BuyPrice });
+            list.Close();
         }
 
         [Fact]
