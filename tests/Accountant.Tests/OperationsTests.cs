@@ -212,7 +212,7 @@ namespace Accountant.Tests
             Assert.Equal(600m, Moved(t.id, box2));
         }
 
-        /// <summary>The principal in batch 0, the person's repayment in another; the interest line takes the principal's sign.</summary>
+        /// <summary>The principal in batch 0 and, by the loan window's rule, the total on the person in batch 1; the interest line takes the principal's sign.</summary>
         [Fact]
         public void LoanReceivedChargesItsInterest()
         {
@@ -220,9 +220,8 @@ namespace Accountant.Tests
             bool ro = false;
             var t = new clTransactionLoan(0, ref ro, false);
             AddItem(t, TransactionItemTypes.Cash, Cash, 1000);
-            t.ItemBatch = 1;
-            AddItem(t, TransactionItemTypes.OnAccount, Persons, -1050);
             t.MakeValid(interest, 1, 50);
+            fTransactionLoanProp.PutTotalOnPerson(t);
             t.PersonId = person;
             Save(t);
             Assert.Equal(1000m, Moved(t.id, Cash));
