@@ -212,7 +212,8 @@ namespace SyreVan
             set
             {
                 if (!loaded && !DesignMode) FillList();
-                cCombo.SelectedIndex = value;
+                // Callers pick the first item without asking whether the list has one.
+                cCombo.SelectedIndex = value < cCombo.Items.Count ? value : -1;
             }
         }
 
