@@ -327,6 +327,7 @@ namespace SyreVan
         // ورود لیست
         private void وروردلیستStripMenuItem_Click(object sender, EventArgs e)
         {
+            ImportList(fPersons.Instance);
         }
 
         // اصلاح نقش مشتری
@@ -608,6 +609,7 @@ namespace SyreVan
         // ورود لیست
         private void ورودلیستکالاStripMenuItem_Click(object sender, EventArgs e)
         {
+            ImportList(fProduct.Instance);
         }
 
         // انبار جدید
@@ -1312,6 +1314,14 @@ namespace SyreVan
         {
             fAccountGroup.Instance.AccountType = accountType;
             FormFactory.MakeVisible(fAccountGroup.Instance);
+        }
+
+        /// <summary>Imports a text file into the list's records (fSelectList.ImportFile).</summary>
+        private void ImportList(fSelectList list)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "CSV (*.csv;*.txt)|*.csv;*.txt" })
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    NSMessageBox.Show(list.ImportFile(dialog.FileName) + " سطر وارد شد.", "ورود لیست");
         }
 
         /// <summary>Recalculates the sales' profit by the given method (the report menus' recalculation items).</summary>

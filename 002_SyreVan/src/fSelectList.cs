@@ -1,6 +1,11 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
 using CyneVex;
 using NSCommon;
 
@@ -126,6 +131,38 @@ namespace SyreVan
         public void infoComplete(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             cItemsSelectedBalance.Text = e.Result is decimal ? ((decimal)e.Result).ToString(GlobalVars.MoneyFormat) : "";
+        }
+
+        /// <summary>
+        /// ورود لیست: each line of a UTF-8 text file holds one record's values, separated by commas
+        /// or tabs, in the order of the list's columns after the id. The lines the record class
+        /// accepts are saved; returns their number.
+        /// </summary>
+        public int ImportFile(string path)
+        {
+            int count = 0;
+            string[] columns = fields.Skip(1).ToArray();
+            foreach (string line in File.ReadAllLines(path, Encoding.UTF8))
+            {
+                string[] values = line.Split(',', '\t');
+                NSCDBClass2 record = (NSCDBClass2)Activator.CreateInstance(dataType);
+                try
+                {
+                    for (int i = 0; i < columns.Length && i < values.Length; i++)
+                    {
+                        FieldInfo field = dataType.GetField(columns[i]);
+                        if (field != null && values[i].Trim() != "")
+                            field.SetValue(record, Convert.ChangeType(values[i].Trim(), field.FieldType, CultureInfo.InvariantCulture));
+                    }
+                }
+                catch (FormatException)
+                {
+                    continue;
+                }
+                if (record.IsValid(false) && record.Save())
+                    count++;
+            }
+            return count;
         }
 
         /// <summary>The list's grid and its report task item, for lists that put another command there.</summary>

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using NSCommon;
 using SyreVan;
@@ -174,6 +176,23 @@ namespace Accountant.Tests
             Press(f, "انجام");
             Assert.Equal(new[] { 1106m, 880m }, new[] { new clProduct(id).SellPrice, new clProduct(id).BuyPrice });
             list.Close();
+        }
+
+        /// <summary>
+        /// Import lists (ورود لیست) of persons and products: a line per record in the list's
+        /// column order; a nameless person and a product with a price that isn't a number are skipped.
+        /// </summary>
+        [Fact]
+        public void ImportLists_SaveTheLinesTheRecordAccepts()
+        {
+            string last = Unique("وارد"), name = Unique("کالا"), file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[] { "علی," + last + ",,,از فایل", ",,,," }, Encoding.UTF8);
+            Assert.Equal(1, fPersons.Instance.ImportFile(file));
+            Assert.Equal("از فایل", new clPerson(IdIn(fPersons.Instance, "LastName", last)).Comment);
+            File.WriteAllLines(file, new[] { name + "\t\t\tعدد\t1500\t1200", Unique("کالا") + ",,,عدد,abc,1" }, Encoding.UTF8);
+            Assert.Equal(1, fProduct.Instance.ImportFile(file));
+            Assert.Equal(1500m, new clProduct(IdIn(fProduct.Instance, "Name", name)).SellPrice);
+            File.Delete(file);
         }
 
         [Fact]
