@@ -29,16 +29,19 @@ namespace SyreVan
         // 02100000000
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            clSystemTools.OpenLink("tel:" + linkLabel2.Text);
         }
 
         // @Obvimex
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            clSystemTools.OpenLink("https://instagram.com/" + linkLabel1.Text.TrimStart('@'));
         }
 
         // @Obvimex
         private void lblTelegram_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            clSystemTools.OpenLink("https://t.me/" + lblTelegram.Text.TrimStart('@'));
         }
 
         // www.Obvimex.example
