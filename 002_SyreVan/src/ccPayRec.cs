@@ -24,11 +24,11 @@ namespace SyreVan
         public event EventHandler Change;
 
         /// <summary>Item kinds offered by the add panel; the second group needs a person on the transaction.</summary>
-        static readonly TransactionItemTypes[] addTypes = { TransactionItemTypes.Cash, TransactionItemTypes.Bank,
+        static readonly TransactionItemTypes[] addTypes = { TransactionItemTypes.Cash,
             TransactionItemTypes.CheckRec, TransactionItemTypes.CheckPay, TransactionItemTypes.CheckRecPay,
             TransactionItemTypes.DebitCard, TransactionItemTypes.IncomeExpense, TransactionItemTypes.Discount,
             TransactionItemTypes.Other };
-        static readonly TransactionItemTypes[] personTypes = { TransactionItemTypes.OnAccount, TransactionItemTypes.PrePayment };
+        static readonly TransactionItemTypes[] personTypes = { TransactionItemTypes.OnAccount };
 
         public ccPayRec()
         {

@@ -6,6 +6,7 @@ namespace SyreVan
     /// <summary>
     /// خرج چک دریافتی: چک به شخص سند داده می شود؛ مبلغ ردیف منفی (از حساب اسناد دریافتنی) است.
     /// </summary>
+    [FormsAttr(PropForm = typeof(fTransCheckRecPayProp), OptionsId = 0)]
     public class clTransCheckRecPay : clTransactionItem
     {
         static clTransCheckRecPay()

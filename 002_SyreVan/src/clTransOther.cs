@@ -5,6 +5,7 @@ namespace SyreVan
     /// <summary>
     /// ردیف سند روی هر حساب دیگر (سند حسابداری).
     /// </summary>
+    [FormsAttr(PropForm = typeof(fTransProp), OptionsId = 0)]
     public class clTransOther : clTransactionItem
     {
         static clTransOther()
