@@ -1,3 +1,10 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using SyreVan.Model;
+using SyreVan.Repositories;
+using SyreVan.UI.TierPrice;
+
 namespace SyreVan
 {
     /// <summary>مشخصات کالا / خدمات</summary>
@@ -6,8 +13,31 @@ namespace SyreVan
         public fProductProp(int ID, bool readOnly)
             : base(new clProduct(), ID, readOnly, "کالا / خدمات",
                   new string[] { "Name", "NickName", "Code", "Unit", "SellPrice", "BuyPrice", "ConsumerPrice", "MinAvail", "IsService", "Comment" },
-                  new string[] { "نام", "نام اختصاری", "کد", "واحد", "قیمت فروش", "قیمت خرید", "قیمت مصرف کننده", "حداقل موجودی", "خدمات", "توضیحات" }) { }
+                  new string[] { "نام", "نام اختصاری", "کد", "واحد", "قیمت فروش", "قیمت خرید", "قیمت مصرف کننده", "حداقل موجودی", "خدمات", "توضیحات" })
+        {
+            // قیمت پلکانی کالای ثبت شده، برای هر نقش مشتری (frmEditTierPrice)
+            Button cTierPrice = new Button { Text = "قیمت پلکانی", Location = new Point(330, cOK.Top), Size = new Size(80, 32), Enabled = ID > 0 && !readOnly };
+            ContextMenuStrip roles = new ContextMenuStrip();
+            foreach (dbCustomerRole role in DbCustomerRoleRepository.GetAllCustomerRoles())
+                roles.Items.Add(role.Name, null, (s, e) => EditTierPrice(ID, role.Id));
+            cTierPrice.Click += (s, e) => roles.Show(cTierPrice, 0, cTierPrice.Height);
+            Controls.Add(cTierPrice);
+        }
 
         public clProduct Result { get { return result as clProduct; } }
+
+        /// <summary>قیمت پلکانی کالا برای نقش مشتری: ردیف موجود یا ردیف تازه، سپس قیمتهای خودکار.</summary>
+        void EditTierPrice(int productId, int roleId)
+        {
+            dbTierPrice tier = DbTierPriceRepository.GetTierPricesOfProduct(productId).FirstOrDefault(t => t.CustomerRoleId == roleId);
+            frmEditTierPrice._dbTierPrice = tier ?? new dbTierPrice { ProductId = productId, CustomerRoleId = roleId };
+            using (frmEditTierPrice f = new frmEditTierPrice())
+                if (f.ShowDialog(this) == DialogResult.OK)
+                {
+                    if (tier == null) DbTierPriceRepository.Insert(frmEditTierPrice._dbTierPrice);
+                    else DbTierPriceRepository.Update(frmEditTierPrice._dbTierPrice);
+                    new clProduct(productId).UpdateAutoGeneratePrices();
+                }
+        }
     }
 }
