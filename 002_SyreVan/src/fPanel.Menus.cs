@@ -1233,7 +1233,7 @@ namespace SyreVan
             NSMessageBox.Show(clSystemTools.RepairData() + " سطر بی پشتوانه پاک شد.", "ترمیم اطلاعات");
         }
 
-        // انتقال اطلاعات از حسابداری پژواک قدیمی
+        // انتقال اطلاعات از حسابداری قدیمی
         private void انتقالاطلاعاتازحسابداریپژواکقToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
         }
