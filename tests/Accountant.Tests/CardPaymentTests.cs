@@ -10,6 +10,7 @@ using POS_PC_v3;
 using SyreVan;
 using SyreVan.PublicFunctions.MyEnum;
 using Xunit;
+using static Accountant.Tests.DatabaseFixture;
 
 namespace Accountant.Tests
 {
@@ -58,11 +59,6 @@ namespace Accountant.Tests
         public void Dispose()
         {
             clAppSettings.Reset();
-        }
-
-        int Insert(string sql, params SqlParameter[] p)
-        {
-            return Convert.ToInt32(NSCCommon.RunSqlScalar(cs, sql + "; select cast(scope_identity() as int)", p));
         }
 
         /// <summary>A new bank with one LAN terminal of the given kind at the stand-in.</summary>

@@ -1,3 +1,6 @@
+using System;
+using System.Data.SqlClient;
+using NSCommon;
 using Xunit;
 using SyreVan;
 
@@ -21,8 +24,19 @@ namespace Accountant.Tests
         {
             AccountantSettings.ConnectionString = "Data Source=127.0.0.1," + Port + ";Initial Catalog=Accountant;User ID=NSAdmin;Password=%%%%%;";
             AccountantSettings.RefreshConnectionString();
-            ConnectionString = AccountantSettings.ConnectionString;
+            ConnectionString = connection = AccountantSettings.ConnectionString;
         }
+
+        static string connection;
+
+        /// <summary>A test's own row in the schema's database; returns its id.</summary>
+        public static int Insert(string sql, params SqlParameter[] p)
+        {
+            return Convert.ToInt32(NSCCommon.RunSqlScalar(connection, sql + "; select cast(scope_identity() as int)", p));
+        }
+
+        /// <summary>A short unique text, for names the tests make.</summary>
+        public static string Name() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
     }
 
     [CollectionDefinition("Database")]

@@ -4,6 +4,7 @@ using NSCommon;
 using SyreVan;
 using SyreVan.UI;
 using Xunit;
+using static Accountant.Tests.DatabaseFixture;
 
 namespace Accountant.Tests
 {
@@ -23,11 +24,6 @@ namespace Accountant.Tests
         {
             cs = db.ConnectionString;
             GlobalVars.ActiveUser = new clUser(1);
-        }
-
-        int Insert(string sql, params SqlParameter[] p)
-        {
-            return Convert.ToInt32(NSCCommon.RunSqlScalar(cs, sql + "; select cast(scope_identity() as int)", p));
         }
 
         int NewProduct(decimal buy, decimal sell)

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using NSCommon;
 using SyreVan;
 using Xunit;
+using static Accountant.Tests.DatabaseFixture;
 
 namespace Accountant.Tests
 {
@@ -28,11 +29,6 @@ namespace Accountant.Tests
         {
             cs = db.ConnectionString;
             GlobalVars.ActiveUser = new clUser(1);
-        }
-
-        int Insert(string sql, params SqlParameter[] p)
-        {
-            return Convert.ToInt32(NSCCommon.RunSqlScalar(cs, sql + "; select cast(scope_identity() as int)", p));
         }
 
         int NewPerson()

@@ -10,6 +10,7 @@ using SyreVan.Repositories;
 using SyreVan.UI;
 using Xunit;
 using RT = SyreVan.Repositories.ReportLayoutRepository.ReportType;
+using static Accountant.Tests.DatabaseFixture;
 
 namespace Accountant.Tests
 {
@@ -31,13 +32,6 @@ namespace Accountant.Tests
             cs = db.ConnectionString;
             GlobalVars.ActiveUser = new clUser(1);
         }
-
-        int Insert(string sql, params SqlParameter[] p)
-        {
-            return Convert.ToInt32(NSCCommon.RunSqlScalar(cs, sql + "; select cast(scope_identity() as int)", p));
-        }
-
-        static string Name() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
 
         int NewProduct()
         {

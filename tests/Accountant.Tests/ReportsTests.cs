@@ -7,6 +7,7 @@ using SyreVan;
 using SyreVan.Enums;
 using SyreVan.Repositories;
 using Xunit;
+using static Accountant.Tests.DatabaseFixture;
 
 namespace Accountant.Tests
 {
@@ -25,13 +26,6 @@ namespace Accountant.Tests
             cs = db.ConnectionString;
             GlobalVars.ActiveUser = new clUser(1);
         }
-
-        int Insert(string sql, params SqlParameter[] p)
-        {
-            return Convert.ToInt32(NSCCommon.RunSqlScalar(cs, sql + "; select cast(scope_identity() as int)", p));
-        }
-
-        static string Name() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
 
         int NewDepartment() { return Insert("insert into dbDepartment (Name) values (@n)", new SqlParameter("@n", "بخش " + Name())); }
 
