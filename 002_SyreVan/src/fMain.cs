@@ -32,7 +32,7 @@ namespace SyreVan
             // on the connection of AccountantSettings.xml.
             GlobalVars.InstanceCompany = clInstances.Instance.CommandLineOrDefaultInstance
                 ?? new clInstance { ConnStr = AccountantSettings.ConnectionString };
-            if (GlobalVars.InstanceCompany != null && !string.IsNullOrEmpty(GlobalVars.InstanceCompany.ConnStr))
+            if (!string.IsNullOrEmpty(GlobalVars.InstanceCompany.ConnStr))
             {
                 AccountantSettings.ConnectionString = GlobalVars.InstanceCompany.ConnStr;
                 AccountantSettings.RefreshConnectionString();

@@ -17,10 +17,13 @@ namespace SyreVan
         {
             // قیمت پلکانی کالای ثبت شده، برای هر نقش مشتری (frmEditTierPrice)
             Button cTierPrice = new Button { Text = "قیمت پلکانی", Location = new Point(330, cOK.Top), Size = new Size(80, 32), Enabled = ID > 0 && !readOnly };
-            ContextMenuStrip roles = new ContextMenuStrip();
-            foreach (dbCustomerRole role in DbCustomerRoleRepository.GetAllCustomerRoles())
-                roles.Items.Add(role.Name, null, (s, e) => EditTierPrice(ID, role.Id));
-            cTierPrice.Click += (s, e) => roles.Show(cTierPrice, 0, cTierPrice.Height);
+            cTierPrice.Click += (s, e) =>
+            {
+                ContextMenuStrip roles = new ContextMenuStrip();
+                foreach (dbCustomerRole role in DbCustomerRoleRepository.GetAllCustomerRoles())
+                    roles.Items.Add(role.Name, null, (s2, e2) => EditTierPrice(ID, role.Id));
+                roles.Show(cTierPrice, 0, cTierPrice.Height);
+            };
             Controls.Add(cTierPrice);
         }
 

@@ -38,9 +38,10 @@ namespace SyreVan.UI
 				{
 					var sub = (TransactionSubTypes)t.TransactionSubType;
 					clPerson p = new clPerson(t.PersonId);
+					DBZone zone = p.ZoneId == null ? null : Repositories.Repository.SelectByPK<DBZone>(p.ZoneId.ToString());
 					foreach (dbTransactionItem i in t.dbTransactionItems.Where(i => i.Type == (int)TransactionItemTypes.Sale))
 						(sub == TransactionSubTypes.Sale || sub == TransactionSubTypes.SaleReturn ? sale : buy)
-							.Add(Detail(new clTransSale(i.id), p, sub == TransactionSubTypes.PurchaseReturn || sub == TransactionSubTypes.SaleReturn));
+							.Add(Detail(new clTransSale(i.id), p, zone, sub == TransactionSubTypes.PurchaseReturn || sub == TransactionSubTypes.SaleReturn));
 				}
 				TtmsGenerator.AddBuy(buy);
 				TtmsGenerator.AddSale(sale);
@@ -56,10 +57,9 @@ namespace SyreVan.UI
 			}
 		}
 
-		/// <summary>One invoice line with its party, as the tax file's detail row takes it.</summary>
-		static SellDetail Detail(clTransSale s, clPerson p, bool isReturn)
+		/// <summary>One invoice line with its party (and the party's zone), as the tax file's detail row takes it.</summary>
+		static SellDetail Detail(clTransSale s, clPerson p, DBZone zone, bool isReturn)
 		{
-			DBZone zone = p.ZoneId == null ? null : Repositories.Repository.SelectByPK<DBZone>(p.ZoneId.ToString());
 			return new SellDetail
 			{
 				ProductName = s.Product.Name,
