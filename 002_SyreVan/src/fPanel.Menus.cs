@@ -312,7 +312,7 @@ namespace SyreVan
         // گزارش
         private void toolStripMenuItem27_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.IncomeExpense, AccountBalanceSheetType.General), (int)ReportType.گزارش_حسابها));
+            ShowAccountsReport(AccAccountTypes.IncomeExpense, AccountBalanceSheetType.General, ReportType.گزارش_حسابها);
         }
 
         // اصلاح شخص | معرفی اشخاص
@@ -366,7 +366,7 @@ namespace SyreVan
         // گزارش حقوقها
         private void گزارشحقوقهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Salary, AccountBalanceSheetType.General), (int)ReportType.گزارش_حسابها));
+            ShowAccountsReport(AccAccountTypes.Salary, AccountBalanceSheetType.General, ReportType.گزارش_حسابها);
         }
 
         // اصلاح سرمایه گذارها
@@ -390,7 +390,7 @@ namespace SyreVan
         // گزارش سرمایه ها
         private void گزارشسرمایهگذارهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Capital, AccountBalanceSheetType.Equity), (int)ReportType.گزارش_حسابها));
+            ShowAccountsReport(AccAccountTypes.Capital, AccountBalanceSheetType.Equity, ReportType.گزارش_حسابها);
         }
 
         // برداشت جدید
@@ -408,7 +408,7 @@ namespace SyreVan
         // گزارش برداشتها
         private void گزارشبرداشتهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Drawing, AccountBalanceSheetType.Equity), (int)ReportType.گزارش_حسابها));
+            ShowAccountsReport(AccAccountTypes.Drawing, AccountBalanceSheetType.Equity, ReportType.گزارش_حسابها);
         }
 
         // گزارش کار بازاریاب
@@ -420,7 +420,7 @@ namespace SyreVan
         // گزارش حساب اشخاص (بدهکاران و بستانکاران) | حساب اشخاص | گزارش حساب اشخاص
         private void گزارشToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset), (int)ReportType.حساب_اشخاص));
+            ShowAccountsReport(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset, ReportType.حساب_اشخاص);
         }
 
         // صورتحساب شخص
@@ -480,7 +480,7 @@ namespace SyreVan
         // گزارش
         private void گزارشToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Cash, AccountBalanceSheetType.Asset), (int)ReportType.گزارش_حسابها));
+            ShowAccountsReport(AccAccountTypes.Cash, AccountBalanceSheetType.Asset, ReportType.گزارش_حسابها);
         }
 
         // انتقال بین بانکها
@@ -588,7 +588,7 @@ namespace SyreVan
         // گزارش بانکها
         private void toolStripMenuItem26_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.Bank, AccountBalanceSheetType.Asset), (int)ReportType.گزارش_حسابها));
+            ShowAccountsReport(AccAccountTypes.Bank, AccountBalanceSheetType.Asset, ReportType.گزارش_حسابها);
         }
 
         // صورتحساب بانک
@@ -981,7 +981,7 @@ namespace SyreVan
         // حساب اشخاص
         private void toolStripMenuItem82_Click(object sender, EventArgs e)
         {
-            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset), (int)ReportType.حساب_اشخاص));
+            ShowAccountsReport(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset, ReportType.حساب_اشخاص);
         }
 
         // صورتحساب تفصیلی اشخاص
@@ -1325,6 +1325,12 @@ namespace SyreVan
             using (OpenFileDialog dialog = new OpenFileDialog { Filter = "CSV (*.csv;*.txt)|*.csv;*.txt" })
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                     NSMessageBox.Show(list.ImportFile(dialog.FileName) + " سطر وارد شد.", "ورود لیست");
+        }
+
+        /// <summary>The accounts report on the system account of one account type (fRepAccountsPro).</summary>
+        private void ShowAccountsReport(AccAccountTypes type, AccountBalanceSheetType side, ReportType report)
+        {
+            FormFactory.MakeReportFormVisible(new fRepAccountsPro(clAccount.DefaultParentIdForAccount(type, side), (int)report));
         }
 
         /// <summary>Recalculates the sales' profit by the given method (the report menus' recalculation items).</summary>
