@@ -98,8 +98,9 @@ namespace SyreVan
                     Run(cn, tr, "delete from dbTransactions");
 
                     int transId = Convert.ToInt32(Run(cn, tr,
-                        "insert into dbTransactions (Number, Date, TransactionType, TransactionSubType, UserId, comment, amount) values (1, @d, @t, @t, @u, @c, 0); select cast(scope_identity() as int)",
-                        new SqlParameter("@d", openingDate), new SqlParameter("@t", (int)TransactionTypes.Other),
+                        "insert into dbTransactions (Number, Date, TransactionType, TransactionSubType, UserId, comment, amount) values (1, @d, @t, @s, @u, @c, 0); select cast(scope_identity() as int)",
+                        new SqlParameter("@d", openingDate), new SqlParameter("@t", SqlDbType.Int) { Value = (int)TransactionTypes.Other },
+                        new SqlParameter("@s", (int)TransactionSubTypes.InitTransaction),
                         new SqlParameter("@u", userId), new SqlParameter("@c", "سند افتتاحیه")));
                     foreach (DataRow r in balances.Rows)
                         Run(cn, tr, "insert into dbTransactionItems (transId, AccId, Amount, Comment, PersonId) values (@t, @a, @m, @c, @p)",
