@@ -188,7 +188,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
 
                string result1;
                var userId = Array.Find(System.Environment.GetCommandLineArgs(), a => a.StartsWith("UserId="));
-               NSCCommon.RunCMD(Application.ExecutablePath.ToLower().Replace("backup.exe", "accountant.exe"),
+               NSCCommon.RunCMD(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Accountant.exe"),
                    "instanceid=" + instance.Id + " CloseYear=" + (instance.Id * 13 + 7) + " DBName=" + DBName +
                " " + userId, true, "", ProcessWindowStyle.Normal, out result1);
                 
@@ -211,7 +211,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
         private void Cancel()
         {
 		    string result;
-		    NSCCommon.RunCMD(Application.ExecutablePath.ToLower().Replace("backup.exe", "accountant.exe"),
+		    NSCCommon.RunCMD(Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Accountant.exe"),
 		        "instanceid=" + instance.Id, true, "", ProcessWindowStyle.Normal, out result);
 
 		    canClose = true;
