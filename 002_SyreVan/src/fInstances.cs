@@ -105,7 +105,8 @@ namespace SyreVan
 		private void cNew_Click(object sender, EventArgs e)
 		{
 			// Runs before the setup wizard opens, so the feature check comes first.
-			clFeatureManagerFactory.Instance.HasFeature(Features.MultiInstance, true);
+			if (!clFeatureManagerFactory.Instance.HasFeature(Features.MultiInstance, true))
+				return;
 			var frm = new SQLServerHelper.fSqlInstaller(true);
 			if (frm.ShowDialog() == DialogResult.OK)
 			{
