@@ -90,8 +90,11 @@ namespace SyreVan
                 using (SqlTransaction tr = cn.BeginTransaction())
                 {
                     DataTable balances = new DataTable();
-                    using (SqlDataAdapter da = new SqlDataAdapter(new SqlCommand(
-                        "select AccId, PersonId, sum(Amount) as Amount from dbTransactionItems group by AccId, PersonId having sum(Amount) <> 0", cn, tr)))
+                    // Per person on the persons' accounts, one balance on any other account.
+                    SqlCommand select = new SqlCommand("select i.AccId, case when a.AccAccountType = @r then i.PersonId else 0 end as PersonId, sum(i.Amount) as Amount, a.AccAccountType " +
+                        "from dbTransactionItems i join dbAccount a on a.id = i.AccId group by i.AccId, case when a.AccAccountType = @r then i.PersonId else 0 end, a.AccAccountType having sum(i.Amount) <> 0", cn, tr);
+                    select.Parameters.AddWithValue("@r", (int)AccAccountTypes.PayRec);
+                    using (SqlDataAdapter da = new SqlDataAdapter(select))
                         da.Fill(balances);
 
                     Run(cn, tr, "delete from dbTransactionItems");
@@ -103,9 +106,17 @@ namespace SyreVan
                         new SqlParameter("@s", (int)TransactionSubTypes.InitTransaction),
                         new SqlParameter("@u", userId), new SqlParameter("@c", "سند افتتاحیه")));
                     foreach (DataRow r in balances.Rows)
-                        Run(cn, tr, "insert into dbTransactionItems (transId, AccId, Amount, Comment, PersonId) values (@t, @a, @m, @c, @p)",
+                    {
+                        // Each line on the opening document window's tab for it (fInitialTransaction:
+                        // batch 1000 + tab): cash boxes, banks, persons (as their on-account lines), the rest.
+                        AccAccountTypes type = (AccAccountTypes)Convert.ToInt32(r["AccAccountType"]);
+                        bool person = type == AccAccountTypes.PayRec && Convert.ToInt32(r["PersonId"]) > 0;
+                        int batch = person ? 1002 : type == AccAccountTypes.Cash ? 1000 : type == AccAccountTypes.Bank ? 1001 : 1007;
+                        Run(cn, tr, "insert into dbTransactionItems (transId, AccId, Amount, Comment, PersonId, Type, batch) values (@t, @a, @m, @c, @p, @y, @b)",
                             new SqlParameter("@t", transId), new SqlParameter("@a", r["AccId"]), new SqlParameter("@m", r["Amount"]),
-                            new SqlParameter("@c", "مانده از سال قبل"), new SqlParameter("@p", r["PersonId"]));
+                            new SqlParameter("@c", "مانده از سال قبل"), new SqlParameter("@p", r["PersonId"]),
+                            new SqlParameter("@y", (int)(person ? TransactionItemTypes.OnAccount : TransactionItemTypes.Other)), new SqlParameter("@b", batch));
+                    }
 
                     // The year's name moves on by one when it is a number (e.g. 1405 -> 1406).
                     Run(cn, tr, "update dbCompany set yearName = case when isnumeric(yearName) = 1 then cast(cast(yearName as int) + 1 as nvarchar(50)) else yearName end");

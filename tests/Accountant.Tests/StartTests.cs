@@ -59,7 +59,7 @@ namespace Accountant.Tests
                 return person;
             }).ToArray();
             string copy = "Closing_" + DatabaseFixture.Name(), bak = Path.Combine(Path.GetTempPath(), copy + ".bak");
-            string balances = "select AccId, PersonId, sum(Amount) from dbTransactionItems group by AccId, PersonId having sum(Amount) <> 0 order by AccId, PersonId";
+            string balances = "select AccId, sum(Amount) from dbTransactionItems group by AccId having sum(Amount) <> 0 order by AccId";
             DataTable before = NSCCommon.RunSqlQuery(cs, balances).Tables[0];
             NSCCommon.RunSqlNonQuery(cs, "BACKUP DATABASE [Accountant] TO DISK = N'" + bak + "'");
             NSCCommon.RunSqlNonQuery(cs, "RESTORE DATABASE [" + copy + "] FROM DISK = N'" + bak + "'");
@@ -74,8 +74,12 @@ namespace Accountant.Tests
             Assert.Equal(new DateTime(2026, 3, 21), docs.Rows[0]["Date"]);
             DataTable after = NSCCommon.RunSqlQuery(copyCs, balances).Tables[0];
             Assert.Equal(before.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)), after.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
-            Assert.Contains(after.Rows.Cast<DataRow>(), r => (int)r[1] == persons[0] && (decimal)r[2] == -1000);
-            Assert.Contains(after.Rows.Cast<DataRow>(), r => (int)r[1] == persons[1] && (decimal)r[2] == -2500);
+            // The cash box is one line; each person's balance is an on-account line on the persons tab, as the window writes them.
+            Assert.Equal(1, (int)NSCCommon.RunSqlScalar(copyCs, "select count(*) from dbTransactionItems where AccId = 101"));
+            Func<int, string> line = p => string.Join("/", NSCCommon.RunSqlQuery(copyCs, "select Amount, Type, batch from dbTransactionItems where AccId = 7 and PersonId = @p",
+                new[] { new SqlParameter("@p", p) }).Tables[0].Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+            Assert.Equal("-1000.0000 30 1002", line(persons[0]));
+            Assert.Equal("-2500.0000 30 1002", line(persons[1]));
             Assert.Equal(Convert.ToInt32(NSCCommon.RunSqlScalar(cs, "select yearName from dbCompany")) + 1, Convert.ToInt32(NSCCommon.RunSqlScalar(copyCs, "select yearName from dbCompany")));
         }
     }
