@@ -5,8 +5,9 @@ using NSCommon;
 namespace SyreVan
 {
     /// <summary>
-    /// جزئیات ردیف کالای فاکتور (جدول dbSaleProp): تعداد (منفی برای خروج از انبار)، فی، تخفیف،
-    /// بخش، ردیف خریدی که از آن برداشته شده (fromId) و ویژگیهای کالا (prop1 تا prop10).
+    /// جزئیات ردیف کالای فاکتور (جدول dbSaleProp؛ ردیف پیش فاکتور در dbPreSaleProp): تعداد (منفی
+    /// برای خروج از انبار)، فی، تخفیف، بخش، ردیف خریدی که از آن برداشته شده (fromId) و ویژگیهای
+    /// کالا (prop1 تا prop10).
     /// </summary>
     public class clSaleProp : NSCDBClass2, ITransDetail
     {
@@ -44,6 +45,8 @@ namespace SyreVan
         public int ID { get { return id; } set { id = value; } }
 
         public bool IsPre { get { return isPre; } }
+
+        public override string TableName { get { return isPre ? "dbPreSaleProp" : base.TableName; } }
 
         private clTransactionItem from = null;
 
@@ -98,14 +101,6 @@ namespace SyreVan
             else if (UnitPrice < 0) { msg = "فی کالا منفی است."; errorCode = 402; }
             else if (Discount < 0 || Discount > Math.Abs(UnitPrice * Count)) { msg = "تخفیف نادرست است."; errorCode = 403; }
             return errorCode == 0 || GlobalVars.IsValidShowMessage(msg, errorCode, showError);
-        }
-
-        /// <summary>
-        /// ردیف پیش فاکتور (dbPreSaleProp) نوشته نمی شود.
-        /// </summary>
-        public override bool Save()
-        {
-            return !isPre && base.Save();
         }
 
         public void Copy(clSaleProp src, clSaleProp dest)

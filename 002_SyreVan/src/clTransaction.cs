@@ -8,8 +8,8 @@ using NSCommon;
 namespace SyreVan
 {
     /// <summary>
-    /// پایه اسناد (جدول dbTransactions) با ردیفهایشان. ذخیره سند و ردیفها در یک تراکنش SQL انجام
-    /// می شود؛ اگر چیزی ذخیره نشود همه برگردانده می شود و IsRolledBack درست می شود.
+    /// پایه اسناد (جدول dbTransactions؛ پیش فاکتورها با IsPre در dbPreTransactions) با ردیفهایشان.
+    /// ذخیره سند و ردیفها در یک تراکنش SQL انجام می شود؛ اگر چیزی ذخیره نشود همه برگردانده می شود و IsRolledBack درست می شود.
     /// مانده سند (جمع مبلغ ردیفها) باید صفر باشد.
     /// </summary>
     [FormsAttr(PropForm = typeof(fTransactionProp), OptionsId = 0)]
@@ -82,7 +82,12 @@ namespace SyreVan
             ReadOnly = readOnly;
         }
 
-        public string TableName { get { return IsPre ? "dbPreTransactions" : "dbTransactions"; } }
+        public override string TableName { get { return IsPre ? pretable : table; } }
+
+        /// <summary>
+        /// جدول ردیفهای این سند.
+        /// </summary>
+        string ItemsTable { get { return IsPre ? clTransactionItem.pretable : clTransactionItem.table; } }
 
         public virtual int PersonId { get { return personId; } set { personId = value; } }
 
@@ -221,7 +226,7 @@ namespace SyreVan
             Items.Clear();
             if (!base.Load(id)) return false;
             DataSet ds = NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString,
-                "select id, [Type] from dbTransactionItems where transId = @t order by id", new[] { new SqlParameter("@t", id) });
+                "select id, [Type] from " + ItemsTable + " where transId = @t order by id", new[] { new SqlParameter("@t", id) });
             foreach (DataRow r in ds.Tables[0].Rows)
             {
                 clTransactionItem item = NewItem((TransactionItemTypes)Convert.ToInt32(r["Type"]));
@@ -305,7 +310,8 @@ namespace SyreVan
             foreach (clTransactionItem item in Items)
                 if (!item.IsValid(out msg, out errorCode, showError))
                     return false;
-            return IsBalanceAllowed(out msg, out errorCode, showError);
+            // پیش فاکتور مانده حسابی را تغییر نمی دهد.
+            return IsPre || IsBalanceAllowed(out msg, out errorCode, showError);
         }
 
         /// <summary>
@@ -348,12 +354,6 @@ namespace SyreVan
         public override bool Save()
         {
             if (ReadOnly) return false;
-            if (IsPre)
-            {
-                // پیش فاکتورها در dbPreTransactions اند و این کلاس آنها را نمی نویسد.
-                CyneVex.NSMessageBox.Show("ذخیره پیش فاکتور در این نسخه ممکن نیست.", "خطا");
-                return false;
-            }
             IsRolledBack = false;
             if (id == 0) UserId = GlobalVars.ActiveUser.PersonId;
             SqlConnection con = NSCCommon.OpenSQLConnection(AccountantSettings.ConnectionString);
@@ -369,7 +369,7 @@ namespace SyreVan
                 ok = base.Save();
                 // ردیفهای ذخیره شده ای که دیگر در سند نیستند (با جزئیاتشان) حذف می شوند.
                 List<int> kept = Items.ConvertAll(i => i.id);
-                foreach (DataRow r in AccountingCommon.RunQuery(this, "select id, [Type] from dbTransactionItems where transId = @t",
+                foreach (DataRow r in AccountingCommon.RunQuery(this, "select id, [Type] from " + ItemsTable + " where transId = @t",
                     new SqlParameter("@t", id)).Rows)
                 {
                     if (!ok) break;

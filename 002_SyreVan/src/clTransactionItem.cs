@@ -23,8 +23,9 @@ namespace SyreVan
     }
 
     /// <summary>
-    /// پایه ردیفهای سند (جدول dbTransactionItems). ردیفها فقط همراه سند خود و در تراکنش SQL آن
-    /// ذخیره یا حذف می شوند (Connection / Transaction را سند می دهد).
+    /// پایه ردیفهای سند (جدول dbTransactionItems؛ ردیفهای پیش فاکتور در dbPreTransactionItems).
+    /// ردیفها فقط همراه سند خود و در تراکنش SQL آن ذخیره یا حذف می شوند (Connection / Transaction
+    /// را سند می دهد).
     /// </summary>
     public class clTransactionItem : NSCDBClass2, IPermission
     {
@@ -32,6 +33,9 @@ namespace SyreVan
         {
             NSCDBClass2.Initialize(typeof(clTransactionItem), AccountantSettings.ConnectionString, "dbTransactionItems", "id");
         }
+
+        public const string table = "dbTransactionItems";
+        public const string pretable = "dbPreTransactionItems";
 
         public int id;
         public int transId;
@@ -75,6 +79,8 @@ namespace SyreVan
             get { return isPre ?? (ParentTransaction != null && ParentTransaction.IsPre); }
             set { isPre = value; }
         }
+
+        public override string TableName { get { return IsPre ? pretable : table; } }
 
         public bool ReadOnly { get { return ParentTransaction != null && ParentTransaction.ReadOnly; } }
 

@@ -53,6 +53,8 @@ namespace SyreVan
             cExternalDocNo.ReadOnly = readOnly;
             cComment.ReadOnly = readOnly;
             cOfficial.Enabled = !readOnly;
+            // A pro-forma is no invoice, official or not (DBOfficialTransactions holds invoices).
+            cOfficial.Visible = !isPre;
             cItems.ReadOnly = readOnly;
             cOK.Enabled = !readOnly;
 
@@ -82,7 +84,7 @@ namespace SyreVan
             cExternalDocNo.Text = Transaction.ExternalDocNo;
             cComment.Text = Transaction.Comment;
             cDate.Text = GlobalVars.ConvertShortDate(Transaction.Date);
-            cOfficial.Checked = kz > 0 && new DataModelDataContext().DBOfficialTransactions.Any(t => t.idtransaction == kz);
+            cOfficial.Checked = kz > 0 && !Transaction.IsPre && new DataModelDataContext().DBOfficialTransactions.Any(t => t.idtransaction == kz);
             ShowTotal();
         }
 
@@ -136,7 +138,7 @@ namespace SyreVan
                 return;
             }
             clTransactionSale trans = SaveObject;
-            string number = trans.IsPre ? "" : trans.SetExternalNumber();
+            string number = trans.SetExternalNumber();
             if (!trans.IsValid(true))
             {
                 cItems.Select();
@@ -147,7 +149,8 @@ namespace SyreVan
                 if (trans.IsRolledBack) Close();
                 return;
             }
-            SaveOfficial(trans.id, cOfficial.Checked);
+            if (!trans.IsPre)
+                SaveOfficial(trans.id, cOfficial.Checked);
             ActionType = kz > 0 ? ActionType.Edit : ActionType.Add;
             result = trans.id;
             DBLog log = new DBLog();

@@ -11,7 +11,7 @@ namespace NSCommon
 {
     /// <summary>
     /// Base of the persisted classes: one object is one row of the table its class registered
-    /// with Initialize. The columns are kept in the public fields, in the properties marked
+    /// with Initialize (or of the one its TableName names). The columns are kept in the public fields, in the properties marked
     /// [NSSerializedField], and in the class's other fields, of the same name (case is ignored);
     /// members that are not columns of the table are left alone. The key column is an identity: a
     /// key of 0 means a new row.
@@ -66,6 +66,15 @@ namespace NSCommon
         {
             Mapping m = GetMapping(type);
             return m == null ? null : m.Table;
+        }
+
+        /// <summary>
+        /// The table of this object's row: its class's table, unless the class keeps some of its
+        /// rows in another table of the same columns.
+        /// </summary>
+        public virtual string TableName
+        {
+            get { return MappingOf(GetType()).Table; }
         }
 
         static Mapping GetMapping(Type type)
@@ -177,12 +186,12 @@ namespace NSCommon
         /// <summary>
         /// The table's column names, read once per database.
         /// </summary>
-        string[] ColumnsOf(Mapping m)
+        string[] ColumnsOf(Mapping m, string table)
         {
-            string cacheKey = ConnectionStringOf(m) + "|" + m.Table;
+            string cacheKey = ConnectionStringOf(m) + "|" + table;
             lock (columns)
                 if (columns.TryGetValue(cacheKey, out string[] c)) return c;
-            string[] names = Run(m, "SELECT TOP 0 * FROM [" + m.Table + "]", null, cmd =>
+            string[] names = Run(m, "SELECT TOP 0 * FROM [" + table + "]", null, cmd =>
             {
                 using (SqlDataReader r = cmd.ExecuteReader())
                 {
@@ -219,7 +228,7 @@ namespace NSCommon
             Mapping m = MappingOf(GetType());
             try
             {
-                string sql = "SELECT " + (keepCursor ? "" : "TOP 1 ") + "* FROM [" + m.Table + "] " + where;
+                string sql = "SELECT " + (keepCursor ? "" : "TOP 1 ") + "* FROM [" + TableName + "] " + where;
                 DataTable t = Run(m, sql, parameters, cmd =>
                 {
                     DataTable dt = new DataTable();
@@ -267,7 +276,8 @@ namespace NSCommon
                 MemberInfo key = d[m.Key];
                 List<string> cols = new List<string>();
                 List<SqlParameter> ps = new List<SqlParameter>();
-                foreach (string c in ColumnsOf(m))
+                string table = TableName;
+                foreach (string c in ColumnsOf(m, table))
                     if (!string.Equals(c, m.Key, StringComparison.OrdinalIgnoreCase) && d.TryGetValue(c, out MemberInfo mi))
                     {
                         cols.Add(c);
@@ -276,9 +286,9 @@ namespace NSCommon
                 long id = Convert.ToInt64(GetMember(key), CultureInfo.InvariantCulture);
                 if (id == 0)
                 {
-                    string sql = "INSERT INTO [" + m.Table + "] ([" + string.Join("], [", cols) + "]) VALUES ("
+                    string sql = "INSERT INTO [" + table + "] ([" + string.Join("], [", cols) + "]) VALUES ("
                         + string.Join(", ", ps.ConvertAll(p => p.ParameterName)) + "); SELECT CAST(SCOPE_IDENTITY() AS int)";
-                    if (cols.Count == 0) sql = "INSERT INTO [" + m.Table + "] DEFAULT VALUES; SELECT CAST(SCOPE_IDENTITY() AS int)";
+                    if (cols.Count == 0) sql = "INSERT INTO [" + table + "] DEFAULT VALUES; SELECT CAST(SCOPE_IDENTITY() AS int)";
                     object newId = Run(m, sql, ps.ToArray(), cmd => cmd.ExecuteScalar());
                     SetMember(key, ToMemberType(newId, MemberType(key)));
                     return true;
@@ -286,7 +296,7 @@ namespace NSCommon
                 List<string> sets = new List<string>();
                 for (int i = 0; i < cols.Count; i++) sets.Add("[" + cols[i] + "] = " + ps[i].ParameterName);
                 ps.Add(new SqlParameter("@NSKey", ToColumnValue(GetMember(key))));
-                string update = "UPDATE [" + m.Table + "] SET " + string.Join(", ", sets) + " WHERE [" + m.Key + "] = @NSKey";
+                string update = "UPDATE [" + table + "] SET " + string.Join(", ", sets) + " WHERE [" + m.Key + "] = @NSKey";
                 return Run(m, update, ps.ToArray(), cmd => cmd.ExecuteNonQuery()) > 0;
             }
             catch (Exception ex)
@@ -318,7 +328,7 @@ namespace NSCommon
             try
             {
                 object id = ToColumnValue(GetMember(MembersOf(GetType())[m.Key]));
-                return Run(m, "DELETE FROM [" + m.Table + "] WHERE [" + m.Key + "] = @NSKey",
+                return Run(m, "DELETE FROM [" + TableName + "] WHERE [" + m.Key + "] = @NSKey",
                     new[] { new SqlParameter("@NSKey", id) }, cmd => cmd.ExecuteNonQuery()) > 0;
             }
             catch (Exception ex)

@@ -124,18 +124,36 @@ namespace Accountant.Tests
             Assert.Equal(-800 + 750 - 150, PersonBalance(person));
         }
 
+        /// <summary>A pro-forma as the pro-forma list reopens it (from dbPreTransactions, with its lines).</summary>
+        static clTransactionSale LoadPre(int id)
+        {
+            var t = new clTransactionSale(false, true);
+            Assert.True(t.Load(id), "loaded");
+            return t;
+        }
+
         [Fact]
-        public void ProFormaMovesNothingUntilConverted()
+        public void AProFormaIsSavedReopenedAndMovesNothingUntilConverted()
         {
             int p = NewProduct(100, 150), person = NewPerson();
             Save(Invoice(SalesType.Buy, person, p, 5, 100));
             var pre = Invoice(SalesType.Sell, person, p, 2, 150, pre: true);
+            Save(pre);
+            Assert.Equal(5, Stock(p));
+            var line = (clTransSale)LoadPre(pre.id).Items.Find(i => i is clTransSale);
+            Assert.Equal(p, line.ProductId);
+            line.SaleProp.Count = -3;
+            line.Amount = -450;
+            fTransactionSaleProp.PutRestOnPerson(line.ParentTransaction as clTransactionSale);
+            Save(line.ParentTransaction);
+            pre = LoadPre(pre.id);
+            Assert.Equal(new[] { -3m, 450m }, pre.Items.ConvertAll(i => i is clTransSale s ? s.SaleProp.Count : i.Amount));
             Assert.Equal(5, Stock(p));
             var invoice = new clTransactionSale(false, false);
             invoice.ConvertFromPreSale(pre);
             fTransactionSaleProp.PutRestOnPerson(invoice);
             Save(invoice);
-            Assert.Equal(3, Stock(p));
+            Assert.Equal(2, Stock(p));
         }
 
         [Fact]
@@ -155,7 +173,8 @@ namespace Accountant.Tests
                 line.SaleProp.UnitPrice = 200 / Math.Abs(side.Item2);
                 line.Amount = line.SaleProp.Count * line.SaleProp.UnitPrice;
             }
-            Save(FrmProductionProp.MakeProduction(formula, 3, "تولید"));
+            Save(formula);
+            Save(FrmProductionProp.MakeProduction(LoadPre(formula.id), 3, "تولید"));
             Assert.Equal(4, Stock(material));
             Assert.Equal(3, Stock(product));
         }
