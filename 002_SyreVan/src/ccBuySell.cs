@@ -4,7 +4,8 @@ namespace SyreVan
 {
     /// <summary>
     /// The goods lines of a sale or purchase (or of a production formula's used / produced
-    /// batches): a ccPayRec whose grid is reachable for column settings.
+    /// batches, or of the opening document's stock): a ccPayRec whose add panel adds goods and
+    /// whose grid is reachable for column settings.
     /// </summary>
     public class ccBuySell : ccPayRec
     {
@@ -13,6 +14,12 @@ namespace SyreVan
             Batch = 0;
             grid.ColumnWidthChanged += delegate { ColumnSettingsChanged = true; };
             grid.ColumnDisplayIndexChanged += delegate { ColumnSettingsChanged = true; };
+        }
+
+        /// <summary>The add panel offers the goods line: its window (fTransSaleProp) picks the product.</summary>
+        protected override TransactionItemTypes[] AddTypes
+        {
+            get { return new[] { TransactionItemTypes.Sale }; }
         }
 
         public DataGridView cPRGridView

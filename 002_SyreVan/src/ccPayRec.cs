@@ -78,7 +78,7 @@ namespace SyreVan
         private void FillAddPanel()
         {
             cAddPanel.Controls.Clear();
-            List<TransactionItemTypes> types = new List<TransactionItemTypes>(addTypes);
+            List<TransactionItemTypes> types = new List<TransactionItemTypes>(AddTypes);
             if (showPersonRequired) types.AddRange(personTypes);
             foreach (TransactionItemTypes t in types)
             {
@@ -89,6 +89,12 @@ namespace SyreVan
                 b.Click += delegate(object s, EventArgs e) { AddNew((TransactionItemTypes)((Button)s).Tag, null); };
                 cAddPanel.Controls.Add(b);
             }
+        }
+
+        /// <summary>Item kinds the add panel offers (money lines; the goods grid ccBuySell offers goods).</summary>
+        protected virtual TransactionItemTypes[] AddTypes
+        {
+            get { return addTypes; }
         }
 
         public clTransaction Transaction

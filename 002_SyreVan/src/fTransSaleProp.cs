@@ -7,7 +7,8 @@ namespace SyreVan
     /// <summary>
     /// One goods line of an invoice (clTransSale): product, store, count, unit price and
     /// discount. The sign of the count and amount follows the invoice's kind
-    /// (SetProductAndDefaults): a sale or purchase return takes goods out of the store.
+    /// (SetProductAndDefaults): a sale or purchase return takes goods out of the store, and so
+    /// does a production formula's used line.
     /// </summary>
     public partial class fTransSaleProp : clFormBase
     {
@@ -67,6 +68,9 @@ namespace SyreVan
             if (cProduct.SelectedValue <= 0 || cProduct.SelectedValue == Item.ProductId)
                 return;
             Item.SetProductAndDefaults(new clProduct(cProduct.SelectedValue));
+            // A production formula's used goods (added while it stands as a store transfer) leave the store.
+            if (Item.ParentTransaction.TransactionSubType == TransactionSubTypes.StoreTransfer)
+                Item.SaleProp.Count = -Item.SaleProp.Count;
             FillForm();
         }
 
