@@ -215,7 +215,8 @@ namespace SyreVan
         {
             clTransactionItem item = NewItem(type);
             item.ParentTransaction = this;
-            item.personId = PersonId;
+            // ردیف کالا در personId شناسه کالایش را دارد، نه شخص سند.
+            if (!(item is clTransSale)) item.personId = PersonId;
             item.batch = ItemBatch;
             Items.Add(item);
             return item;
