@@ -139,8 +139,9 @@ namespace NSCommon
 
         static object ToMemberType(object value, Type type)
         {
+            // A NULL column reads as the empty value MakeEmpty gives: "" for text.
             if (value == null || value is DBNull)
-                return type.IsValueType ? Activator.CreateInstance(type) : null;
+                return type == typeof(string) ? "" : type.IsValueType ? Activator.CreateInstance(type) : null;
             Type t = Nullable.GetUnderlyingType(type) ?? type;
             if (t.IsInstanceOfType(value)) return value;
             if (t.IsEnum) return Enum.ToObject(t, Convert.ChangeType(value, Enum.GetUnderlyingType(t), CultureInfo.InvariantCulture));

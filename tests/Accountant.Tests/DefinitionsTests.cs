@@ -320,8 +320,8 @@ namespace Accountant.Tests
         [Fact]
         public void Users_PermissionsGivenInTheirWindows()
         {
-            clPerson p = new clPerson { FirstName = "کاربر", LastName = Unique("x") };
-            p.Save();
+            // A person with no nick name (NULL, as the seeded admin): the window still saves the user.
+            clPerson p = new clPerson(DatabaseFixture.Insert("insert into DBPerson (firstName, lastName) values (N'کاربر', @l)", new SqlParameter("@l", Unique("x"))));
             clUser u = new clUser { PersonId = p.id, UserName = Unique("user"), Password = "1" };
             Assert.True(u.IsValid(false) && u.Save());
             Assert.NotEqual(0, IdIn(fUsers.Instance, "PersonId", p.id));
