@@ -8,7 +8,7 @@ namespace SyreVan
     /// <summary>
     /// Common base of the program's windows: the record key (kz), the result handed back to the
     /// caller, the error providers, the translator and the sort images of the list views. The
-    /// form is filled (FillForm) when it is first shown.
+    /// form is filled (FillForm) when it is first shown, before its Load handlers run.
     /// </summary>
     public partial class clFormBase : Form
     {
@@ -61,9 +61,9 @@ namespace SyreVan
 
         protected override void OnLoad(EventArgs e)
         {
-            base.OnLoad(e);
             if (!DesignMode)
                 FillForm();
+            base.OnLoad(e);
         }
 
         protected override void Dispose(bool disposing)

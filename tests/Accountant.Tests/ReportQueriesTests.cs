@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
+using System.Windows.Forms;
+using CyneVex;
+using DevExpress.XtraGrid;
 using NSCommon;
 using SyreVan;
 using SyreVan.Model;
@@ -18,7 +22,9 @@ namespace Accountant.Tests
     /// Reports (issue 13), one a report: the window's own query (SelectQuery + Filter with
     /// FilterParams, as NSReportFormHelperPro runs it) on a few transactions the test makes.
     /// Unlicensed, the Pro windows load nothing (Features.Reports): these run the query that check
-    /// guards, on a window never shown. The balance sheet is not gated and is shown.
+    /// guards, on a window never shown. The balance sheet is not gated and is shown. Windows
+    /// whose opening or buttons are tried (issue 23) are shown: the licence's message is closed as
+    /// it comes (Answering), and the grid is given the query's rows as the refresh gives them.
     /// Cash box 101, bank 102, store 100; account 7 holds the persons' balances.
     /// </summary>
     [Collection("Database")]
@@ -392,6 +398,42 @@ namespace Accountant.Tests
                 Assert.Equal(1, Convert.ToInt32(row["userid"]));
                 Assert.Equal((int)SyreVan.PublicFunctions.MyEnum.ActionType.Add, Convert.ToInt32(row["actiontypeid"]));
                 Assert.False(string.IsNullOrWhiteSpace((string)row["fullname"]));
+            }
+        }
+
+        /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
+        static List<string> Answering(Action action)
+        {
+            var shown = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (var box in Application.OpenForms.OfType<NSMessageBoxForm>().ToList())
+                    {
+                        shown.Add(box.Controls.Find("cMessage", true)[0].Text);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+                Application.DoEvents();
+            }
+            return shown;
+        }
+
+        static GridControl Grid(Form f) { return (GridControl)f.Controls.Find("gridControl1", true)[0]; }
+
+        [Fact]
+        public void AggregateProductReportIsFilledBeforeItsLoadRefreshes()
+        {
+            using (var f = new fRepProductTotalSalesPro(null, (int)RT.مجموع_خرید_و_فروش))
+            {
+                object tagAtLoad = null;
+                f.Load += delegate { tagAtLoad = Grid(f).Tag; };
+                var messages = Answering(f.Show);
+                Assert.IsType<GridViewMetaData>(tagAtLoad);
+                Assert.DoesNotContain(messages, m => m.Contains("Exception"));
             }
         }
     }
