@@ -475,6 +475,9 @@ namespace SyreVan
 
         public void searchToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (gridViewSearchForm == null || gridViewSearchForm.IsDisposed)
+                gridViewSearchForm = new fGridViewSearch(gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView);
+            gridViewSearchForm.Show(GlobalVars.MainForm);
         }
 
         public fGridViewSearch gridViewSearchForm = null;

@@ -1,17 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using CyneVex;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace SyreVan
 {
     /// <summary>
-    /// Find box of a list grid: each "next" moves to the next row (after the current one, wrapping
-    /// round) having a visible cell whose shown text contains the searched text.
+    /// Find box of a list or report grid: each "next" moves to the next row (after the current one,
+    /// wrapping round) having a visible cell whose shown text contains the searched text.
     /// </summary>
     public class fGridViewSearch : Form
     {
         private DataGridView gridView;
+        private GridView view;
         private TextBox cText;
         private Button cFind;
         private Button cClose;
@@ -21,6 +25,12 @@ namespace SyreVan
         {
             this.gridView = gridView;
             InitializeComponent();
+        }
+
+        /// <summary>The find box of a report's grid (GridControl): its rows and texts as shown.</summary>
+        public fGridViewSearch(GridView view) : this((DataGridView)null)
+        {
+            this.view = view;
         }
 
         private void InitializeComponent()
@@ -66,10 +76,15 @@ namespace SyreVan
 
         private void cFind_Click(object sender, EventArgs e)
         {
-            int row = FindNext(gridView, cText.Text);
+            int row = view != null ? FindNext(view, cText.Text) : FindNext(gridView, cText.Text);
             if (row < 0)
             {
                 NSMessageBox.Show("یافت نشد.", "جستجو");
+                return;
+            }
+            if (view != null)
+            {
+                view.FocusedRowHandle = row;
                 return;
             }
             gridView.ClearSelection();
@@ -81,16 +96,24 @@ namespace SyreVan
         /// <summary>Index of the next row after the current one whose shown text contains text; -1 when none.</summary>
         public static int FindNext(DataGridView gridView, string text)
         {
-            if (string.IsNullOrEmpty(text) || gridView.Rows.Count == 0) return -1;
-            int start = gridView.CurrentRow == null ? -1 : gridView.CurrentRow.Index;
-            int n = gridView.Rows.Count;
+            return FindNext(text, gridView.Rows.Count, gridView.CurrentRow == null ? -1 : gridView.CurrentRow.Index,
+                r => gridView.Rows[r].Cells.Cast<DataGridViewCell>().Where(c => c.Visible && c.FormattedValue != null).Select(c => c.FormattedValue.ToString()));
+        }
+
+        /// <summary>The same in a report's grid: the row handle after the focused one; -1 when none.</summary>
+        public static int FindNext(GridView view, string text)
+        {
+            return FindNext(text, view.RowCount, view.FocusedRowHandle, r => view.VisibleColumns.Select(c => view.GetRowCellDisplayText(r, c)));
+        }
+
+        static int FindNext(string text, int n, int start, Func<int, IEnumerable<string>> texts)
+        {
+            if (string.IsNullOrEmpty(text) || n == 0) return -1;
             for (int k = 1; k <= n; k++)
             {
-                DataGridViewRow r = gridView.Rows[(start + k + n) % n];
-                foreach (DataGridViewCell c in r.Cells)
-                    if (c.Visible && c.FormattedValue != null &&
-                        c.FormattedValue.ToString().IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
-                        return r.Index;
+                int r = ((start + k) % n + n) % n;
+                if (texts(r).Any(t => t.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0))
+                    return r;
             }
             return -1;
         }

@@ -141,7 +141,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 gridControl.Bind();
         }
 
-        internal List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+        public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
 
         // Takes back what the user changed on screen (column order and widths).
         internal virtual void ReadBack() { }
@@ -152,6 +152,8 @@ namespace DevExpress.XtraGrid.Views.Base
             CustomColumnDisplayText?.Invoke(this, e);
             return e.DisplayText;
         }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => GetDisplayText(rowHandle, column, GetRowCellValue(rowHandle, column));
 
         internal virtual AppearanceObject GetAppearance(int rowHandle, GridColumn column, object value) => new AppearanceObject();
 

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using CyneVex;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using NSCommon;
 using SyreVan;
 using SyreVan.Model;
@@ -434,6 +435,34 @@ namespace Accountant.Tests
                 var messages = Answering(f.Show);
                 Assert.IsType<GridViewMetaData>(tagAtLoad);
                 Assert.DoesNotContain(messages, m => m.Contains("Exception"));
+            }
+        }
+
+        [Fact]
+        public void SearchMovesToTheNextRowShowingTheText()
+        {
+            string name = "یافتنی " + Name();
+            int first = Insert("insert into DBProduct (Name, departmentid, StroeId) values (@n, 1, 100)", new SqlParameter("@n", name + " الف"));
+            int second = Insert("insert into DBProduct (Name, departmentid, StroeId) values (@n, 1, 100)", new SqlParameter("@n", name + " ب"));
+            using (var f = new FrmRepNotUsedPro((int)RT.کالاهای_بدون_استفاده))
+            {
+                Answering(f.Show);
+                var grid = Grid(f);
+                grid.DataSource = Run(f);
+                var view = (GridView)grid.MainView;
+                f.Helper.searchToolStripMenuItem_Click(null, EventArgs.Empty);
+                var search = f.Helper.gridViewSearchForm;
+                search.Controls.Find("cText", true)[0].Text = name;
+                var find = (Button)search.Controls.Find("cFind", true)[0];
+                var found = new List<int>();
+                for (int i = 0; i < 3; i++)
+                {
+                    find.PerformClick();
+                    found.Add((int)view.GetRowCellValue(view.FocusedRowHandle, "id"));
+                }
+                Assert.Equal(new[] { first, second }, found.Take(2).OrderBy(id => id));
+                Assert.Equal(found[0], found[2]);   // round again
+                search.Close();
             }
         }
     }
