@@ -695,11 +695,21 @@ namespace SyreVan
             fileName += "."+extention;
 
 
+            SendEmail(((clFormBase)form).Text, form.HeaderFilters??"", fileName,
+                () => f.NSPrintCR1.ExportToStream(exportOptions.ExportFormatType), UnWait);
+        }
+
+        /// <summary>
+        /// Sends a report by email (this helper's and the Pro reports'): export makes the
+        /// attachment, unWait ends the caller's wait state.
+        /// </summary>
+        public static void SendEmail(string subject, string body, string fileName, Func<Stream> export, Action unWait)
+        {
             // Without an email server setting, the settings dialog opens on the Email tab. Sending
             // stops if the setting is still empty afterwards.
             if (string.IsNullOrEmpty(clAppSettings.AppSettings.EmailServer))
             {
-                UnWait();
+                unWait();
                 NSMessageBox.Show("باید ابتدا تنظیمات ایمیل را انجام دهید.");
                 Form fsettings = fSettings.Instance(SettingsTab.Email);
                 fsettings.Close();
@@ -713,18 +723,18 @@ namespace SyreVan
             {
                 // The report is exported into memory, and that stream is handed to the email form
                 // as the attachment.
-                stream = f.NSPrintCR1.ExportToStream(exportOptions.ExportFormatType);
+                stream = export();
             }
             catch (Exception)
             {
-                UnWait();
+                unWait();
                 NSMessageBox.Show("خطا در ایجاد گزارش", "خطا");
                 return;
             }
-            UnWait();
+            unWait();
 
-            fEmail fEmail = new fEmail(((clFormBase)form).Text
-                , form.HeaderFilters??"", fileName,
+            fEmail fEmail = new fEmail(subject
+                , body, fileName,
                 stream, null);
             fEmail.ShowDialog();
            

@@ -549,6 +549,17 @@ namespace SyreVan
 
         public void cEmail_Click(object sender, EventArgs e)
         {
+            if (!clFeatureManagerFactory.Instance.HasFeature(Features.Email, true))
+                return;
+            // The grid goes as an Excel file, the list reports' default format for email.
+            Wait();
+            NSReportFormHelper.SendEmail(windowForm.Text, form.HeaderFilters ?? "", windowForm.Text + ".xls", () =>
+            {
+                var stream = new MemoryStream();
+                gridControl.ExportToXls(stream);
+                stream.Position = 0;
+                return stream;
+            }, UnWait);
         }
 
         public void cSave_Click(object sender, EventArgs e)

@@ -1,13 +1,16 @@
 // Stand-in for the DevExpress XtraGrid control, written for this program: a GridControl shows its
 // DataSource (a DataTable, read back as the same object) through a DataGridView inside it, laid
 // out and painted by its MainView (the GridView the designer set). GridColumn is a column of a
-// view, found by FieldName, with the caption, visibility and order the grid shows.
+// view, found by FieldName, with the caption, visibility and order the grid shows. An export
+// writes the shown table as text.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
@@ -110,6 +113,19 @@ namespace DevExpress.XtraGrid
         void ISupportInitialize.BeginInit() => BeginUpdate();
 
         void ISupportInitialize.EndInit() => EndUpdate();
+
+        // Whatever the format, an export is the view's shown columns and rows as tab-separated text.
+        public void ExportToXls(Stream stream)
+        {
+            var view = mainView;
+            var columns = view.VisibleColumns;
+            using (var w = new StreamWriter(stream, new UTF8Encoding(false), 1024, true))
+            {
+                w.WriteLine(string.Join("\t", columns.Select(c => c.Caption)));
+                for (int r = 0; r < view.RowCount; r++)
+                    w.WriteLine(string.Join("\t", columns.Select(c => view.GetRowCellDisplayText(r, c))));
+            }
+        }
 
         internal void Bind()
         {
