@@ -531,12 +531,15 @@ order by t.date, transId, id
         #region GridView
         #region Printing
 
+        /// <summary>The statement's print preview (its layout file is named nowhere): the grid as shown.</summary>
         public void ProfessionalPrint()
         {
+            helper.cPrint_Click(btnPrint, EventArgs.Empty);
         }
 
         private void BtnPrint_Click(object sender, EventArgs e)
         {
+            ProfessionalPrint();
         }
 
         #endregion

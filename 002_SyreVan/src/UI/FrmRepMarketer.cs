@@ -463,8 +463,19 @@ where t.TransactionSubType  in ({0},{1})", 6, 8);
 
         public void ProfessionalPrint()
         {
-            // If there are no rows to print, nothing is printed and no report is loaded.
             var dataSource = (justSelectedList ? SelectedItems : dataGridView1.Rows.Cast<DataGridViewRow>());
+            ProfessionalPrint(dataSource, HeaderFilters, payablePrice, nudPercent, cMinimumPrice, nudIncrement, cIncrementPrice, nudSumPercent, cSumPrice);
+        }
+
+        /// <summary>
+        /// Prints the rows and the commission on RptMarketer.mrt (this window's print and
+        /// FrmRepMarketerPro's): the rows in the columns of the report's query, the commission
+        /// settings and result from the window's boxes.
+        /// </summary>
+        internal static void ProfessionalPrint(IEnumerable<DataGridViewRow> dataSource, string headerFilters, decimal payablePrice,
+            NumericUpDown nudPercent, ccNumber cMinimumPrice, NumericUpDown nudIncrement, ccNumber cIncrementPrice, NumericUpDown nudSumPercent, ccNumber cSumPrice)
+        {
+            // If there are no rows to print, nothing is printed and no report is loaded.
             if (!dataSource.Any()) return;
 
             StiReport report = new StiReport();
@@ -492,7 +503,7 @@ where t.TransactionSubType  in ({0},{1})", 6, 8);
                 dRow["نام_موسسه"] = clCompany.CurrentCompany.companyName;
                 dRow["آدرس"] = clAppSettings.AppSettings.PrintAddress ? person.Addresses : "";
                 dRow["تلفن"] = clAppSettings.AppSettings.TelAndAddress;
-                dRow["سربرگ"] = HeaderFilters;
+                dRow["سربرگ"] = headerFilters;
                 dRow["تاریخ_چاپ"] = GlobalVars.ConvertDateTimeReverse(DateTime.Now);
 
                 // The calculation text reads the percent from the box text, while the amounts are

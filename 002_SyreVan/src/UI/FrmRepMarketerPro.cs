@@ -435,6 +435,20 @@ namespace SyreVan.UI
             dv.DataSource = this.helper.gridControl.DataSource;
             return dv.Rows.Cast<DataGridViewRow>().Where(item => PublicFunctions.MyConverter.GetBool(item.Cells[item.Cells.Count - 1].Value)).ToList();
         }
+
+        /// <summary>
+        /// The report's rows in a plain DataGridView with a column for each of Fields, as the
+        /// marketer list window has them; bound with a binding context of its own, it lists them.
+        /// </summary>
+        IEnumerable<DataGridViewRow> Rows()
+        {
+            var dv = new DataGridView { BindingContext = new BindingContext(), AllowUserToAddRows = false, AutoGenerateColumns = false };
+            foreach (string field in Fields)
+                dv.Columns.Add(new DataGridViewTextBoxColumn { Name = field, DataPropertyName = field });
+            dv.DataSource = this.helper.gridControl.DataSource;
+            return dv.Rows.Cast<DataGridViewRow>();
+        }
+
         /// <summary>
         /// Totals only the checked rows and replaces the summary labels and the commission with
         /// those figures.
@@ -467,7 +481,8 @@ namespace SyreVan.UI
 
         public void ProfessionalPrint()
         {
-
+            FrmRepMarketer.ProfessionalPrint(justSelectedList ? SelectedItems() : Rows(), HeaderFilters, payablePrice,
+                nudPercent, cMinimumPrice, nudIncrement, cIncrementPrice, nudSumPercent, cSumPrice);
         }
 
         private void btnSetChecked_Click(object sender, EventArgs e)
