@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using XPExplorerBar;
 
@@ -323,6 +324,15 @@ namespace SyreVan
                     defaultAction(sender, e);
                 return;
             }
+            ShowSelected();
+        }
+
+        /// <summary>
+        /// Opens the record of the selected row in its window (FrmRepNotUsedPro's نمایش too, whose
+        /// details item goes to its own action).
+        /// </summary>
+        public void ShowSelected()
+        {
             // With no row selected, the user is told to pick one and focus goes back to the grid.
             if ((gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView).SelectedRowsCount == 0)
             {
@@ -371,7 +381,7 @@ namespace SyreVan
             }
             // The detail form opens read-only when the chosen year is not the current one or the
             // record refuses editing.
-            var propForm = FormFactory.PropForm(tmpType, id, (!cYear.IsCurrentYear || !(obj as IPermission).CanEdit(false, true)));
+            var propForm = FormFactory.PropForm(tmpType, id, (cYear != null && !cYear.IsCurrentYear || !(obj as IPermission).CanEdit(false, true)));
             FormFactory.MakeVisible(propForm);
             NSCommon.NSCDBClass2.SetTmpConnectionString(null);
             AccountantSettings.ConnectionString = tmpConnStr;
@@ -560,6 +570,14 @@ namespace SyreVan
                 stream.Position = 0;
                 return stream;
             }, UnWait);
+        }
+
+        /// <summary>The SMS window for the persons the report lists (its personid column).</summary>
+        public void SendSms()
+        {
+            var view = gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
+            var persons = Enumerable.Range(0, view.RowCount).Select(r => PublicFunctions.MyConverter.GetInt(view.GetRowCellValue(r, "personid")));
+            new UI.Sms.FrmSmsSend(persons.Where(p => p > 0).Distinct().ToList()).ShowDialog(windowForm);
         }
 
         public void cSave_Click(object sender, EventArgs e)

@@ -444,8 +444,14 @@ namespace SyreVan
             }
             catch { }
         }
+        /// <summary>
+        /// The balance summed over the rows chosen in the grid, as the consolidated accounts
+        /// report sums its chosen rows.
+        /// </summary>
         private void TotalSelected()
         {
+            GridView grd = (gridControl1.MainView as GridView);
+            lblSelectedSum.Text = grd.GetSelectedRows().Sum(r => MyConverter.GetDecimal(grd.GetRowCellValue(r, "balance"))).ToString(GlobalVars.MoneyFormat);
         }
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -459,6 +465,7 @@ namespace SyreVan
 
         private void btnSendSms_Click(object sender, EventArgs e)
         {
+            helper.SendSms();
         }
 
         private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)

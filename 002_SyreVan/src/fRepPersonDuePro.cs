@@ -447,6 +447,7 @@ order by ordering, effectivedate";
 
         private void btnSendSms_Click(object sender, EventArgs e)
         {
+            helper.SendSms();
         }
 
         private void gridView1_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)

@@ -458,26 +458,35 @@ GROUP BY DBProduct.id, DBProduct.Name, DBProduct.NickName, DBProduct.IsService, 
 
         private void cProductPropertiesRep_Click(object sender, EventArgs e)
         {
+            int id = SelectedProduct();
+            if (id > 0)
+                new fRepProductPropertiesPro(id, Convert.ToInt32(ReportLayoutRepository.ReportType.تفکیکی_موجودی_کالا)).Show(GlobalVars.MainForm);
         }
 
         private void cProductSaleRep_Click(object sender, EventArgs e)
         {
-            var gridView = gridControl1.MainView as GridView;
-            // The purchase and sales report needs a selected row. Only the first selected row is
-            // used.
-            if (gridView.SelectedRowsCount <= 0)
+            int id = SelectedProduct();
+            if (id > 0)
             {
-                NSMessageBox.Show("ابتدا يك سطر را انتخاب كنيد!", "خطا", GlobalVars.Translator);
-                gridView.Focus();
-            }
-            else
-            {
-                object id = gridView.GetRowCellValue(gridView.GetSelectedRows()[0], "id");
-                fRepProductSalesPro frm = new fRepProductSalesPro(Convert.ToInt32(id), Convert.ToInt32(ReportLayoutRepository.ReportType.خریده_ها_و_فروخته_ها));
+                fRepProductSalesPro frm = new fRepProductSalesPro(id, Convert.ToInt32(ReportLayoutRepository.ReportType.خریده_ها_و_فروخته_ها));
                 // The new report uses the same fiscal year as this one.
                 frm.cYear.SelectedIndex = cYear.SelectedIndex;
                 frm.Show(GlobalVars.MainForm);
             }
+        }
+
+        /// <summary>The product of the first selected row; 0, after telling the user, when none is selected.</summary>
+        private int SelectedProduct()
+        {
+            var gridView = gridControl1.MainView as GridView;
+            // The product's reports need a selected row. Only the first selected row is used.
+            if (gridView.SelectedRowsCount <= 0)
+            {
+                NSMessageBox.Show("ابتدا يك سطر را انتخاب كنيد!", "خطا", GlobalVars.Translator);
+                gridView.Focus();
+                return 0;
+            }
+            return Convert.ToInt32(gridView.GetRowCellValue(gridView.GetSelectedRows()[0], "id"));
         }
 
         private void cMinMax_SelectedIndexChanged(object sender, EventArgs e)

@@ -317,7 +317,7 @@ SET ARITHABORT ON;
 
         private void cDetails_Click(object sender, EventArgs e)
         {
-
+            helper.ShowSelected();
         }
 
         private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CyneVex;
@@ -27,6 +28,14 @@ namespace SyreVan.UI.Sms
 			cTemplate.DisplayMember = "TemplateName";
 			cTemplate.DataSource = Repositories.Repository.SelectAll<DBSmsTemplate>().ToList();
 			cTemplate.SelectedIndex = -1;
+		}
+
+		/// <summary>The same text to the cell numbers of the given persons (those a report lists).</summary>
+		public FrmSmsSend(IEnumerable<int> persons) : this(false)
+		{
+			Text = "ارسال پیامک گروهی";
+			var db = new DataModelDataContext();
+			cNumbers.Text = string.Join(Environment.NewLine, persons.Select(p => db.MobileNos(p)).Where(n => !string.IsNullOrEmpty(n)));
 		}
 
 		private void cTemplate_SelectedIndexChanged(object sender, EventArgs e)
