@@ -959,7 +959,7 @@ namespace SyreVan
             toolStripMenuItem36.Name = "toolStripMenuItem36";
             toolStripMenuItem36.Size = new System.Drawing.Size(310, 26);
             toolStripMenuItem36.Text = "گزارش کاردکس کالا";
-            toolStripMenuItem36.Click += new System.EventHandler(خریدوفروشهاToolStripMenuItem_Click);
+            toolStripMenuItem36.Click += new System.EventHandler(toolStripMenuItem90_Click);
             // 
             // تولیدtoolStripMenuItem
             // 
@@ -1303,7 +1303,7 @@ namespace SyreVan
             کاردکسکالاToolStripMenuItem.Name = "کاردکسکالاToolStripMenuItem";
             کاردکسکالاToolStripMenuItem.Size = new System.Drawing.Size(270, 26);
             کاردکسکالاToolStripMenuItem.Text = "کاردکس کالا";
-            کاردکسکالاToolStripMenuItem.Click += new System.EventHandler(خریدوفروشهاToolStripMenuItem_Click);
+            کاردکسکالاToolStripMenuItem.Click += new System.EventHandler(toolStripMenuItem90_Click);
             // 
             // سریالکالاهاtoolStripMenuItem67
             // 

@@ -279,7 +279,7 @@ namespace SyreVan
             FormFactory.MakeVisible(fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.Sale, true));
         }
 
-        // گزارش خریده ها و فروخته ها | گزارش کاردکس کالا | کاردکس کالا | خریده ها و فروخته ها
+        // گزارش خریده ها و فروخته ها | خریده ها و فروخته ها
         private void خریدوفروشهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(fRepProductSalesPro.Instance);
@@ -1026,7 +1026,7 @@ namespace SyreVan
             FormFactory.MakeReportFormVisible(fRepProductPropertiesPro.Instance);
         }
 
-        // کاردکس کالا
+        // کاردکس کالا | گزارش کاردکس کالا
         private void toolStripMenuItem90_Click(object sender, EventArgs e)
         {
             FormFactory.MakeVisible(new fRepProductSalesPro(null, (int)ReportType.کاردکس_کالا));

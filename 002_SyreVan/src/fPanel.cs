@@ -1096,7 +1096,7 @@ namespace SyreVan
         this.موجودیکالاToolStripMenuItem.Name = "موجودیکالاToolStripMenuItem";
         this.موجودیکالاToolStripMenuItem.Size = new System.Drawing.Size(170, 26);
         this.موجودیکالاToolStripMenuItem.Text = "کاردکس کالا";
-        this.موجودیکالاToolStripMenuItem.Click += new System.EventHandler(this.خریدوفروشهاToolStripMenuItem_Click);
+        this.موجودیکالاToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem90_Click);
         // 
         // موجودیکالاToolStripMenuItem1
         // 
