@@ -89,6 +89,17 @@ namespace Accountant.Tests
             return t;
         }
 
+        /// <summary>An expense on the account, paid from the cash box.</summary>
+        static void Expense(int account, decimal amount)
+        {
+            bool ro = false;
+            var t = new clTransactionIncomeExpense(0, ref ro, false);
+            t.AddItem(TransactionItemTypes.Cash).AccId = Cash;
+            t.Items[0].Amount = -amount;
+            t.MakeValid(account, 1);
+            Assert.True(t.Save());
+        }
+
         DataTable Run(INSReportFormPro f)
         {
             return NSCCommon.RunSqlQuery(cs, f.SelectQuery + " " + f.Filter, f.FilterParams).Tables[0];
@@ -145,12 +156,7 @@ namespace Accountant.Tests
             using (var f = fIncomeStatementPro.Instance) before = Run(f);
             Invoice(SalesType.Buy, person, p, 2, 100);
             Invoice(SalesType.Sell, person, p, 1, 150);
-            bool ro = false;
-            var t = new clTransactionIncomeExpense(0, ref ro, false);
-            t.AddItem(TransactionItemTypes.Cash).AccId = Cash;
-            t.Items[0].Amount = -250;
-            t.MakeValid(expense, 1);
-            Assert.True(t.Save());
+            Expense(expense, 250);
             using (var f = fIncomeStatementPro.Instance) after = Run(f);
             Assert.Equal(150m, Line(after, 2, "s2") - Line(before, 2, "s2"));        // sales
             Assert.Equal(200m, Line(after, 9, "s1") - Line(before, 9, "s1"));        // purchases
@@ -463,6 +469,42 @@ namespace Accountant.Tests
                 Assert.Equal(new[] { first, second }, found.Take(2).OrderBy(id => id));
                 Assert.Equal(found[0], found[2]);   // round again
                 search.Close();
+            }
+        }
+
+        /// <summary>
+        /// The consolidated accounts (type 0) on a purchase, a sale, a receipt and an expense: each
+        /// account's debtor and creditor are its positive and negative lines, a person's those of
+        /// all lines of the person's deals (as SQL Server reads the query's sub-selects), and the
+        /// debtor and creditor the window shows add up to the balance.
+        /// </summary>
+        [Fact]
+        public void ConsolidatedAccountsDebtorAndCreditorAddUpToTheBalance()
+        {
+            int p = NewProduct(), person = NewPerson(), expense = NewAccount(AccAccountTypes.IncomeExpense, 3);
+            Invoice(SalesType.Buy, person, p, 3, 100);
+            Invoice(SalesType.Sell, person, p, 1, 150);
+            PayBalance(person, 100);
+            Expense(expense, 70);
+            using (var f = new FrmRepAllAccountPro((int)RT.گزارش_تجمیعی_حسابها))
+            {
+                var grid = Grid(f);
+                grid.DataSource = Run(f);
+                var view = (GridView)grid.MainView;
+                // A row is an account's, or a person's (code 0007 and the person's id).
+                int Row(int id, string code)
+                {
+                    return Enumerable.Range(0, view.RowCount).Single(r => (int)view.GetRowCellValue(r, "id") == id && (string)view.GetRowCellValue(r, "code") == code);
+                }
+                decimal[] Values(int id, string code) { return new[] { "debtor", "creditor", "balance" }.Select(c => (decimal)view.GetRowCellValue(Row(id, code), c)).ToArray(); }
+                decimal Shown(int row, string column)
+                {
+                    return decimal.Parse(view.GetRowCellDisplayText(row, view.Columns[column]), NumberStyles.Any, CultureInfo.InvariantCulture);
+                }
+                Assert.Equal(new[] { 70m, 0m, 70m }, Values(expense, new clAccount(expense).FullNo));
+                Assert.Equal(new[] { 300m + 150m + 100m, -550m, 150m - 300m - 100m }, Values(person, "0007" + person));
+                foreach (int row in new[] { Row(expense, new clAccount(expense).FullNo), Row(person, "0007" + person), Row(Store, new clAccount(Store).FullNo), Row(Cash, new clAccount(Cash).FullNo) })
+                    Assert.Equal(Shown(row, "balance"), Shown(row, "debtor") + Shown(row, "creditor"));
             }
         }
     }

@@ -268,7 +268,7 @@ namespace SyreVan.UI
                         e.Column.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText; break;
                     case "debtor":
                         {
-                            decimal tempDebitor = 0;
+                            decimal tempDebitor = debitor;
                             if (type == 0)//حسابهای تفصیلی
                             {
                                 // Person rows are recognised only by their code starting with
