@@ -329,7 +329,8 @@ namespace SyreVan
 
         /// <summary>
         /// Opens the record of the selected row in its window (FrmRepNotUsedPro's نمایش too, whose
-        /// details item goes to its own action).
+        /// details item goes to its own action). A record without permissions of its own (a
+        /// product) opens as the lists open it.
         /// </summary>
         public void ShowSelected()
         {
@@ -357,7 +358,7 @@ namespace SyreVan
                 AccountantSettings.ConnectionString = cYear.SelectedConnectionString;
             }
             obj.Load(id);
-            if (!(obj as IPermission).CanView())
+            if (obj is IPermission && !((IPermission)obj).CanView())
             {
                 NSCommon.NSCDBClass2.SetTmpConnectionString(null);
                 AccountantSettings.ConnectionString = tmpConnStr;
@@ -381,7 +382,7 @@ namespace SyreVan
             }
             // The detail form opens read-only when the chosen year is not the current one or the
             // record refuses editing.
-            var propForm = FormFactory.PropForm(tmpType, id, (cYear != null && !cYear.IsCurrentYear || !(obj as IPermission).CanEdit(false, true)));
+            var propForm = FormFactory.PropForm(tmpType, id, (cYear != null && !cYear.IsCurrentYear || obj is IPermission && !((IPermission)obj).CanEdit(false, true)));
             FormFactory.MakeVisible(propForm);
             NSCommon.NSCDBClass2.SetTmpConnectionString(null);
             AccountantSettings.ConnectionString = tmpConnStr;
