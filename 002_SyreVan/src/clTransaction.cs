@@ -68,6 +68,7 @@ namespace SyreVan
         {
             IsPre = isPre;
             ReadOnly = readOnly;
+            if (!readOnly) Number = NextNumber;
         }
 
         /// <summary>
@@ -80,6 +81,7 @@ namespace SyreVan
             if (id > 0 && Load(id) && !readOnly && !CanEdit(true, false))
                 readOnly = true;
             ReadOnly = readOnly;
+            if (id <= 0 && !readOnly) Number = NextNumber;
         }
 
         public override string TableName { get { return IsPre ? pretable : table; } }
@@ -88,6 +90,11 @@ namespace SyreVan
         /// جدول ردیفهای این سند.
         /// </summary>
         string ItemsTable { get { return IsPre ? clTransactionItem.pretable : clTransactionItem.table; } }
+
+        /// <summary>
+        /// شماره سند تازه: یکی بیشتر از بزرگترین شماره ثبت شده (شماره ای که کاربر در فرم بنویسد می ماند).
+        /// </summary>
+        public int NextNumber { get { return AccountingCommon.RunScalarInt(this, "select max(Number) from " + TableName) + 1; } }
 
         public virtual int PersonId { get { return personId; } set { personId = value; } }
 

@@ -167,6 +167,7 @@ namespace SyreVan
             MakeEmpty();
             IsPre = false;
             TransactionType = TransactionTypes.Sale;
+            Number = NextNumber;
             Comment = "پیش فاکتور شماره " + pre.ExternalDocNo + " " + GlobalVars.ConvertShortDate(pre.Date)
                 + " " + pre.Comment;
             // PersonId is set before the items are copied, so TheSamePerson on-account items get

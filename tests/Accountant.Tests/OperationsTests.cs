@@ -402,5 +402,27 @@ namespace Accountant.Tests
             Assert.DoesNotContain(capital.id, ids);
             Assert.Equal(typeof(clTransactionSimpleSalary), opens);
         }
+
+        /// <summary>A new document takes one past the highest saved number; a number typed in its window stays.</summary>
+        [Fact]
+        public void NewDocumentsTakeTheNextNumberAndATypedOneStays()
+        {
+            Func<clTransaction> voucher = () =>
+            {
+                var t = new clTransaction(false, false);
+                AddItem(t, TransactionItemTypes.Other, Cash, 10);
+                AddItem(t, TransactionItemTypes.Other, Bank, -10);
+                return t;
+            };
+            var first = voucher();
+            Save(first);
+            var second = voucher();
+            Assert.Equal(first.Number + 1, second.Number);
+            second.Number = first.Number + 50;
+            Save(second);
+            Assert.Equal(first.Number + 50, Column("select Number from dbTransactions where id = @id", second.id));
+            bool ro = false;
+            Assert.Equal(first.Number + 51, new clTransactionPayBalance(0, ref ro, false).Number);
+        }
     }
 }
