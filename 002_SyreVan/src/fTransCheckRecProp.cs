@@ -107,7 +107,7 @@ namespace SyreVan
                 item.CheckRec.BankBranch = cBankBranch.Text;
                 item.CheckRec.BankName  = cBankName.Text;
                 item.CheckRec.RoutingNo = cRoutingNum.Text;
-                item.CheckRec.CheckNo = cCheckNo.Text.Trim();
+                item.CheckRec.CheckNo = cCheckNo.Value.ToString("0");
                 item.CheckRec.DueDate = cDate.Date.date;
                 item.CheckRec.NameOnAccount = cNameOnAccount.Text;
                 item.CheckRec.BranchCode = MyConverter.GetInt(txtBranchCode.Value).ToString();

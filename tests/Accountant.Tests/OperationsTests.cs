@@ -424,5 +424,23 @@ namespace Accountant.Tests
             bool ro = false;
             Assert.Equal(first.Number + 51, new clTransactionPayBalance(0, ref ro, false).Number);
         }
+
+        /// <summary>A received cheque's number is saved as the digits typed in its window, not as the box shows them.</summary>
+        [Fact]
+        public void ReceivedChequeNumberIsSavedAsTyped()
+        {
+            bool ro = false;
+            var rec = new clTransactionPayBalance(0, ref ro, false);
+            rec.PersonId = NewPerson();
+            PressOK(new fTransCheckRecProp(rec), f =>
+            {
+                ((ccACCSelect)f.Controls.Find("cAccount", true)[0]).SetValue(NotesRec);
+                ((ccNumber)f.Controls.Find("cAmount", true)[0]).Value = 700;
+                ((ccNumber)f.Controls.Find("cCheckNo", true)[0]).Value = 123456;
+            });
+            rec.MakeValid(null);
+            Save(rec);
+            Assert.Equal("123456", Column("select CheckNo from dbCheckRec where id = @id", ((clTransCheckRec)rec.Items[0]).CheckId));
+        }
     }
 }
