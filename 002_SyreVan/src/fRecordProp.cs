@@ -18,10 +18,12 @@ namespace SyreVan
         readonly Control[] inputs;
         protected Button cOK, cClose;
         readonly bool readOnly;
+        readonly string bankField;
 
-        public fRecordProp(NSCDBClass2 record, int ID, bool readOnly, string title, string[] fields, string[] headers)
+        /// <summary>bankField: فیلدی که بانک آن با انتخابگر حساب (بانکها) برگزیده می شود.</summary>
+        public fRecordProp(NSCDBClass2 record, int ID, bool readOnly, string title, string[] fields, string[] headers, string bankField = null)
         {
-            this.record = record; this.fields = fields; this.readOnly = readOnly; kz = ID;
+            this.record = record; this.fields = fields; this.readOnly = readOnly; this.bankField = bankField; kz = ID;
             inputs = new Control[fields.Length];
             InitializeComponent(title, headers);
         }
@@ -34,8 +36,10 @@ namespace SyreVan
             {
                 Type t = MemberType(fields[i]);
                 Label l = new Label { AutoSize = true, Location = new Point(15, y + 3), Text = headers[i] + ":" };
-                Control c = t == typeof(bool) ? (Control)new CheckBox { AutoSize = true } : new TextBox { Width = 260, ReadOnly = readOnly };
-                c.Enabled = !(c is CheckBox) || !readOnly;
+                Control c = t == typeof(bool) ? new CheckBox { AutoSize = true }
+                    : fields[i] == bankField ? new ccACCSelect { Width = 260, SelectDataType = ccAccSelectTypes.AccBank }
+                    : (Control)new TextBox { Width = 260, ReadOnly = readOnly };
+                c.Enabled = c is TextBox || !readOnly;
                 c.Location = new Point(130, y); c.Name = "c" + fields[i]; c.TabIndex = i;
                 inputs[i] = c;
                 Controls.Add(l); Controls.Add(c);
@@ -93,6 +97,7 @@ namespace SyreVan
             {
                 object v = GetValue(fields[i]);
                 if (inputs[i] is CheckBox) (inputs[i] as CheckBox).Checked = (bool)v;
+                else if (inputs[i] is ccACCSelect) (inputs[i] as ccACCSelect).SetValue(Convert.ToInt32(v));
                 else inputs[i].Text = v == null ? "" : (v is Enum ? Convert.ToInt32(v).ToString() : v.ToString());
             }
             if (inputs.Length > 0) inputs[0].Select();
@@ -106,7 +111,8 @@ namespace SyreVan
             try
             {
                 for (int i = 0; i < fields.Length; i++)
-                    SetValue(fields[i], inputs[i] is CheckBox ? (object)(inputs[i] as CheckBox).Checked : inputs[i].Text.Trim());
+                    SetValue(fields[i], inputs[i] is CheckBox ? (inputs[i] as CheckBox).Checked
+                        : inputs[i] is ccACCSelect ? (inputs[i] as ccACCSelect).SelectedValue : (object)inputs[i].Text.Trim());
             }
             catch (FormatException)
             {

@@ -47,12 +47,16 @@ namespace Accountant.Tests
             f.Controls.OfType<Button>().First(b => b.Text == text).PerformClick();
         }
 
-        /// <summary>Opens a record window, types the values into its boxes ("c" + field) and confirms it.</summary>
+        /// <summary>Opens a record window, types the values into its boxes ("c" + field; an account picker takes the id) and confirms it.</summary>
         static void Submit(Form f, params string[] fieldsAndValues)
         {
             f.Show();
             for (int i = 0; i < fieldsAndValues.Length; i += 2)
-                Find<Control>(f, "c" + fieldsAndValues[i]).Text = fieldsAndValues[i + 1];
+            {
+                Control c = Find<Control>(f, "c" + fieldsAndValues[i]);
+                if (c is ccACCSelect) ((ccACCSelect)c).SetValue(int.Parse(fieldsAndValues[i + 1]));
+                else c.Text = fieldsAndValues[i + 1];
+            }
             ((Button)f.AcceptButton).PerformClick();
             Assert.Equal(DialogResult.OK, f.DialogResult);
         }

@@ -31,7 +31,7 @@ namespace SyreVan.UI
         public FrmTerminalProp(int ID, bool readOnly)
             : base(new clTerminal(), ID, readOnly, "پایانه فروش",
                   new string[] { "idAccount", "TerminalNo", "MerchantID", "ByLan", "IP", "Port", "SerialPortName", "BaudRate", "PspType" },
-                  new string[] { "شماره حساب بانک", "شماره پایانه", "شماره پذیرنده", "از راه شبکه", "نشانی IP", "درگاه", "درگاه سریال", "سرعت سریال", "نوع PSP" }) { }
+                  new string[] { "بانک", "شماره پایانه", "شماره پذیرنده", "از راه شبکه", "نشانی IP", "درگاه", "درگاه سریال", "سرعت سریال", "نوع PSP" }, "idAccount") { }
     }
 
     /// <summary>رکورد پایانه فروش (جدول DBTerminals) برای فهرست و فرم مشخصات</summary>
