@@ -361,19 +361,25 @@ namespace Accountant.Tests
             Assert.True(FrmTerminal.Instance.DeleteObject(id));
         }
 
+        /// <summary>A new cheque book makes its cheques, one a number, offered to a payment's cheque line; a book whose cheque was paid is kept.</summary>
         [Fact]
-        public void ChequeBooks_NewEditAndInUse()
+        public void ChequeBooks_NewMakesItsChequesEditAndInUse()
         {
-            string first = Guid.NewGuid().ToString("N").Substring(0, 8);
-            Submit(new fCheckBookProp(0, false), "BankId", "102", "FirstNo", first, "LastNo", "Z");
-            int id = IdIn(fCheckBooks.Instance, "FirstNo", first);
+            int first = new Random().Next(100000, 900000);
+            Submit(new fCheckBookProp(0, false), "BankId", "102", "FirstNo", first.ToString(), "LastNo", (first + 4).ToString());
+            int id = IdIn(fCheckBooks.Instance, "FirstNo", first.ToString());
+            var offered = NSCCommon.RunSqlQuery(cs, ccACCSelect.ListQuery(ccAccSelectTypes.ChecksPayable_Available, 0)).Tables[0].Rows.Cast<DataRow>()
+                .Select(r => Convert.ToInt32(r[0])).ToList();
+            var leaves = NSCCommon.RunSqlQuery(cs, "select id, CheckNo from dbCheckPay where CheckbookId = @b order by id", new[] { new SqlParameter("b", id) }).Tables[0].Rows.Cast<DataRow>();
+            Assert.Equal(Enumerable.Range(first, 5).Select(n => n.ToString()), leaves.Select(r => (string)r["CheckNo"]));
+            Assert.All(leaves, r => Assert.Contains((int)r["id"], offered));
             Submit(new fCheckBookProp(id, false), "Comment", "اصلاح");
             Assert.Equal("اصلاح", new clCheckBook(id).Comment);
             Assert.False(new clCheckBook { BankId = 101 }.IsValid(false));
 
-            clCheckBook free = new clCheckBook { BankId = 102 };
+            clCheckBook free = new clCheckBook { BankId = 102, FirstNo = "1", LastNo = "2" };
             free.Save();
-            NSCCommon.RunSqlNonQuery(cs, "insert into dbCheckPay (CheckbookId, CheckNo, Amount, DueDate) values (@b, N'1', 10, getdate())", new[] { new SqlParameter("b", id) });
+            NSCCommon.RunSqlNonQuery(cs, "update dbCheckPay set Status = 1 where CheckbookId = @b and CheckNo = @n", new[] { new SqlParameter("b", id), new SqlParameter("n", first.ToString()) });
             Assert.False(new clCheckBook(id).IsDeletable(false));
             Assert.True(fCheckBooks.Instance.DeleteObject(free.id));
         }
