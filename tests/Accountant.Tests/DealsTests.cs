@@ -193,13 +193,13 @@ namespace Accountant.Tests
         public void AGuaranteeDocumentIsMadeAndEdited()
         {
             int person = NewPerson();
-            int id = FrmWarrantyProp.Save(0, SyreVan.PublicFunctions.MyEnum.WarrantyKind.Receiving, person, DateTime.Today, "چک ضمانت", 5000, false, "چک", "");
+            int id = FrmWarrantyProp.Save(0, SyreVan.PublicFunctions.MyEnum.WarrantyKind.دریافتی, person, DateTime.Today, "چک ضمانت", 5000, false, "چک", "");
             Assert.True(id > 0);
-            FrmWarrantyProp.Save(id, SyreVan.PublicFunctions.MyEnum.WarrantyKind.Giving, person, DateTime.Today, "چک ضمانت", 7000, true, "چک", "پس داده شد");
+            FrmWarrantyProp.Save(id, SyreVan.PublicFunctions.MyEnum.WarrantyKind.پرداختی, person, DateTime.Today, "چک ضمانت", 7000, true, "چک", "پس داده شد");
             var w = NSCCommon.RunSqlQuery(cs, "select Price, IsPay, idKind from DBWarranty where id = @id", new[] { new SqlParameter("@id", id) }).Tables[0].Rows[0];
             Assert.Equal(7000m, w["Price"]);
             Assert.Equal(true, w["IsPay"]);
-            Assert.Equal((int)SyreVan.PublicFunctions.MyEnum.WarrantyKind.Giving, w["idKind"]);
+            Assert.Equal((int)SyreVan.PublicFunctions.MyEnum.WarrantyKind.پرداختی, w["idKind"]);
         }
 
         [Fact]

@@ -28,7 +28,7 @@ namespace SyreVan.PublicFunctions.MyEnum
     /// <summary>Whether a guarantee document was received or given (DBWarranty.idKind).</summary>
     public enum WarrantyKind
     {
-        [EnumName("دریافتی")] Receiving = 1,
-        [EnumName("پرداختی")] Giving = 2,
+        دریافتی = 1,
+        پرداختی = 2,
     }
 }

@@ -48,7 +48,7 @@ namespace SyreVan.UI
             this.cPrice.TabIndex = 4;
             this.cIsPay.Location = new System.Drawing.Point(20, 165);
             this.cIsPay.Size = new System.Drawing.Size(300, 24);
-            this.cIsPay.Text = "تسویه شده";
+            this.cIsPay.Text = "پرداخت ضمانت";
             this.cIsPay.TabIndex = 5;
             this.cKindComment.Location = new System.Drawing.Point(20, 195);
             this.cKindComment.Size = new System.Drawing.Size(300, 24);

@@ -27,7 +27,7 @@ namespace SyreVan.UI
         protected override void FillForm()
         {
             var w = kz > 0 ? new DataModelDataContext().DBWarranties.First(t => t.id == kz)
-                : new DBWarranty { idKind = (int)MyEnum.WarrantyKind.Receiving, WarrantyDate = DateTime.Today };
+                : new DBWarranty { idKind = (int)MyEnum.WarrantyKind.دریافتی, WarrantyDate = DateTime.Today };
             cKind.SelectedItem = (MyEnum.WarrantyKind)w.idKind;
             cPerson.SetValue(w.idPerson, true);
             cDate.Date = new NSDate(w.WarrantyDate);
@@ -68,7 +68,7 @@ namespace SyreVan.UI
                 NSMessageBox.Show(error, "خطا");
                 return;
             }
-            result = Save(kz, cKind.SelectedItem is MyEnum.WarrantyKind k ? k : MyEnum.WarrantyKind.Receiving, cPerson.SelectedValue,
+            result = Save(kz, cKind.SelectedItem is MyEnum.WarrantyKind k ? k : MyEnum.WarrantyKind.دریافتی, cPerson.SelectedValue,
                 cDate.Date.date, cName.Text.Trim(), cPrice.Value, cIsPay.Checked, cKindComment.Text, cComment.Text);
             DialogResult = DialogResult.OK;
             Close();
