@@ -104,8 +104,7 @@ namespace SyreVan
         /// <summary>مانده حساب شخص در پس زمینه؛ نتیجه clBalanceResult است</summary>
         public static void BalanceAsync(int id, System.ComponentModel.RunWorkerCompletedEventHandler done)
         {
-            clBalanceResult.Run(id, i => (decimal)NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
-                "select isnull(sum(Amount), 0) from dbTransactionItems where PersonId = @id and DetailsType not in (6, 10)", new[] { new SqlParameter("id", i) }), done);
+            clBalanceResult.Run(id, Repositories.DBPersonRepository.GetBalance, done);
         }
     
         static int defaultAccountId;

@@ -1,8 +1,6 @@
 using System;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using NSCommon;
 
 namespace SyreVan
 {
@@ -37,9 +35,7 @@ namespace SyreVan
 			string text = p.CompanyOrName + "\r\n" + p.CellPhones + " " + p.LandLinePhones + "\r\n" + p.Addresses;
 			if (showBalance)
 			{
-				object o = NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
-					"select sum(Amount) from dbTransactionItems where personId = @p and DetailsType not in (6, 10)", new[] { new SqlParameter("@p", personId) });
-				decimal balance = o == null || o is DBNull ? 0 : Convert.ToDecimal(o);
+				decimal balance = Repositories.DBPersonRepository.GetBalance(personId);
 				text += "\r\nمانده: " + Math.Abs(balance).ToString(GlobalVars.MoneyFormat) + (balance > 0 ? " بدهکار" : balance < 0 ? " بستانکار" : "");
 			}
 			cInfo.Text = text;

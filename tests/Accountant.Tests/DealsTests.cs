@@ -97,6 +97,25 @@ namespace Accountant.Tests
             Assert.Equal(SalesType.Sell, loaded.SalesType);
         }
 
+        /// <summary>
+        /// The balance the operation windows show counts the person's lines on the persons'
+        /// account only, as the person statement does (a receipt's cash line carries the person too).
+        /// </summary>
+        [Fact]
+        public void PersonsBalanceAfterASaleAndACashReceipt()
+        {
+            int p = NewProduct(100, 1000), person = NewPerson();
+            Save(Invoice(SalesType.Sell, person, p, 1, 1000));
+            bool ro = false;
+            var receipt = new clTransactionPayBalance(0, ref ro, false);
+            receipt.PersonId = person;
+            receipt.AddItem(TransactionItemTypes.Cash).AccId = 101;
+            receipt.Items[0].Amount = 400;
+            receipt.MakeValid(null);
+            Save(receipt);
+            Assert.Equal(600m, SyreVan.Repositories.DBPersonRepository.GetBalance(person));
+        }
+
         [Fact]
         public void AnOfficialInvoiceIsListedAmongTheOfficialOnes()
         {

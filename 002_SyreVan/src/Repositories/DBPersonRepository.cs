@@ -9,11 +9,12 @@ namespace SyreVan.Repositories
     /// </summary>
     public static class DBPersonRepository
     {
-        /// <summary>مانده حساب شخص (جمع مبالغ اقلام او)</summary>
+        /// <summary>مانده حساب شخص: جمع مبالغ اقلام او در حساب اشخاص، همچنان که صورتحساب شخص حساب می کند</summary>
         public static decimal GetBalance(int personId)
         {
             return Convert.ToDecimal(NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString,
-                "select isnull(sum(Amount), 0) from dbTransactionItems where PersonId = @id and DetailsType not in (6, 10)", new[] { new SqlParameter("@id", personId) }));
+                "select isnull(sum(Amount), 0) from dbTransactionItems where PersonId = @id and AccId = @a",
+                new[] { new SqlParameter("@id", personId), new SqlParameter("@a", clPerson.DefaultAccountId) }));
         }
 
         /// <summary>تاریخ آخرین عملیات شخص، یا null اگر عملیاتی ندارد</summary>
