@@ -178,9 +178,9 @@ namespace SyreVan.Controls
                     return;
 
 
-            // The type is picked from the radio buttons: "buy" selects sale documents and anything
-            // else selects purchases.
-            TransactionSubTypes tst = rbtBuy.Checked ? TransactionSubTypes.Sale : TransactionSubTypes.Purchase;
+            // The type is picked from the radio buttons: "buy" selects purchase documents and
+            // anything else selects sales.
+            TransactionSubTypes tst = rbtBuy.Checked ? TransactionSubTypes.Purchase : TransactionSubTypes.Sale;
             // An already visible instance is closed first so that ShowDialog can open it modally.
             if (fTransactions.Instance(TransactionTypes.Sale, tst, rbtPre.Checked).Visible)
             {
