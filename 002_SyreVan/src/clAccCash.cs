@@ -21,6 +21,8 @@ namespace SyreVan
             Load(id);
         }
 
+        public clAccCash(int id, int parentId) : base(id, parentId) { }
+
         public override void MakeEmpty()
         {
             base.MakeEmpty();

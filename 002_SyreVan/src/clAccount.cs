@@ -43,6 +43,20 @@ namespace SyreVan
             Load(id);
         }
 
+        /// <summary>
+        /// حساب موجود (id) یا حساب تازه زیر پدر داده شده (صفر: گروه نوع حساب) با شماره بعدی.
+        /// </summary>
+        protected clAccount(int id, int parentId) : this()
+        {
+            if (id != 0)
+                Load(id);
+            else
+            {
+                ParentId = parentId == 0 ? DefaultParentId : parentId;
+                Number = NextAvailNumber;
+            }
+        }
+
         public AccAccountTypes AccAccountType { get { return accAccountType; } }
 
         /// <summary>

@@ -4,6 +4,6 @@ namespace SyreVan
     public class fAccCashProp : fRecordProp
     {
         public fAccCashProp(int ID, bool readOnly)
-            : base(new clAccCash(), ID, readOnly, "صندوق", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
+            : base(new clAccCash(0, 0), ID, readOnly, "صندوق", new string[] { "Name", "NickName", "Comment" }, new string[] { "نام", "نام اختصاری", "توضیحات" }) { }
     }
 }

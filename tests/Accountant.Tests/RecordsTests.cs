@@ -134,9 +134,10 @@ namespace Accountant.Tests
         {
             Assert.Equal(7, clAccount.DefaultParentIdForAccount(AccAccountTypes.PayRec, AccountBalanceSheetType.Asset));
             Assert.False(new clAccount(22).IsDeletable(false));
-            // Employees, other accounts and supply, each made twice in its own window.
-            var windows = new Func<Form>[] { () => new fAccountGroupProp(0, false, typeof(clAccSalary)), () => new fAccOtherProp(0, false), () => new fAccSupplyProp(0, false) };
-            int[] groups = { 22, 10, 13 };
+            // Employees, other accounts, supply, cash boxes and banks, each made twice in its own window.
+            var windows = new Func<Form>[] { () => new fAccountGroupProp(0, false, typeof(clAccSalary)), () => new fAccOtherProp(0, false), () => new fAccSupplyProp(0, false),
+                () => new fAccCashProp(0, false), () => new fAccBankProp(0, false) };
+            int[] groups = { 22, 10, 13, 11, 12 };
             for (int i = 0; i < windows.Length; i++)
             {
                 string first = Unique("حساب "), second = Unique("حساب ");
