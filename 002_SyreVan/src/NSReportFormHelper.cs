@@ -641,7 +641,8 @@ namespace SyreVan
 
         public void cEmail_Click(object sender, EventArgs e)
         {
-            clFeatureManagerFactory.Instance.HasFeature(Features.Email, true);
+            if (!clFeatureManagerFactory.Instance.HasFeature(Features.Email, true))
+                return;
             PrintMethods printType = PrintMethods.Email_PDF | PrintMethods.Email_XLS | PrintMethods.Email_DOC;
             PrintRange2 printRange = PrintRange2.CurrentPage | PrintRange2.Cancel;
 

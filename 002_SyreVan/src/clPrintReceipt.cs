@@ -88,12 +88,12 @@ namespace SyreVan
                         dialog.PrintMethod == PrintMethods.ExportXls;
             bool fax = dialog.PrintMethod == PrintMethods.FaxPdf;
 
-            if (email)
-                clFeatureManagerFactory.Instance.HasFeature(Features.Email);
+            if (email && !clFeatureManagerFactory.Instance.HasFeature(Features.Email))
+                return false;
             if (export)
                 clFeatureManagerFactory.Instance.HasFeature(Features.Export);
-            if (fax)
-                clFeatureManagerFactory.Instance.HasFeature(Features.Fax);
+            if (fax && !clFeatureManagerFactory.Instance.HasFeature(Features.Fax))
+                return false;
 
             if (email && String.IsNullOrEmpty(clAppSettings.AppSettings.EmailServer))
             {
