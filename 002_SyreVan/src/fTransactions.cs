@@ -565,8 +565,8 @@ namespace SyreVan
         public bool IsStoreOperating(TransactionSubTypes sub)
         {
             // Only Sale forms count as store operations, and only for production and store
-            // transfer.
-            return TransactionType == TransactionTypes.Sale && (sub== TransactionSubTypes.ProductionProduce || sub== TransactionSubTypes.StoreTransfer);
+            // transfer; a production formula (IsPre) is edited as a pro-forma is.
+            return !IsPre && TransactionType == TransactionTypes.Sale && (sub== TransactionSubTypes.ProductionProduce || sub== TransactionSubTypes.StoreTransfer);
         }
 
         private void cPrintPro_Click(object sender, EventArgs e)

@@ -1,5 +1,8 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using NSCommon;
 using SyreVan;
 using SyreVan.UI;
@@ -183,6 +186,7 @@ namespace Accountant.Tests
             var formula = new clTransactionSale(false, true);
             formula.SalesType = SalesType.ProductionProduce;
             formula.PersonId = person;
+            formula.ExternalDocNo = "فرمول " + Name();
             foreach (var side in new[] { Tuple.Create(material, -2m, (short)200), Tuple.Create(product, 1m, (short)201) })
             {
                 formula.ItemBatch = side.Item3;
@@ -193,6 +197,30 @@ namespace Accountant.Tests
                 line.Amount = line.SaleProp.Count * line.SaleProp.UnitPrice;
             }
             Save(formula);
+            // اصلاح فرمول تولید: the formulas' list opens the chosen formula in its window.
+            GlobalVars.InstanceCompany = new clInstance { Id = 1, Name = "test", ConnStr = cs };
+            var list = fTransactions.Instance(TransactionTypes.Sale, TransactionSubTypes.ProductionProduce, true);
+            list.Show();
+            var rows = (DataGridView)list.Controls.Find("dataGridView1", true)[0];
+            foreach (DataGridViewRow r in rows.Rows) r.Selected = Convert.ToInt32(r.Cells[0].Value) == formula.id;
+            string opened = null;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (var f in Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList())
+                    {
+                        opened = f.GetType().Name + " " + f.Controls.Find("cExternalDocNo", true).Select(c => c.Text).FirstOrDefault();
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                // the list's اصلاح فرمول تولید item (its click, as the task pane raises it)
+                typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(list.Controls.Find("cEdit", true)[0], new object[] { EventArgs.Empty });
+            }
+            list.Close();
+            Assert.Equal("fTransactionProdFormulaProp " + formula.ExternalDocNo, opened);
             Save(FrmProductionProp.MakeProduction(LoadPre(formula.id), 3, "تولید"));
             Assert.Equal(4, Stock(material));
             Assert.Equal(3, Stock(product));
