@@ -35,6 +35,22 @@ namespace Accountant.Tests
             return Convert.ToInt32(NSCCommon.RunSqlScalar(connection, sql + "; select cast(scope_identity() as int)", p));
         }
 
+        /// <summary>An unsaved invoice of one line as the invoice window builds it (line defaults from the product, the rest on the person).</summary>
+        public static clTransactionSale Invoice(SalesType type, int person, int product, decimal count, decimal price, bool pre = false)
+        {
+            var t = new clTransactionSale(false, pre);
+            t.SalesType = type;
+            t.PersonId = person;
+            t.ItemBatch = 200;
+            var line = (clTransSale)t.AddItem(TransactionItemTypes.Sale);
+            line.SetProductAndDefaults(new clProduct(product));
+            line.SaleProp.Count = Math.Sign(line.SaleProp.Count) * count;
+            line.SaleProp.UnitPrice = price;
+            line.Amount = line.SaleProp.Count * price;
+            fTransactionSaleProp.PutRestOnPerson(t);
+            return t;
+        }
+
         /// <summary>A short unique text, for names the tests make.</summary>
         public static string Name() { return Guid.NewGuid().ToString("N").Substring(0, 6); }
     }

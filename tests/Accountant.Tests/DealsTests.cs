@@ -61,22 +61,6 @@ namespace Accountant.Tests
             return o is DBNull || o == null ? 0 : Convert.ToDecimal(o);
         }
 
-        /// <summary>An invoice of one line as the invoice window builds it (line defaults from the product, the rest on the person).</summary>
-        static clTransactionSale Invoice(SalesType type, int person, int product, decimal count, decimal price, bool pre = false)
-        {
-            var t = new clTransactionSale(false, pre);
-            t.SalesType = type;
-            t.PersonId = person;
-            t.ItemBatch = 200;
-            var line = (clTransSale)t.AddItem(TransactionItemTypes.Sale);
-            line.SetProductAndDefaults(new clProduct(product));
-            line.SaleProp.Count = Math.Sign(line.SaleProp.Count) * count;
-            line.SaleProp.UnitPrice = price;
-            line.Amount = line.SaleProp.Count * price;
-            fTransactionSaleProp.PutRestOnPerson(t);
-            return t;
-        }
-
         static void Save(clTransaction t)
         {
             Assert.True(t.IsValid(false), "valid");

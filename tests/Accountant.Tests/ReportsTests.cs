@@ -40,17 +40,8 @@ namespace Accountant.Tests
         /// <summary>A saved invoice of one line, built as the invoice window builds it.</summary>
         clTransactionSale Invoice(SalesType type, int person, int product, decimal count, decimal price, int department = 0)
         {
-            var t = new clTransactionSale(false, false);
-            t.SalesType = type;
-            t.PersonId = person;
-            t.ItemBatch = 200;
-            var line = (clTransSale)t.AddItem(TransactionItemTypes.Sale);
-            line.SetProductAndDefaults(new clProduct(product));
-            line.SaleProp.Count = Math.Sign(line.SaleProp.Count) * count;
-            line.SaleProp.UnitPrice = price;
-            if (department > 0) line.SaleProp.departmentId = department;
-            line.Amount = line.SaleProp.Count * price;
-            fTransactionSaleProp.PutRestOnPerson(t);
+            var t = DatabaseFixture.Invoice(type, person, product, count, price);
+            if (department > 0) ((clTransSale)t.Items.Find(i => i is clTransSale)).SaleProp.departmentId = department;
             Assert.True(t.IsValid(false), "valid");
             Assert.True(t.Save(), "saved");
             return t;
