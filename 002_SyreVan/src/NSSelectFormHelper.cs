@@ -179,6 +179,7 @@ namespace SyreVan
         private void OpenRecord(int id, bool readOnly)
         {
             NSCDBClass2 o = NewObject(readOnly);
+            if (o == null) return;   // a form with no record class opens its own windows
             if (id > 0) o.Load(id);
             IPermission p = o as IPermission;
             if (id > 0 && p != null && !p.CanView()) return;

@@ -112,10 +112,14 @@ namespace SyreVan
                         AccAccountTypes type = (AccAccountTypes)Convert.ToInt32(r["AccAccountType"]);
                         bool person = type == AccAccountTypes.PayRec && Convert.ToInt32(r["PersonId"]) > 0;
                         int batch = person ? 1002 : type == AccAccountTypes.Cash ? 1000 : type == AccAccountTypes.Bank ? 1001 : 1007;
-                        Run(cn, tr, "insert into dbTransactionItems (transId, AccId, Amount, Comment, PersonId, Type, batch) values (@t, @a, @m, @c, @p, @y, @b)",
+                        // A person's line carries its on-account details naming the person (TheSamePerson off), as the window's.
+                        object details = person ? Run(cn, tr, "insert into dbOnAccountDetails (DueDate, TheSamePerson) values (@d, 0); select cast(scope_identity() as int)",
+                            new SqlParameter("@d", openingDate)) : 0;
+                        Run(cn, tr, "insert into dbTransactionItems (transId, AccId, Amount, Comment, PersonId, Type, batch, detailsId, DetailsType) values (@t, @a, @m, @c, @p, @y, @b, @i, @dt)",
                             new SqlParameter("@t", transId), new SqlParameter("@a", r["AccId"]), new SqlParameter("@m", r["Amount"]),
                             new SqlParameter("@c", "مانده از سال قبل"), new SqlParameter("@p", r["PersonId"]),
-                            new SqlParameter("@y", (int)(person ? TransactionItemTypes.OnAccount : TransactionItemTypes.Other)), new SqlParameter("@b", batch));
+                            new SqlParameter("@y", (int)(person ? TransactionItemTypes.OnAccount : TransactionItemTypes.Other)), new SqlParameter("@b", batch),
+                            new SqlParameter("@i", details), new SqlParameter("@dt", (int)(person ? TransactionDetailTypes.OnAccountProp : TransactionDetailTypes.none)));
                     }
 
                     // The year's name moves on by one when it is a number (e.g. 1405 -> 1406).

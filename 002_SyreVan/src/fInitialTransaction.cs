@@ -185,6 +185,9 @@ namespace SyreVan {
 
         #region Events
         protected override void FillForm() {
+            foreach (EventHandler total in new EventHandler[] { cCashRegisters_Change, cBanks_Change, cPersons_Change, cCheckPays_Change,
+                cCheckRecs_Change, cTransSales_Change, cShareHolders_Change, cOthers_Change })
+                total(this, EventArgs.Empty);   // the totals and balance of a loaded document
             // Opening the form starts with no unsaved changes and no result.
             result = 0;
             changed = false;

@@ -67,7 +67,7 @@ namespace SyreVan
                 SetCount(cMessages, Count("select count(*) from dbMessages m where m.importance <= 0 and m.startDate <= @d and m.endDate >= @d and not exists (select 1 from dbMessageUser mu where mu.messageId = m.id and mu.userId = @u and mu.dismissed = 1)", today));
                 SetCount(cInventoryWarnings, Count("select count(*) from DBProduct p inner join V_ItemsRemain r on r.id = p.id where p.IsService = 0 and p.hidden = 0 and p.minAvail > 0 and r.Remain < p.minAvail", today));
                 SetCount(cBalanceWarning, Count("select count(*) from (select ti.AccId from dbTransactionItems ti inner join dbAccount a on a.id = ti.AccId where a.AccAccountType in (1, 2) group by ti.AccId having sum(ti.Amount) < 0) x", today));
-                SetCount(cTodaysChecks, Count("select (select count(*) from dbCheckRec where Status = 0 and DueDate >= @d and DueDate < @d2) + (select count(*) from dbCheckPay where Status = 0 and DueDate >= @d and DueDate < @d2)", today));
+                SetCount(cTodaysChecks, Count("select (select count(*) from dbCheckRec where Status = 0 and DueDate >= @d and DueDate < @d2) + (select count(*) from dbCheckPay where Status = 1 and DueDate >= @d and DueDate < @d2)", today));
             }
             catch (Exception)
             {

@@ -74,12 +74,20 @@ namespace Accountant.Tests
             Assert.Equal(new DateTime(2026, 3, 21), docs.Rows[0]["Date"]);
             DataTable after = NSCCommon.RunSqlQuery(copyCs, balances).Tables[0];
             Assert.Equal(before.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)), after.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
-            // The cash box is one line; each person's balance is an on-account line on the persons tab, as the window writes them.
+            // The cash box is one line; each person's balance is an on-account line on the persons tab naming the person, as the window writes them.
             Assert.Equal(1, (int)NSCCommon.RunSqlScalar(copyCs, "select count(*) from dbTransactionItems where AccId = 101"));
-            Func<int, string> line = p => string.Join("/", NSCCommon.RunSqlQuery(copyCs, "select Amount, Type, batch from dbTransactionItems where AccId = 7 and PersonId = @p",
-                new[] { new SqlParameter("@p", p) }).Tables[0].Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
-            Assert.Equal("-1000.0000 30 1002", line(persons[0]));
-            Assert.Equal("-2500.0000 30 1002", line(persons[1]));
+            Func<int, string> line = p =>
+            {
+                var i = new clTransOnAccount((int)NSCCommon.RunSqlScalar(copyCs, "select id from dbTransactionItems where AccId = 7 and PersonId = @p", new[] { new SqlParameter("@p", p) }));
+                return string.Join("/", i.Amount, i.Type, i.batch, i.ActionString, i.DetailsString.Replace(new clPerson(p).FullName, "name"));
+            };
+            NSCDBClass2.SetTmpConnectionString(copyCs);
+            try
+            {
+                Assert.Equal("-1000.0000/OnAccount/1002/انتقال از حساب/name سررسید:05/01/01", line(persons[0]));
+                Assert.Equal("-2500.0000/OnAccount/1002/انتقال از حساب/name سررسید:05/01/01", line(persons[1]));
+            }
+            finally { NSCDBClass2.SetTmpConnectionString(null); }
             Assert.Equal(Convert.ToInt32(NSCCommon.RunSqlScalar(cs, "select yearName from dbCompany")) + 1, Convert.ToInt32(NSCCommon.RunSqlScalar(copyCs, "select yearName from dbCompany")));
         }
     }
