@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using NSCommon;
 using SyreVan.Enums;
+using SyreVan.Model;
+using SyreVan.Repositories;
 
 namespace SyreVan
 {
@@ -50,6 +53,16 @@ namespace SyreVan
         public string OtherSellPrices;
         public decimal ProdDiscount;
         public bool PercentDiscount;
+        string barcodes;
+
+        /// <summary>بارکدهای کالا (جدول DBProductBarcode) جدا شده با کاما؛ Save آنها را جایگزین می کند.</summary>
+        public string Barcodes
+        {
+            get { return barcodes ?? string.Join(", ", DBProductRepository.GetBarcodes(id).Select(b => b.Barcode)); }
+            set { barcodes = value; }
+        }
+
+        string[] BarcodeList { get { return Barcodes.Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries); } }
 
         public clProduct() { MakeEmpty(); }
 
@@ -65,7 +78,13 @@ namespace SyreVan
         public override bool Load(int id)
         {
             properties = null;
+            barcodes = null;
             return base.Load(id);
+        }
+
+        public override bool Save()
+        {
+            return base.Save() && (barcodes == null || DBProductRepository.AddBarcodes(id, BarcodeList.Select(b => new DBProductBarcode { Barcode = b })));
         }
 
         private List<clProdProperty> properties = null;
@@ -224,6 +243,8 @@ order by ti.PersonId, t.[Date], ti.id").Tables[0];
             errorCode = 0;
             if (string.IsNullOrWhiteSpace(Name)) { msg = "نام کالا وارد نشده است."; errorCode = 1; }
             else if (ConvertionRatio <= 0) { msg = "نسبت واحدها باید بیشتر از صفر باشد."; errorCode = 2; }
+            else if (ProdCode != null && !DBProductRepository.IsValidProdCode(id, ProdCode)) { msg = "کد کالا تکراری است."; errorCode = 4; }
+            else if (BarcodeList.Any(b => !DBProductRepository.IsValidBarcode(id, b))) { msg = "بارکد تکراری است."; errorCode = 5; }
             return errorCode == 0 || GlobalVars.IsValidShowMessage(msg, errorCode, showError);
         }
 

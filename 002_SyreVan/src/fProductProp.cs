@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,9 +13,18 @@ namespace SyreVan
     {
         public fProductProp(int ID, bool readOnly)
             : base(new clProduct(), ID, readOnly, "کالا / خدمات",
-                  new string[] { "Name", "NickName", "Code", "Unit", "SellPrice", "BuyPrice", "ConsumerPrice", "MinAvail", "IsService", "Comment" },
-                  new string[] { "نام", "نام اختصاری", "کد", "واحد", "قیمت فروش", "قیمت خرید", "قیمت مصرف کننده", "حداقل موجودی", "خدمات", "توضیحات" })
+                  new string[] { "Name", "NickName", "Code", "ProdCode", "Barcodes", "Unit", "SellPrice", "BuyPrice", "ConsumerPrice", "MinAvail", "IsService", "DepartmentId", "StroeId", "Comment" },
+                  new string[] { "نام", "نام اختصاری", "کد", "کد کالا", "بارکدها", "واحد", "قیمت فروش", "قیمت خرید", "قیمت مصرف کننده", "حداقل موجودی", "خدمات", "بخش", "انبار", "توضیحات" },
+                  null, new Dictionary<string, ccAccSelectTypes> { { "DepartmentId", ccAccSelectTypes.Department }, { "StroeId", ccAccSelectTypes.AccStore } })
         {
+            // کالای تازه: بخش و انبار پیش فرض و کد کالای بعدی
+            if (ID <= 0)
+            {
+                clProduct p = (clProduct)record;
+                p.DepartmentId = clDepartment.DefaultId();
+                p.StroeId = DBAccountRepository.GetDefaultID(AccAccountTypes.Store);
+                p.ProdCode = DBProductRepository.GetCurrentProdCode();
+            }
             // قیمت پلکانی کالای ثبت شده، برای هر نقش مشتری (frmEditTierPrice)
             Button cTierPrice = new Button { Text = "قیمت پلکانی", Location = new Point(330, cOK.Top), Size = new Size(80, 32), Enabled = ID > 0 && !readOnly };
             cTierPrice.Click += (s, e) =>

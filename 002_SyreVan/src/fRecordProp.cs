@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,12 +19,13 @@ namespace SyreVan
         readonly Control[] inputs;
         protected Button cOK, cClose;
         readonly bool readOnly;
-        readonly string bankField;
+        readonly Dictionary<string, ccAccSelectTypes> pickers;
 
-        /// <summary>bankField: فیلدی که بانک آن با انتخابگر حساب (بانکها) برگزیده می شود.</summary>
-        public fRecordProp(NSCDBClass2 record, int ID, bool readOnly, string title, string[] fields, string[] headers, string bankField = null)
+        /// <summary>bankField: فیلدی که بانک آن با انتخابگر حساب (بانکها) برگزیده می شود؛ pickers: فیلدهایی که با انتخابگر از نوع داده شده برگزیده می شوند.</summary>
+        public fRecordProp(NSCDBClass2 record, int ID, bool readOnly, string title, string[] fields, string[] headers, string bankField = null, Dictionary<string, ccAccSelectTypes> pickers = null)
         {
-            this.record = record; this.fields = fields; this.readOnly = readOnly; this.bankField = bankField; kz = ID;
+            this.record = record; this.fields = fields; this.readOnly = readOnly; this.pickers = pickers ?? new Dictionary<string, ccAccSelectTypes>(); kz = ID;
+            if (bankField != null) this.pickers[bankField] = ccAccSelectTypes.AccBank;
             inputs = new Control[fields.Length];
             InitializeComponent(title, headers);
         }
@@ -37,7 +39,7 @@ namespace SyreVan
                 Type t = MemberType(fields[i]);
                 Label l = new Label { AutoSize = true, Location = new Point(15, y + 3), Text = headers[i] + ":" };
                 Control c = t == typeof(bool) ? new CheckBox { AutoSize = true }
-                    : fields[i] == bankField ? new ccACCSelect { Width = 260, SelectDataType = ccAccSelectTypes.AccBank }
+                    : pickers.ContainsKey(fields[i]) ? new ccACCSelect { Width = 260, SelectDataType = pickers[fields[i]] }
                     : (Control)new TextBox { Width = 260, ReadOnly = readOnly };
                 c.Enabled = c is TextBox || !readOnly;
                 c.Location = new Point(130, y); c.Name = "c" + fields[i]; c.TabIndex = i;

@@ -233,6 +233,31 @@ namespace Accountant.Tests
             Assert.Equal((int)SyreVan.PublicFunctions.MyEnum.WarrantyKind.پرداختی, w["idKind"]);
         }
 
+        /// <summary>
+        /// A product made in its window with a name, price and barcode only (its department and store
+        /// the window's defaults) is found by the invoice's «بارکد کالا» search and bought.
+        /// </summary>
+        [Fact]
+        public void AProductMadeInItsWindowIsFoundByItsBarcodeAndBought()
+        {
+            string code = Name();
+            // Unlicensed, the store picker offers one store, the first by name (other tests' stores
+            // come first): the user's store makes it the default one while the window is open.
+            GlobalVars.ActiveUser.StoreId = Store;
+            var f = new fProductProp(0, false);
+            f.Show();
+            foreach (var v in new[] { "cName", "کالا " + code, "cBuyPrice", "100", "cBarcodes", code }.Select((v, i) => new { v, i }).GroupBy(x => x.i / 2, x => x.v))
+                f.Controls.Find(v.First(), true)[0].Text = v.Last();
+            ((Button)f.AcceptButton).PerformClick();
+            GlobalVars.ActiveUser.StoreId = 0;
+            var t = new clTransactionSale(false, false) { SalesType = SalesType.Buy, PersonId = NewPerson() };
+            typeof(SyreVan.Controls.ccBuySellPro).GetMethod("SearchBarcode", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(new SyreVan.Controls.ccBuySellPro { Transaction = t }, new object[] { code });
+            fTransactionSaleProp.PutRestOnPerson(t);
+            Save(t);
+            Assert.Equal(1, Stock(f.Result.id));
+        }
+
         [Fact]
         public void AnInvoiceWithNoItemsIsRefused()
         {
