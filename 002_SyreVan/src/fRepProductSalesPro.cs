@@ -355,6 +355,16 @@ where 1=1 "
         }
         private void dataGridView1_DataSourceChanged(object sender, EventArgs e)
         {
+            // The query has no بهای تمام شده or میانگین قیمت خرید column: the table gets both and
+            // is given to the grid again, which lays them out.
+            var table = gridControl1.DataSource as DataTable;
+            if (!table.Columns.Contains("fixedprice"))
+            {
+                table.Columns.Add("fixedprice", typeof(decimal));
+                table.Columns.Add("avgunitprice", typeof(decimal));
+                gridControl1.DataSource = table;
+                return;
+            }
             // A busy worker is asked to cancel, but cancellation is only observed between rows in
             // SetRunningTotal, so the old worker can still be writing into runningTotal while the
             // new one starts.
@@ -396,13 +406,13 @@ where 1=1 "
             }
             else
             {
-                // With no product chosen, the product comes from the transaction of the first
-                // selected row; the cast assumes the id column holds an int.
+                // With no product chosen, the product comes from the line of the first selected
+                // row; the cast assumes the itemid column holds an int.
                 if (prodId == 0)
                 {
                     var selectedRow = gridView1.GetSelectedRows()[0];
-                    var transId = (int)gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], gridView1.Columns["id"]);
-                    var t = new clTransSale(transId);
+                    var itemId = (int)gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], gridView1.Columns["itemid"]);
+                    var t = new clTransSale(itemId);
                     prodId = t.ProductId;
                 }
 
@@ -451,13 +461,31 @@ where 1=1 "
 
         private void btnFixedPrice_Click(object sender, EventArgs e)
         {
+            var worker = new BackgroundWorker();
+            worker.DoWork += SetFixedPrice;
+            worker.RunWorkerAsync(gridControl1.DataSource);
         }
+        /// <summary>Each row's بهای تمام شده: its product's last purchase price with that purchase's costs.</summary>
         private void SetFixedPrice(object sender, DoWorkEventArgs e)
         {
+            SetFigures(e.Argument as DataTable, "fixedprice", row => DBProductRepository.GetFixedPrice((int)row["productid"]));
         }
 
+        /// <summary>Each row's میانگین قیمت خرید: its product's average purchase price up to the row's day.</summary>
         private void SetAvgProfit(object sender, DoWorkEventArgs e)
         {
+            SetFigures(e.Argument as DataTable, "avgunitprice", row => DBProductRepository.GetAvgBuy((int)row["productid"],
+                DBPublicRepository.GetDateSting(((DateTime)row["date"]).AddDays(1))));
+        }
+
+        /// <summary>Works the figures out on the worker and puts them in the rows on the window's thread, which the grid reads.</summary>
+        private void SetFigures(DataTable table, string column, Func<DataRow, decimal> figure)
+        {
+            var rows = table.Select();
+            var figures = Array.ConvertAll(rows, row => figure(row));
+            // A window closed meanwhile takes no figures.
+            if (!IsDisposed)
+                Invoke((Action)(() => { for (var i = 0; i < rows.Length; i++) rows[i][column] = figures[i]; }));
         }
 
         #region CusromColumn Methods
@@ -490,6 +518,7 @@ where 1=1 "
                     case "amount":
                     case "unitpriceafterdiscount":
                     case "fixedprice":
+                    case "avgunitprice":
                         var amnt = e.Value is System.DBNull ? 0 : (decimal)e.Value;
                         e.DisplayText = amnt.ToString(GlobalVars.MoneyFormat);
                         break;

@@ -268,6 +268,37 @@ namespace Accountant.Tests
             }
         }
 
+        /// <summary>
+        /// محاسبه بهای تمام شده: each row's بهای تمام شده is the last purchase's price with that
+        /// purchase's costs spread over its goods; میانگین قیمت خرید the purchases' average up to the row's day.
+        /// </summary>
+        [Fact]
+        public void FixedPriceIsTheLastPurchaseWithItsCosts()
+        {
+            int p = NewProduct(), person = NewPerson(), expense = NewAccount(AccAccountTypes.IncomeExpense, 3);
+            foreach (var b in new[] { new { count = 10m, price = 100m, cost = 500m, days = 2 }, new { count = 4m, price = 120m, cost = 80m, days = 1 } })
+            {
+                var t = DatabaseFixture.Invoice(SalesType.Buy, person, p, b.count, b.price);
+                var cost = (clTransIncomeExpense)t.AddItem(TransactionItemTypes.IncomeExpense);
+                cost.AccId = expense; cost.DepartmentId = 1; cost.Amount = b.cost;
+                fTransactionSaleProp.PutRestOnPerson(t);
+                t.Date = DateTime.Now.AddDays(-b.days);
+                Assert.True(t.Save());
+            }
+            using (var f = new fRepProductSalesPro(p, (int)RT.خریده_ها_و_فروخته_ها))
+            {
+                Answering(f.Show);
+                var grid = Grid(f);
+                grid.DataSource = Run(f);
+                ((Button)f.Controls.Find("btnFixedPrice", true)[0]).PerformClick();
+                var rows = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().OrderBy(r => (DateTime)r["date"]).ToList();
+                for (var until = DateTime.Now.AddSeconds(30); rows.Any(r => r["fixedprice"] is DBNull || r["avgunitprice"] is DBNull) && DateTime.Now < until;)
+                    Application.DoEvents();
+                Assert.Equal(new object[] { 120m + 80m / 4, 120m + 80m / 4 }, rows.Select(r => r["fixedprice"]));
+                Assert.Equal(new object[] { 100m, 106m }, rows.Select(r => r["avgunitprice"]));     // 1,480 / 14 rounded
+            }
+        }
+
         [Fact]
         public void InvoicesListSumsEachInvoicesGoods()
         {

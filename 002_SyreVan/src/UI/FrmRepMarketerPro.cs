@@ -438,7 +438,8 @@ namespace SyreVan.UI
 
         /// <summary>
         /// The report's rows in a plain DataGridView with a column for each of Fields, as the
-        /// marketer list window has them; bound with a binding context of its own, it lists them.
+        /// marketer list window has them; bound with a binding context of its own, it lists them,
+        /// each person's balance filled in as the list window does.
         /// </summary>
         IEnumerable<DataGridViewRow> Rows()
         {
@@ -446,6 +447,9 @@ namespace SyreVan.UI
             foreach (string field in Fields)
                 dv.Columns.Add(new DataGridViewTextBoxColumn { Name = field, DataPropertyName = field });
             dv.DataSource = this.helper.gridControl.DataSource;
+            foreach (DataGridViewRow row in dv.Rows)
+                if (row.Cells["personid"].Value is int personId)
+                    row.Cells["balance"].Value = DBPersonRepository.GetBalance(personId);
             return dv.Rows.Cast<DataGridViewRow>();
         }
 

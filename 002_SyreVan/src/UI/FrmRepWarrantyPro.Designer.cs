@@ -475,6 +475,7 @@ namespace SyreVan.UI
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.Size = new System.Drawing.Size(838, 560);
             this.gridControl1.TabIndex = 20;
+            this.gridControl1.DataSourceChanged += new System.EventHandler(this.dataGridView1_DataSourceChanged);
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 
