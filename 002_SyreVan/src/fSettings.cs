@@ -13,8 +13,9 @@ namespace SyreVan
     }
 
     /// <summary>
-    /// The program's settings (clAppSettings): the institution's details, amounts, and the e-mail
-    /// server that sending reports needs.
+    /// The program's settings (clAppSettings): the institution's details, amounts, the e-mail
+    /// server that sending reports needs, the other windows' options (سایر), the marketer's
+    /// commission and the taxpayer file's details (مودیان).
     /// </summary>
     public partial class fSettings : clFormBase
     {
@@ -25,7 +26,8 @@ namespace SyreVan
         /// </summary>
         public static fSettings Instance(SettingsTab tab)
         {
-            if (instance == null || instance.IsDisposed)
+            // A window shown before is only hidden: a new one opens on the tab with the saved settings.
+            if (instance == null || instance.IsDisposed || !instance.Visible)
                 instance = new fSettings();
             instance.tabControl1.SelectedIndex = (int)tab;
             return instance;
@@ -46,6 +48,23 @@ namespace SyreVan
             cDecimalDigits.Value = Math.Max(cDecimalDigits.Minimum, Math.Min(cDecimalDigits.Maximum, s.DecimalDigits));
             cMultiCurrency.Checked = s.MultiCurrency;
             cEmailServer.Text = s.EmailServer;
+            cImagePath.Text = s.ImagePath;
+            cDelayAccount.SetValue(s.DelayAccount, true);
+            cTechCodeSearchType.Checked = s.TechCodeSearchType;
+            cPrintInterest.Checked = s.PrintInterest;
+            cPcPosUses.Checked = s.PcPosUses;
+            cSaveBankTransaction.Checked = s.SaveBankTransaction;
+            cMarketerPercent.Value = s.MarketerPercent;
+            cMarketerMinimumSale.Value = s.MarketerMinimumSale;
+            cMarketerIncrementPrice.Value = s.MarketerIncrementPrice;
+            cMarketerIncrementPercent.Value = s.MarketerIncrementPercent;
+            cShowAccountDetailsMarketer.Checked = s.ShowAccountDetailsMarketer;
+            cPrintAddress.Checked = s.PrintAddress;
+            cOfficeCity.Text = s.OfficeCity;
+            cRegisterState.Text = s.RegisterState;
+            cNationality.Text = s.Nationality;
+            cClause.Text = s.Clause;
+            cEconomicUsername.Text = s.EconomicUsername;
         }
 
         private void fSettings_Load(object sender, EventArgs e)
@@ -63,11 +82,38 @@ namespace SyreVan
             s.DecimalDigits = (int)cDecimalDigits.Value;
             s.MultiCurrency = cMultiCurrency.Checked;
             s.EmailServer = cEmailServer.Text.Trim();
+            s.ImagePath = cImagePath.Text.Trim();
+            s.DelayAccount = cDelayAccount.SelectedValue;
+            s.TechCodeSearchType = cTechCodeSearchType.Checked;
+            s.PrintInterest = cPrintInterest.Checked;
+            s.PcPosUses = cPcPosUses.Checked;
+            s.SaveBankTransaction = cSaveBankTransaction.Checked;
+            s.MarketerPercent = cMarketerPercent.Value;
+            s.MarketerMinimumSale = cMarketerMinimumSale.Value;
+            s.MarketerIncrementPrice = cMarketerIncrementPrice.Value;
+            s.MarketerIncrementPercent = cMarketerIncrementPercent.Value;
+            s.ShowAccountDetailsMarketer = cShowAccountDetailsMarketer.Checked;
+            s.PrintAddress = cPrintAddress.Checked;
+            s.OfficeCity = cOfficeCity.Text.Trim();
+            s.RegisterState = cRegisterState.Text.Trim();
+            s.Nationality = cNationality.Text.Trim();
+            s.Clause = cClause.Text.Trim();
+            s.EconomicUsername = cEconomicUsername.Text.Trim();
             if (!s.Save())
                 return;
             GlobalVars.ResetMoneyFormat();
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        /// <summary>
+        /// A Close before the window is shown (the email senders' Instance, Close, ShowDialog)
+        /// leaves it to be shown; a shown window is disposed as any other.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (IsHandleCreated || !disposing)
+                base.Dispose(disposing);
         }
 
         private void cCancel_Click(object sender, EventArgs e)

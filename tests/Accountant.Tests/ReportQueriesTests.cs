@@ -451,6 +451,29 @@ namespace Accountant.Tests
             return shown;
         }
 
+        [Fact]
+        public void EmailWithoutAServerOpensTheSettingsOnTheEmailTab()
+        {
+            clAppSettings.AppSettings.EmailServer = "";
+            var pages = new List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (var f in Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList())
+                    {
+                        pages.AddRange(f.Controls.OfType<TabControl>().SelectMany(t => t.TabPages.Cast<TabPage>()).Where(t => t.Visible).Select(t => t.Name));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                // the settings menu item's window first, then the report's email (its message, then the settings)
+                fSettings.Instance(SettingsTab.General).ShowDialog();
+                NSReportFormHelper.SendEmail("گزارش", "", "گزارش.xls", () => null, () => { });
+            }
+            Assert.Equal(new[] { "tabGeneral", "tabEmail" }, pages);
+        }
+
         static GridControl Grid(Form f) { return (GridControl)f.Controls.Find("gridControl1", true)[0]; }
 
         [Fact]
