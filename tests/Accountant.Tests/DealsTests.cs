@@ -246,8 +246,8 @@ namespace Accountant.Tests
             GlobalVars.ActiveUser.StoreId = Store;
             var f = new fProductProp(0, false);
             f.Show();
-            foreach (var v in new[] { "cName", "کالا " + code, "cBuyPrice", "100", "cBarcodes", code }.Select((v, i) => new { v, i }).GroupBy(x => x.i / 2, x => x.v))
-                f.Controls.Find(v.First(), true)[0].Text = v.Last();
+            foreach (var (field, text) in new[] { ("cName", "کالا " + code), ("cBuyPrice", "100"), ("cBarcodes", code) })
+                f.Controls.Find(field, true)[0].Text = text;
             ((Button)f.AcceptButton).PerformClick();
             GlobalVars.ActiveUser.StoreId = 0;
             var t = new clTransactionSale(false, false) { SalesType = SalesType.Buy, PersonId = NewPerson() };
