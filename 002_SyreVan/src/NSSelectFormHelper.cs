@@ -219,6 +219,7 @@ namespace SyreVan
 
         public void cDelete_Click(object sender, EventArgs e)
         {
+            if (NewObject(true) == null) return;   // a form with no record class deletes its own rows
             int[] ids = SelectedIds;
             if (ids.Length == 0) { FirstSelected(); return; }
             if (NSMessageBox.Show(string.Format("{0} سطر حذف شود؟", ids.Length), "پرسش", MessageBoxButtons.YesNo) != DialogResult.Yes)
