@@ -348,9 +348,10 @@ namespace SyreVan
             {
                 clNotifications.Instance.Waiting(true);
                 DataGridViewRow dgvr = gridView.SelectedRows[0];
-                // The first cell must hold the int id. InitGridview makes dataFields[0] the id
-                // field.
-                int id = (int)dgvr.Cells[0].Value;
+                // The int id is the ID field's cell where the window has one (the marketer
+                // report's first field is its row), else the first cell: InitGridview makes
+                // dataFields[0] the id field.
+                int id = (int)(Array.IndexOf(form.Fields, "ID") < 0 ? dgvr.Cells[0] : dgvr.Cells["ID"]).Value;
 
                 NSCDBClass2 o = Activator.CreateInstance(form.DataType) as NSCDBClass2;
 

@@ -5,17 +5,18 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace SyreVan
 {
     /// <summary>
-    /// Column set-up of the report grids (GridControl): a view the designer left without columns
-    /// gets one column per field, with its header and width (width 0 hides it).
+    /// Column set-up of the report grids (GridControl): the view's columns are rebuilt, one per
+    /// field, with its header and width (width 0 hides it).
     /// </summary>
     public static class NSSelectFormHelperPro
     {
         public static void InitGridview(string key, GridControl gridControl, string[] fields, string[] headers, int[] widths, bool readOnly)
         {
             GridView view = gridControl.MainView as GridView;
-            if (view == null || fields == null || view.Columns.Count > 0)
+            if (view == null || fields == null)
                 return;
             view.BeginUpdate();
+            view.Columns.Clear();
             for (int i = 0; i < fields.Length; i++)
             {
                 GridColumn c = new GridColumn();

@@ -16,6 +16,9 @@ namespace SyreVan
     {
         protected DataGridView grid;
         private FlowLayoutPanel cAddPanel;
+        private FlowLayoutPanel cFilesPanel;
+        private Button cAttach;
+        private ComboBox cFiles;
         private DataGridViewButtonColumn colDelete;
         private clTransaction transaction;
         private List<clTransactionItem> shown = new List<clTransactionItem>();
@@ -44,6 +47,22 @@ namespace SyreVan
             this.cAddPanel.Dock = DockStyle.Top;
             this.cAddPanel.AutoSize = true;
             this.cAddPanel.Name = "cAddPanel";
+            this.cFilesPanel = new FlowLayoutPanel();
+            this.cFilesPanel.Dock = DockStyle.Bottom;
+            this.cFilesPanel.AutoSize = true;
+            this.cFilesPanel.Visible = false;
+            this.cAttach = new Button();
+            this.cAttach.AutoSize = true;
+            this.cAttach.Name = "cAttach";
+            this.cAttach.Text = "پیوست فایل";
+            this.cAttach.Click += new EventHandler(this.cAttach_Click);
+            this.cFiles = new ComboBox();
+            this.cFiles.Name = "cFiles";
+            this.cFiles.Width = 250;
+            this.cFiles.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cFiles.SelectionChangeCommitted += new EventHandler(this.cFiles_SelectionChangeCommitted);
+            this.cFilesPanel.Controls.Add(this.cAttach);
+            this.cFilesPanel.Controls.Add(this.cFiles);
             this.grid.Dock = DockStyle.Fill;
             this.grid.Name = "grid";
             this.grid.AllowUserToAddRows = false;
@@ -68,6 +87,7 @@ namespace SyreVan
             this.grid.KeyDown += new KeyEventHandler(this.grid_KeyDown);
             this.Controls.Add(this.grid);
             this.Controls.Add(this.cAddPanel);
+            this.Controls.Add(this.cFilesPanel);
             this.Name = "ccPayRec";
             this.Size = new Size(500, 200);
             this.ResumeLayout(false);
@@ -129,15 +149,44 @@ namespace SyreVan
         public bool ReadOnly
         {
             get { return readOnly; }
-            set { readOnly = value; cAddPanel.Enabled = !value; }
+            set { readOnly = value; cAddPanel.Enabled = cAttach.Enabled = !value; }
         }
 
-        /// <summary>Files attached to the transaction (saved with it).</summary>
-        public List<DBTransactionFile> FilePath { get; set; } = new List<DBTransactionFile>();
+        private List<DBTransactionFile> filePath = new List<DBTransactionFile>();
+        /// <summary>Files attached to the transaction (saved with it), listed by full path in
+        /// cFiles, which the windows that save them show by setting this. A saved file's FileLink
+        /// is its full path (GetTransactionFiles), a new one's its name under ImagePath.</summary>
+        public List<DBTransactionFile> FilePath
+        {
+            get { return filePath; }
+            set { filePath = value; cFilesPanel.Visible = true; cFiles.Items.Clear(); filePath.ForEach(f => cFiles.Items.Add(f.FileLink)); }
+        }
 
         public void ClearFiles()
         {
             FilePath = new List<DBTransactionFile>();
+        }
+
+        /// <summary>Copies the file into the ImagePath folder under a name of its own and adds it to FilePath.</summary>
+        public void AttachFile(string file)
+        {
+            string name = Guid.NewGuid().ToString("N") + System.IO.Path.GetExtension(file);
+            System.IO.Directory.CreateDirectory(clAppSettings.AppSettings.ImagePath);
+            System.IO.File.Copy(file, clAppSettings.AppSettings.ImagePath + name);
+            filePath.Add(new DBTransactionFile { FileLink = name });
+            cFiles.Items.Add(clAppSettings.AppSettings.ImagePath + name);
+        }
+
+        private void cAttach_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog d = new OpenFileDialog())
+                if (d.ShowDialog() == DialogResult.OK)
+                    AttachFile(d.FileName);
+        }
+
+        private void cFiles_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            clSystemTools.OpenLink((string)cFiles.SelectedItem);
         }
 
         /// <summary>Sum of the amounts of the items shown.</summary>

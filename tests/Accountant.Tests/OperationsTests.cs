@@ -121,6 +121,29 @@ namespace Accountant.Tests
         }
 
         [Fact]
+        public void FileAttachedInTheItemsGridIsSavedWithTheDocumentAndReadUnderImagePath()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N")) + "/", file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "رسید");
+            string kept = clAppSettings.AppSettings.ImagePath;
+            clAppSettings.AppSettings.ImagePath = folder;
+            try
+            {
+                var items = new ccPayRec { FilePath = SyreVan.Repositories.DBTransactionRepository.GetTransactionFiles(0) };
+                items.AttachFile(file);
+                bool ro = false;
+                var t = new clTransactionIncomeExpense(0, ref ro, false);
+                AddItem(t, TransactionItemTypes.Cash, Cash, -250);
+                t.MakeValid(NewAccount(AccAccountTypes.IncomeExpense, 0), 1);
+                Assert.True(t.Save(items.FilePath, 0));
+                var saved = SyreVan.Repositories.DBTransactionRepository.GetTransactionFiles(t.id).Single();
+                Assert.StartsWith(folder, saved.FileLink);
+                Assert.Equal("رسید", System.IO.File.ReadAllText(saved.FileLink));
+            }
+            finally { clAppSettings.AppSettings.ImagePath = kept; }
+        }
+
+        [Fact]
         public void BankToBankTransferMovesBothBanks()
         {
             int bank2 = NewAccount(AccAccountTypes.Bank, 1);

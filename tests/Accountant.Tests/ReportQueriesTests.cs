@@ -489,6 +489,23 @@ namespace Accountant.Tests
             }
         }
 
+        /// <summary>The refresh's completion gives the grid the query's rows and titles its columns from the window's fields.</summary>
+        [Fact]
+        public void ProReportGridIsTitledFromItsFieldsHeaders()
+        {
+            GlobalVars.InstanceCompany = new clInstance { Id = 1, Name = "test", ConnStr = cs };
+            FrmWarrantyProp.Save(0, SyreVan.PublicFunctions.MyEnum.WarrantyKind.دریافتی, NewPerson(), DateTime.Today, "چک ضمانت", 5000, false, "چک", "");
+            using (var f = new FrmRepWarrantyPro((int)RT.اسناد_ضمانتی))
+            {
+                Answering(f.Show);
+                typeof(NSReportFormHelperPro).GetMethod("bw_RefreshCompleted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f.Helper, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(Run(f).DataSet, null, false) });
+                var view = (GridView)Grid(f).MainView;
+                Assert.Equal(f.FieldsHeaders, view.VisibleColumns.Select(c => c.Caption));
+                Assert.True(view.RowCount > 0);
+            }
+        }
+
         [Fact]
         public void SearchMovesToTheNextRowShowingTheText()
         {

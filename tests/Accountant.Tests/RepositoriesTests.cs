@@ -47,6 +47,19 @@ namespace Accountant.Tests
         }
 
         [Fact]
+        public void BarcodeOfAnotherProductIsRefusedWhateverTheIds()
+        {
+            int p = NewProduct();
+            string barcode = Unique("BC");
+            int Row(string b) => Convert.ToInt32(NSCCommon.RunSqlScalar(cs, "insert into DBProductBarcode (ProductId, Barcode) values (@p, @b); select cast(scope_identity() as int)",
+                new[] { new SqlParameter("@p", p), new SqlParameter("@b", b) }));
+            int row = Row(barcode);
+            if (row == p) row = Row(barcode = Unique("BC"));
+            Assert.False(DBProductRepository.IsValidBarcode(row, barcode));     // a product whose id is the barcode row's
+            Assert.True(DBProductRepository.IsValidBarcode(p, barcode));
+        }
+
+        [Fact]
         public void BrandIsAddedEditedAndDeleted()
         {
             string name = Unique("برند ");

@@ -107,9 +107,7 @@ namespace SyreVan.Repositories
             // Rows belonging to the product itself are excluded, so any match here belongs to
             // another product.
             var item = cnn.DBProductBarcodes.FirstOrDefault(product => product.Barcode.Equals(barcode) && product.ProductId != id);
-            if (item == null) return true;
-            // This compares the barcode row Id with the product id, not ProductId.
-            return item.Id == id;
+            return item == null;
         }
 
         public static decimal GetLastBuy(int id)
