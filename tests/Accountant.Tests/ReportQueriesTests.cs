@@ -507,6 +507,26 @@ namespace Accountant.Tests
         }
 
         [Fact]
+        public void MarketerReportDetailsOpenTheRowsSale()
+        {
+            GlobalVars.InstanceCompany = new clInstance { Id = 1, Name = "test", ConnStr = cs };
+            var sale = DatabaseFixture.Invoice(SalesType.Sell, NewPerson(), NewProduct(), 1, 150);
+            sale.Marketer = NewPerson();
+            Assert.True(sale.Save());
+            using (var f = new FrmRepMarketer())
+            {
+                Answering(f.Show);
+                var grid = (DataGridView)f.Controls.Find("dataGridView1", true)[0];
+                grid.DataSource = NSCCommon.RunSqlQuery(cs, f.SelectQuery + " " + f.Filter, f.FilterParams).Tables[0];
+                grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["ID"].Value == sale.id).Selected = true;
+                Answering(() => f.Helper.cDetails_Click(null, EventArgs.Empty));
+                var opened = Application.OpenForms.OfType<fTransactionSaleProp>().Single();
+                Assert.Equal(sale.id, ((clTransaction)typeof(fTransactionSaleProp).GetField("Transaction", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(opened)).id);
+                opened.Close();
+            }
+        }
+
+        [Fact]
         public void SearchMovesToTheNextRowShowingTheText()
         {
             string name = "یافتنی " + Name();
