@@ -527,7 +527,10 @@ namespace SyreVan
         private void SaveReportLayout()
         {
             // Each report id keeps a single stored layout: the old one is deleted before the new
-            // one is inserted, and the completion handler reads only the first entry.
+            // one is inserted, and the completion handler reads only the first entry. A grid with no
+            // columns yet (a window's first load) has no layout to store over the stored one.
+            if ((gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView).Columns.Count == 0)
+                return;
             ReportLayoutRepository.DeleteReport(reportId.ToString());
             MemoryStream stream = new MemoryStream();
             (gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView).SaveLayoutToStream(stream);

@@ -258,6 +258,7 @@ order by ordering, effectivedate";
         /// </summary>
         public fRepPersonDuePro(Int32? personId, Int32 ReportId)
         {
+            this.ReportId = ReportId;
             if (personId.HasValue)
             {
                 fRepPersonDueConst(false);

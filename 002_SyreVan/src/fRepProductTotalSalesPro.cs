@@ -219,6 +219,7 @@ where 1=1 ",cProductOrGroup.SelectedIndex == 1 && cProduct.SelectedValue > 0 ? "
 
         public fRepProductTotalSalesPro(int? prodId, int ReportId)
         {
+            this.ReportId = ReportId;
             // A product-specific opening is not a singleton and spans the full date range, so no
             // date filter is applied.
             if (prodId != null)

@@ -498,11 +498,46 @@ namespace Accountant.Tests
             using (var f = new FrmRepWarrantyPro((int)RT.اسناد_ضمانتی))
             {
                 Answering(f.Show);
-                typeof(NSReportFormHelperPro).GetMethod("bw_RefreshCompleted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(f.Helper, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(Run(f).DataSet, null, false) });
-                var view = (GridView)Grid(f).MainView;
+                var view = Refreshed(f);
                 Assert.Equal(f.FieldsHeaders, view.VisibleColumns.Select(c => c.Caption));
                 Assert.True(view.RowCount > 0);
+            }
+        }
+
+        /// <summary>The grid of a shown Pro window as the refresh's completion leaves it, given the query's rows.</summary>
+        GridView Refreshed(INSReportFormPro f)
+        {
+            typeof(NSReportFormHelperPro).GetMethod("bw_RefreshCompleted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(f.Helper, new object[] { null, new System.ComponentModel.RunWorkerCompletedEventArgs(Run(f).DataSet, null, false) });
+            return (GridView)Grid((Form)f).MainView;
+        }
+
+        /// <summary>
+        /// The layout stored on closing (a hidden column) is the one the window shows when opened
+        /// again: the reopened window's first load stores nothing over it. It is kept under the
+        /// window's own report id.
+        /// </summary>
+        [Fact]
+        public void ProReportLayoutStoredOnClosingIsShownOnReopening()
+        {
+            GlobalVars.InstanceCompany = new clInstance { Id = 1, Name = "test", ConnStr = cs };
+            int person = NewPerson();
+            string hidden;
+            using (var f = new fRepPersonDuePro(person, (int)RT.حساب_سررسیدار_شخص))
+            {
+                Answering(f.Show);
+                var view = Refreshed(f);
+                hidden = view.VisibleColumns[1].FieldName;
+                view.Columns[hidden].Visible = false;
+                f.Close();
+            }
+            Assert.Single(ReportLayoutRepository.GetReport(((int)RT.حساب_سررسیدار_شخص).ToString()));
+            using (var f = new fRepPersonDuePro(person, (int)RT.حساب_سررسیدار_شخص))
+            {
+                Answering(f.Show);
+                var view = Refreshed(f);
+                Assert.False(view.Columns[hidden].Visible);
+                Assert.Equal(f.Fields.Length - 1, view.VisibleColumns.Count);
             }
         }
 
