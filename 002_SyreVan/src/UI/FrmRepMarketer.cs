@@ -114,7 +114,7 @@ where t.TransactionSubType  in ({0},{1})", 6, 8);
                         if (cToDate.Date.date.Year >= 2100)
                         sb.AppendFormat(" AND (t.[date] >= '{0}') ", Repositories.DBPublicRepository.GetDateSting(cFromDate.Date.date));
                     else
-                        sb.AppendFormat(" AND (t.[date] BETWEEN '{0}' and '{1}') ", Repositories.DBPublicRepository.GetDateSting(cFromDate.Date.date), 
+                        sb.AppendFormat(" AND (t.[date] >= '{0}' and t.[date] < '{1}') ", Repositories.DBPublicRepository.GetDateSting(cFromDate.Date.date), 
                             Repositories.DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1)));
                 }
                 if (!cTotalOnly.Checked)
@@ -283,9 +283,9 @@ where t.TransactionSubType  in ({0},{1})", 6, 8);
             decimal rtValue = 0, rtDiscount = 0, rtPayable = 0;
             for (int i = 0; i < dv.Count; i++)
             {
-                // On cancellation this returns with no result, and CallBack then falls back to
-                // zero totals.
-                if (e.Cancel == true) return;
+                // On cancellation this returns with no result, and CallBack then leaves the
+                // totals to the worker that replaced it.
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
                 DataRow row = dv[i].Row;
                 object o = row[amountIndex];
                 // A DBNull amount counts as zero.
@@ -309,6 +309,7 @@ where t.TransactionSubType  in ({0},{1})", 6, 8);
         }
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             RunningTotalResult res = e.Result as RunningTotalResult;
             if (res == null)
                 res = new RunningTotalResult();
