@@ -391,7 +391,7 @@ namespace SyreVan
             // example, an opening row of 100 followed by +50 and -30 gives 100, 150, 120.
             for (int r = 0; r < grvi.Count; r++)
             {
-                if (e.Cancel) return;
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
 
                 DataRow dr = grvi[r].Row;
                 object oo = dr[creditIndex];
@@ -427,6 +427,7 @@ namespace SyreVan
         /// </summary>
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             RunningTotalResult res = e.Result as RunningTotalResult;
 
             if (res == null)

@@ -301,8 +301,7 @@ order by ordering, effectivedate";
             decimal runningSum = 0; //Initialize Sum
             for (int i = 0; i < dv.Count; i++)
             {
-                if (e.Cancel)
-                    return;
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
                 var r = dv[i].Row;
                 object temp;
                 // A DBNull amount counts as zero. The sign of credit carries the direction:
@@ -352,7 +351,8 @@ order by ordering, effectivedate";
 
         void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A null Result (after a cancel) shows zeros instead of throwing.
+            // A cancelled run leaves the totals to the worker that replaced it.
+            if (e.Cancelled) return;
             var Tresult = e.Result as RunningTotalResult;
             if (Tresult == null)
                 Tresult = new RunningTotalResult();

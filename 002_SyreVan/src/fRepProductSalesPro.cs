@@ -322,9 +322,9 @@ where 1=1 "
             decimal a = 0;
             for (var i = 0; i < dv.Count; i++)
             {
-                // Cancelling returns without setting e.Result, so CallBack falls back to an
-                // all-zero RunningTotalResult.
-                if (e.Cancel) return;
+                // Cancelling returns without setting e.Result, and CallBack then leaves the
+                // totals to the worker that replaced it.
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
                 var dr = dv[i].Row;
                 // DBNull count, amount or profit counts as zero so a missing value never breaks
                 // the sum; the cast assumes the column holds decimal.
@@ -346,8 +346,9 @@ where 1=1 "
         }
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            // A null result (cancelled run or a handler that set none) shows zeros in all three
-            // totals instead of failing.
+            // A null result (a handler that set none) shows zeros in all three totals instead of
+            // failing.
+            if (e.Cancelled) return;
             var result = (e.Result as RunningTotalResult) ?? new RunningTotalResult();
             cCountTotal.Text = result.countSum.ToString(GlobalVars.NumberFormat);
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
@@ -365,9 +366,7 @@ where 1=1 "
                 gridControl1.DataSource = table;
                 return;
             }
-            // A busy worker is asked to cancel, but cancellation is only observed between rows in
-            // SetRunningTotal, so the old worker can still be writing into runningTotal while the
-            // new one starts.
+            // A busy worker is asked to cancel; SetRunningTotal stops at its next row.
             if (bw != null && bw.IsBusy)
                 bw.CancelAsync();
             // A new worker is created when there is none or when the old one is still busy,

@@ -466,10 +466,9 @@ where 1=1 ",
             object value;
             for (int i = 0; i < dataSource.Count; ++i)
             {
-                // Stops early when Cancel is set and leaves e.Result unset, so CallBack shows
-                // zeros.
-                if (e.Cancel)
-                    return;
+                // Stops early when cancelled and leaves e.Result unset, and CallBack then leaves
+                // the totals to the worker that replaced it.
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
                 row = dataSource[i].Row;
                 value = row[countColumnIndex];
                 decimal count = value is DBNull ? 0 : (decimal)value;
@@ -503,8 +502,9 @@ where 1=1 ",
 
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             RunningTotalResult result = e.Result as RunningTotalResult;
-            // A cancelled or failed run gives no result, and all three totals then show 0.
+            // A run that gives no result shows 0 in all three totals.
             if (result == null)
                 result = new RunningTotalResult();
             cCountTotal.Text = result.countSum.ToString(GlobalVars.NumberFormat);

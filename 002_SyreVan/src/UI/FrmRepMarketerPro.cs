@@ -302,9 +302,9 @@ namespace SyreVan.UI
             DataRow row;
             for (int i = 0; i < dv.Count; i++)
             {
-                // Returns without setting Result when the run is cancelled, so CallBack then falls
-                // back to zero totals.
-                if (e.Cancel) return;
+                // Returns without setting Result when the run is cancelled, and CallBack then
+                // leaves the totals to the worker that replaced it.
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
                 row = dv[i].Row;
                 var value = row[col];
                 decimal rowValue = (value is DBNull) ? 0 : (decimal)value;
@@ -334,9 +334,9 @@ namespace SyreVan.UI
         bool justSelectedList = false;
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             RunningTotalResult result = e.Result as RunningTotalResult;
-            // A missing result, from a cancelled run or an error, shows zeros rather than leaving
-            // the earlier totals on screen.
+            // A missing result shows zeros rather than leaving the earlier totals on screen.
             if (result == null)
                 result = new RunningTotalResult();
              this.cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);

@@ -222,10 +222,7 @@ where 1=1 ");
             decimal cdSum = 0;
             for (int i = 0; i < ds.Count; i++)
             {
-                // e.Cancel is only read here and is never set by this handler, so a CancelAsync
-                // request does not stop this loop.
-                if (e.Cancel)
-                    return;
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
 
                 var row = ds[i].Row;
                 object val = row[indx];
@@ -248,6 +245,7 @@ where 1=1 ");
 
         void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             // Result is null when the worker threw an exception, so the total then shows as zero.
             var result = e.Result as RunningTotalResult;
             if (result == null)
@@ -265,8 +263,7 @@ where 1=1 ");
         private void dataGridView1_DataSourceChanged(object sender, EventArgs e)
         {
             // A busy worker cannot be started again, so it is asked to cancel and is replaced by a
-            // new worker below. Its own CallBack can still fire later and overwrite the grand
-            // total.
+            // new worker below.
             if (bw != null && bw.IsBusy)
                 bw.CancelAsync();
 

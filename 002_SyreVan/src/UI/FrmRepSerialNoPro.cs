@@ -249,11 +249,8 @@ FROM dbo.DBSerial ser INNER JOIN
 
             for (int i = 0; i < dataView.Count; i++)
             {
-                // The loop only checks the flag, and the result carries a sum of zero. This test
-                // reads DoWorkEventArgs.Cancel, which is not the worker's CancellationPending, so
-                // CancelAsync never stops it.
-                if (e.Cancel)
-                    return;
+                // The loop only checks the flag, and the result carries a sum of zero.
+                if ((sender as System.ComponentModel.BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
             }
 
             e.Result = new RunningTotalResult()
@@ -267,8 +264,9 @@ FROM dbo.DBSerial ser INNER JOIN
         }
         void CallBack(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             RunningTotalResult result = e.Result as RunningTotalResult;
-            // A cancelled or failed run leaves no result, so an empty one stands in.
+            // A run that leaves no result gets an empty one in its place.
             if (result == null)
                 result = new RunningTotalResult();
         }

@@ -258,7 +258,7 @@ where 1=1 ");
             object val;
             for (int i = 0; i < dv.Count; i++)
             {
-                if (e.Cancel) return;
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
                 row = dv[i].Row;
                 val=row[cIndex];
                 mdata = val is DBNull ? 0 : (decimal)val;
@@ -272,6 +272,7 @@ where 1=1 ");
         }
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             RunningTotalResult result = e.Result as RunningTotalResult;
             // A missing result shows a total of 0.
             if (result == null) result = new RunningTotalResult();

@@ -99,7 +99,7 @@ namespace SyreVan.UI
                 decimal balanceSum = 0;
                 for (int i = 0; i < dv.Count; ++i)
                 {
-                    if (e.Cancel) return;
+                    if ((sender as System.ComponentModel.BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
                     DataRow row = dv[i].Row;
                     // A NULL balance counts as 0 so that the running sum continues.
                     decimal balance = ((row[balanceColIndex]) is DBNull) ? 0m : MyConverter.GetDecimal(row[balanceColIndex]);
@@ -119,6 +119,7 @@ namespace SyreVan.UI
         /// </summary>
         private void CallBack(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled) return;
             RunningTotalResult result = e.Result as RunningTotalResult;
             if (null == result)
                 result = new RunningTotalResult();
