@@ -110,7 +110,7 @@ namespace SyreVan
                 else if (cToDate.Date.date.Year >= 2100)
                     filter = string.Format(" (t.[date] >= '{0}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                 else
-                    filter = string.Format(" (t.[date] BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
+                    filter = string.Format(" (t.[date] >= '{0}' and t.[date] < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 // Aggregates only item lines tied to a sale record (DetailsType 6) on accounts
                 // with id 100 or above, excluding account type 16; subtypes 5 and 1000 both count
                 // as purchases. Each total is made positive with abs, so the later subtractions

@@ -107,11 +107,11 @@ namespace SyreVan
                 // Items without a cheque due date are filtered by posting date, and cheque items
                 // by their due date. This matches the date column chosen in the select.
                 if (cFromDate.Date.date.Year <= 2000)
-                    accFilter = " AND (((cp.dueDate is null) and [date] <= @ToDate) or (not(cp.dueDate is null) and cp.duedate < @todate)) ";
+                    accFilter = " AND (((cp.dueDate is null) and [date] < @ToDate) or (not(cp.dueDate is null) and cp.duedate < @todate)) ";
                 else if (cToDate.Date.date.Year >= 2100)
                     accFilter = " AND (((cp.dueDate is null) and [date] >= @FromDate) or (not(cp.dueDate is null) and cp.duedate >= @fromdate)) ";
                 else
-                    accFilter = " AND (((cp.dueDate is null) and [date] BETWEEN @FromDate and @ToDate) or (not(cp.dueDate is null) and cp.[duedate] BETWEEN @FromDate and @ToDate))  ";
+                    accFilter = " AND (((cp.dueDate is null) and [date] >= @FromDate and [date] < @ToDate) or (not(cp.dueDate is null) and cp.[duedate] >= @FromDate and cp.[duedate] < @ToDate))  ";
             }
 
             // Period rows show the cheque due date in place of the posting date when a paid cheque

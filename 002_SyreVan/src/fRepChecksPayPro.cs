@@ -100,11 +100,11 @@ namespace SyreVan
                 if (cFromDate.Date.date.Year > 2001 || cToDate.Date.date.Year < 2100)
                 {
                     if (cFromDate.Date.date.Year <= 2000)
-                        s += " AND ((DueDate <= @ToDate) or dueDate = @DateNotSet) ";
+                        s += " AND ((DueDate < @ToDate) or dueDate = @DateNotSet) ";
                     else if (cToDate.Date.date.Year >= 2100)
                         s += " AND ((DueDate >= @FromDate) or dueDate = @DateNotSet) ";
                     else
-                        s += " AND ((DueDate BETWEEN @FromDate AND @ToDate) or dueDate = @DateNotSet) ";
+                        s += " AND ((DueDate >= @FromDate AND DueDate < @ToDate) or dueDate = @DateNotSet) ";
                 }
                 if (cStatus.SelectedIndex != -1)
                 {

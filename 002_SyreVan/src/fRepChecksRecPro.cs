@@ -116,11 +116,11 @@ namespace SyreVan
                 // Rows whose due date equals GlobalVars.DateNotSet pass in every case.
                 if (!(cFromDate.Date.date.Year <= 2001 && cToDate.Date.date.Year >= 2100))
                         if (cFromDate.Date.date.Year <= 2000)
-                            x += " AND ((DueDate <= @ToDate) or dueDate = @DateNotSet) ";
+                            x += " AND ((DueDate < @ToDate) or dueDate = @DateNotSet) ";
                         else if (cToDate.Date.date.Year >= 2100)
                             x += " AND ((DueDate >= @FromDate) or dueDate = @DateNotSet) ";
                         else
-                            x += " AND ((DueDate BETWEEN @FromDate AND @ToDate) or dueDate = @DateNotSet) ";
+                            x += " AND ((DueDate >= @FromDate AND DueDate < @ToDate) or dueDate = @DateNotSet) ";
                 if (cStatus.SelectedIndex != -1)
                 {
                     x += " AND Status = @Status";

@@ -135,7 +135,7 @@ namespace SyreVan
                 else
                 {
                     HeaderFilters = " از تاریخ:" + GlobalVars.ConvertShortDateReverse(cFromDate.Date.date) + " تا: " + GlobalVars.ConvertShortDateReverse(cToDate.Date.date);
-                    dateFilter = string.Format(" AND (t.[date] BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
+                    dateFilter = string.Format(" AND (t.[date] >= '{0}' and t.[date] < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 }
                 // A department or marketer value of 0 means "all". The SQL below switches between
                 // '=' and '>' on the same value for the same reason.

@@ -99,7 +99,7 @@ namespace SyreVan
                 else if (cFromDate.Date.date.Year <= 2000)
                 {
                     HeaderFilters = " تا تاریخ:" + GlobalVars.ConvertShortDateReverse(cToDate.Date.date);
-                    Filter += " AND ([date] <= @ToDate) ";
+                    Filter += " AND ([date] < @ToDate) ";
                 }
                 else if (cToDate.Date.date.Year >= 2100)
                 {
@@ -109,7 +109,7 @@ namespace SyreVan
                 else
                 {
                     HeaderFilters = " از تاریخ:" + GlobalVars.ConvertShortDateReverse(cFromDate.Date.date) + " تا: " + GlobalVars.ConvertShortDateReverse(cToDate.Date.date);
-                    Filter += " AND ([date] BETWEEN @FromDate AND @ToDate)  ";
+                    Filter += " AND ([date] >= @FromDate AND [date] < @ToDate)  ";
                 }
                 // The fiscal year name is always prefixed, even when no date range is shown.
                 HeaderFilters = cYear.SelectedDisplayName + HeaderFilters;

@@ -149,11 +149,11 @@ namespace SyreVan
                 if (cFromDate.Date.date.Year > 2001 || cToDate.Date.date.Year < 2100)
                 {
                     if (cFromDate.Date.date.Year <= 2000)
-                        where2 = " AND ([date] <= @ToDate) ";
+                        where2 = " AND ([date] < @ToDate) ";
                     else if (cToDate.Date.date.Year >= 2100)
                         where2 = " AND ([date] >= @FromDate) ";
                     else
-                        where2 = " AND ([date] BETWEEN @FromDate and @ToDate)  ";
+                        where2 = " AND ([date] >= @FromDate and [date] < @ToDate)  ";
                 }
 
                 string where = "";

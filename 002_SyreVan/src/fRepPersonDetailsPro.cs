@@ -193,7 +193,7 @@ namespace SyreVan
                 {
                     HeaderFilters = @" از تاریخ:" + GlobalVars.ConvertShortDate(cFromDate.Date.date)
 + " تا : " + GlobalVars.ConvertShortDate(cToDate.Date.date);
-                    where = string.Format(@" AND (t.[date] BETWEEN '{0}' and '{1}') "
+                    where = string.Format(@" AND (t.[date] >= '{0}' and t.[date] < '{1}') "
                     , DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 }
                 // The person's name is added only for a positive selection; 0 means no person, so

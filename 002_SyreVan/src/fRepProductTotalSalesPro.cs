@@ -172,7 +172,7 @@ where 1=1 ",cProductOrGroup.SelectedIndex == 1 && cProduct.SelectedValue > 0 ? "
                     query.AppendFormat(" AND (t.[date] >= '{0}') ",
                         DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                 else
-                    query.AppendFormat(" AND (t.[date] BETWEEN '{0}' and '{1}') ",
+                    query.AppendFormat(" AND (t.[date] >= '{0}' and t.[date] < '{1}') ",
                         DBPublicRepository.GetDateSting(cFromDate.Date.date, false), 
                         DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 // Every non-aggregated select column must appear here. The optional columns below

@@ -142,7 +142,7 @@ where 1=1 ", cmbProfit.SelectedIndex > 0 ? " sum(s.profit) " : " 0.0 "
                 else if (cToDate.Date.date.Year >= 2100) sb.AppendFormat(" AND (t.[date] >= '{0}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date));
                 // between from and to
                 else
-                    sb.AppendFormat(" AND (t.[date] BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1)));
+                    sb.AppendFormat(" AND (t.[date] >= '{0}' and t.[date] < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1)));
 
                 // Every non-aggregate column in the matching select must appear here. A column
                 // added to either select also needs adding to its group by.

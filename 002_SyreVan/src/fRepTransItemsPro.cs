@@ -204,7 +204,7 @@ where 1=1 ");
                     query.AppendFormat(" AND (t.[date] >= '{0}') "
                         , DBPublicRepository.GetDateSting(cFromDate.Date.date));
                 else
-                    query.AppendFormat(" AND (t.[date] BETWEEN '{0}' and '{1}') ",
+                    query.AppendFormat(" AND (t.[date] >= '{0}' and t.[date] < '{1}') ",
                         DBPublicRepository.GetDateSting(cFromDate.Date.date),
                         DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1)));
 

@@ -171,7 +171,7 @@ where 1=1 ");
                 else if (cFromDate.Date.date.Year > 2001 || cToDate.Date.date.Year < 2100)
                 {
                     if (cToDate.Date.date.Year >= 2100) b.AppendFormat(" AND (t.[date] >= '{0}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
-                    else b.AppendFormat(" AND (t.[date] BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
+                    else b.AppendFormat(" AND (t.[date] >= '{0}' and t.[date] < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 }
                 b.Append(" group by  t.id, t.Number, t.ExternalDocNo, per.firstName, per.company, t.personname, per.lastName,t.date, mar.firstName, mar.lastName, t.TransactionType, t.transactionsubtype, byPerson.firstname, byPerson.lastname, t.SecPersonName, u.username");
                 return b.ToString();

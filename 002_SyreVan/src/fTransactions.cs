@@ -222,7 +222,7 @@ namespace SyreVan
 
                 // The date range is always applied, so the WHERE clause is never left with only
                 // its placeholder condition.
-                filt += " and (Date BETWEEN @FromDate AND @ToDate) ";
+                filt += " and (Date >= @FromDate AND Date < @ToDate) ";
                 if (SubType.HasValue)
                     filt += " and TransactionSubType = @TransactionSubType";
                 if (cTransType.SelectedIndex != -1)

@@ -159,7 +159,7 @@ namespace SyreVan.UI
                 else if (cToDate.Date.date.Year >= 2100)
                     str.AppendFormat(" AND (t.[date] >= '{0}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                 else
-                    str.AppendFormat(" AND (t.[date] BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
+                    str.AppendFormat(" AND (t.[date] >= '{0}' and t.[date] < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
 
                 if (!cTotalOnly.Checked)
                     str.Append(" group by  t.id, t.Number, t.ExternalDocNo, per.firstName, per.company, t.personname, per.lastName,t.date, mar.firstName, mar.lastName, t.SecPersonName, t.TransactionSubType, t.comment, per.taxid, per.id, per.zipcode ");

@@ -121,9 +121,8 @@ namespace SyreVan.UI
             {
                 StringBuilder sb = new StringBuilder();
                 string dateStr = DBPublicRepository.GetDateSting(cFromDate.Date.date);
-                // The upper bound is the day after the chosen end date, so BETWEEN takes in
-                // transactions on the end date itself; e.g. an end date of the 10th queries up to
-                // the 11th.
+                // The upper bound is the day after the chosen end date, so transactions on the end
+                // date itself are taken in; e.g. an end date of the 10th queries up to the 11th.
                 string dateStr2 = DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1));
                 // The dates are formatted into the SQL text rather than passed as parameters,
                 // which matches FilterParams returning null. The subquery keeps only transaction
@@ -142,7 +141,7 @@ SET ARITHABORT ON;
 	inner join dbTransactionItems ti
 	on ti.DetailsType = 6 and ti.detailsId = s.id
 	inner join dbTransactions t
-	on ti.transId = t.id where t.[date] BETWEEN '{0}' and '{1}')", dateStr, dateStr2);
+	on ti.transId = t.id where t.[date] >= '{0}' and t.[date] < '{1}')", dateStr, dateStr2);
                 return sb.ToString();
             }
         }

@@ -107,7 +107,7 @@ where 1=1 ");
                 else if (cToDate.Date.date.Year >= 2100)
                     sb.AppendFormat(" AND (t.[date] >= '{0}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                 else
-                    sb.AppendFormat(" AND (t.[date] BETWEEN '{0}' and '{1}') "
+                    sb.AppendFormat(" AND (t.[date] >= '{0}' and t.[date] < '{1}') "
                             , DBPublicRepository.GetDateSting(cFromDate.Date.date, false)
                             , DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
 

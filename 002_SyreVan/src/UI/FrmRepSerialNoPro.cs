@@ -171,7 +171,7 @@ FROM dbo.DBSerial ser INNER JOIN
                else if (cToDate.Date.date.Year >= 2100) //after date
                    SQL.AppendFormat(" AND (buy.[date] >= '{0}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                else //between date
-                   SQL.AppendFormat(" AND (buy.[date] BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
+                   SQL.AppendFormat(" AND (buy.[date] >= '{0}' and buy.[date] < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
 
                return SQL.ToString();
            }

@@ -155,9 +155,7 @@ where 1=1 ");
                 }
                 else
                 {
-                    // BETWEEN is inclusive at both ends, so the upper bound, the to date plus one
-                    // day, also matches entries stamped exactly at midnight of the following day.
-                    sqlquery.AppendFormat(" AND (ActivityDate BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
+                    sqlquery.AppendFormat(" AND (ActivityDate >= '{0}' and ActivityDate < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 }
                 return sqlquery.ToString();
             }

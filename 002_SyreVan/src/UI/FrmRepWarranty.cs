@@ -82,7 +82,7 @@ where 1=1 ");
                     else if (cToDate.Date.date.Year >= 2100)
                         sb.AppendFormat($" AND (WarrantyDate >= '{DBPublicRepository.GetDateSting(cFromDate.Date.date, false)}') ");
                     else
-                        sb.AppendFormat($" AND (WarrantyDate BETWEEN '{DBPublicRepository.GetDateSting(cFromDate.Date.date, false)}' and '{DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false)}') ");
+                        sb.AppendFormat($" AND (WarrantyDate >= '{DBPublicRepository.GetDateSting(cFromDate.Date.date, false)}' and WarrantyDate < '{DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false)}') ");
                 }
 
                 return sb.ToString();

@@ -94,7 +94,7 @@ where 1=1 ");
                     else if (cToDate.Date.date.Year >= 2100)
                         bld.AppendFormat(" AND (WarrantyDate >= '{0}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                     else
-                        bld.AppendFormat(" AND (WarrantyDate BETWEEN '{0}' and '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
+                        bld.AppendFormat(" AND (WarrantyDate >= '{0}' and WarrantyDate < '{1}') ", DBPublicRepository.GetDateSting(cFromDate.Date.date, false), DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 }
 
                 return bld.ToString();

@@ -178,9 +178,7 @@ where 1=1 ");
                 if(this.cmbType.SelectedIndex==1) selectQuery.AppendFormat(" and IsSuccess = 1");
                 if(this.cmbType.SelectedIndex==2) selectQuery.AppendFormat(" and IsSuccess = 0");
                 // The upper bound is the to-date plus one day, so every time on the last day is
-                // included. For example, a to-date of day 10 gives "PaymentDate < day 11". In the
-                // last branch, BETWEEN also takes in rows stamped exactly at midnight of that next
-                // day.
+                // included. For example, a to-date of day 10 gives "PaymentDate < day 11".
                 if (this.cFromDate.Date.date.Year <= 2001 && this.cToDate.Date.date.Year >= 2100)
                 {
                 }
@@ -189,7 +187,7 @@ where 1=1 ");
                 else if (this.cToDate.Date.date.Year >= 2100)
                     selectQuery.AppendFormat(" AND (PaymentDate >= '{0}') ", this.cFromDate.Date.date.ToString("yyyy/MM/dd"));
                 else
-                    selectQuery.AppendFormat(" AND (PaymentDate BETWEEN '{0}' and '{1}') ", this.cFromDate.Date.date.ToString("yyyy/MM/dd"), this.cToDate.Date.date.AddDays(1).ToString("yyyy/MM/dd"));
+                    selectQuery.AppendFormat(" AND (PaymentDate >= '{0}' and PaymentDate < '{1}') ", this.cFromDate.Date.date.ToString("yyyy/MM/dd"), this.cToDate.Date.date.AddDays(1).ToString("yyyy/MM/dd"));
                 return selectQuery.ToString();
             }
         }
