@@ -548,11 +548,18 @@ namespace Accountant.Tests
             var sale = DatabaseFixture.Invoice(SalesType.Sell, NewPerson(), NewProduct(), 1, 150);
             sale.Marketer = NewPerson();
             Assert.True(sale.Save());
+            var nextDay = DatabaseFixture.Invoice(SalesType.Sell, NewPerson(), NewProduct(), 1, 150);
+            nextDay.Marketer = sale.Marketer;
+            nextDay.Date = DateTime.Today.AddDays(1);
+            Assert.True(nextDay.Save());
             using (var f = new FrmRepMarketer())
             {
                 Answering(f.Show);
+                ((NSDatePicker)f.Controls.Find("cFromDate", true)[0]).Date = new NSDate(DateTime.Today.AddDays(-1));
+                ((NSDatePicker)f.Controls.Find("cToDate", true)[0]).Date = new NSDate(DateTime.Today);
                 var grid = (DataGridView)f.Controls.Find("dataGridView1", true)[0];
                 grid.DataSource = NSCCommon.RunSqlQuery(cs, f.SelectQuery + " " + f.Filter, f.FilterParams).Tables[0];
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => (int)r.Cells["ID"].Value == nextDay.id);   // the range ends with its last day
                 grid.Rows.Cast<DataGridViewRow>().Single(r => (int)r.Cells["ID"].Value == sale.id).Selected = true;
                 Answering(() => f.Helper.cDetails_Click(null, EventArgs.Empty));
                 var opened = Application.OpenForms.OfType<fTransactionSaleProp>().Single();
