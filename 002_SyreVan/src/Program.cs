@@ -54,7 +54,7 @@ namespace SyreVan
 
             try
             {
-                // Windows only (shared/DESIGN.md section 6): elsewhere the account can't be mapped.
+                // Windows only: elsewhere the account can't be mapped.
                 if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                 {
                     string id = Environment.UserDomainName + @"\" + Environment.UserName;

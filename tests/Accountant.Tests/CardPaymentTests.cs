@@ -38,7 +38,7 @@ namespace Accountant.Tests
     }
 
     /// <summary>
-    /// A card receipt (issue 16): the item window fTransDebitCardProp, opened through FormFactory
+    /// A card receipt: the item window fTransDebitCardProp, opened through FormFactory
     /// for a debit-card item of a receipt, pays through the terminal of its bank (DBTerminals) by
     /// POS_PC_v3 or PCPos, against stubs/PosTerminal.
     /// </summary>

@@ -12,7 +12,7 @@ using static Accountant.Tests.DatabaseFixture;
 namespace Accountant.Tests
 {
     /// <summary>
-    /// Deals (issue 11) through clTransactionSale / clTransSale and the invoice window's own
+    /// Deals through clTransactionSale / clTransSale and the invoice window's own
     /// save path (fTransactionSaleProp.PutRestOnPerson), production and transfer
     /// (FrmProductionProp.MakeProduction, FrmStoreTransferProp.MakeTransfer), against the schema's
     /// database. Store 100 is the default store; account 7 holds the persons' balances.

@@ -19,7 +19,7 @@ using Xunit;
 namespace Accountant.Tests
 {
     /// <summary>
-    /// Definitions (issue 10): persons and their phone book, customer roles, products with their
+    /// Definitions: persons and their phone book, customer roles, products with their
     /// groups, brands and tier prices, accounts by type, departments, users and permissions, POS
     /// terminals and cheque books, through the record windows' own save (filled and confirmed as
     /// the user does), the record classes, the repositories and the lists' own queries, against

@@ -12,7 +12,7 @@ using static Accountant.Tests.DatabaseFixture;
 namespace Accountant.Tests
 {
     /// <summary>
-    /// Operations (issue 12) through the transaction classes the entry windows save with
+    /// Operations through the transaction classes the entry windows save with
     /// (clTransactionPayBalance, clTransactionIncomeExpense, clTransactionBankBank, clTransaction
     /// for journal vouchers and the opening document, and the other clTransaction* classes), the
     /// cheque windows' own OK (deposited, returned, bounced) and the edit list fTransactions,

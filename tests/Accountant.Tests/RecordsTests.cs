@@ -10,7 +10,7 @@ using Xunit;
 namespace Accountant.Tests
 {
     /// <summary>
-    /// Records and their rules (issue 7): NSCDBClass2 through a record class, the settings file,
+    /// Records and their rules: NSCDBClass2 through a record class, the settings file,
     /// a user's permissions as its role (PermAttr) lists them and within their limits, a price
     /// formula on an invoice line, and where an account made in its window lands in the tree.
     /// </summary>

@@ -20,11 +20,11 @@ using static Accountant.Tests.DatabaseFixture;
 namespace Accountant.Tests
 {
     /// <summary>
-    /// Reports (issue 13), one a report: the window's own query (SelectQuery + Filter with
+    /// Reports, one a report: the window's own query (SelectQuery + Filter with
     /// FilterParams, as NSReportFormHelperPro runs it) on a few transactions the test makes.
     /// Unlicensed, the Pro windows load nothing (Features.Reports): these run the query that check
     /// guards, on a window never shown. The balance sheet is not gated and is shown. Windows
-    /// whose opening or buttons are tried (issue 23) are shown: the licence's message is closed as
+    /// whose opening or buttons are tried are shown: the licence's message is closed as
     /// it comes (Answering), and the grid is given the query's rows as the refresh gives them.
     /// Cash box 101, bank 102, store 100; account 7 holds the persons' balances.
     /// </summary>

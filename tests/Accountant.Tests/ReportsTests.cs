@@ -12,7 +12,7 @@ using static Accountant.Tests.DatabaseFixture;
 namespace Accountant.Tests
 {
     /// <summary>
-    /// Reports (issue 13): each report's own query on a few invoices the test makes, profit
+    /// Reports: each report's own query on a few invoices the test makes, profit
     /// recalculation (clProduct.CalculateSalesProfit) and the reports' repository helpers. The Pro
     /// windows load nothing unlicensed (Features.Reports); these call the queries that check guards.
     /// </summary>

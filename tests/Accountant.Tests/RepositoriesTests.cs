@@ -10,7 +10,7 @@ using Xunit;
 namespace Accountant.Tests
 {
     /// <summary>
-    /// The repositories (issue 6) as the jobs call them, against the schema's database: the
+    /// The repositories as the jobs call them, against the schema's database: the
     /// invoice's barcode search, brands, the card-payment window's terminal list, settings, saved
     /// report layouts, SMS patterns, taxpayer units, the website stock queue, the panel's notes and
     /// the activity log. Bank 102, store 100.

@@ -11,7 +11,7 @@ using Xunit;
 namespace Accountant.Tests
 {
 	/// <summary>
-	/// The File, System and SMS menus' jobs (issue 14): a new company's database, delete all data,
+	/// The File, System and SMS menus' jobs: a new company's database, delete all data,
 	/// a refused activation, an SMS sent and logged, the upgrade question.
 	/// </summary>
 	[Collection("Database")]

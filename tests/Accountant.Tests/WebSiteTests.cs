@@ -13,7 +13,7 @@ using Xunit;
 namespace Accountant.Tests
 {
 	/// <summary>
-	/// The website stock sync (issue 15): Program.CheckWebSiteQuantity sends the queued quantities
+	/// The website stock sync: Program.CheckWebSiteQuantity sends the queued quantities
 	/// to the store stand-in, which knows only the store products 101 and 102.
 	/// </summary>
 	[Collection("Database")]

@@ -29,7 +29,7 @@ namespace SyreVanBackup
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // Windows only (DESIGN.md section 6): under Mono the account can't be mapped and this throws.
+            // Windows only: under Mono the account can't be mapped and this throws.
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
             string username = Environment.UserDomainName + "\\" + Environment.UserName;

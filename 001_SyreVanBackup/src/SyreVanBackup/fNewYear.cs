@@ -127,7 +127,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
                #endregion Move database files
 
                 #region Update File Permisions
-                // Windows only (as Program.Main, DESIGN.md section 6): elsewhere SetAccessControl is not supported.
+                // Windows only (as Program.Main): elsewhere SetAccessControl is not supported.
                 if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                 {
                 
