@@ -135,8 +135,10 @@ namespace SyreVan
                     sw.Close();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // An unreadable file is kept: Save refuses to overwrite it with the empty list.
+                loadError = ex;
             }
             if (Instances == null)
                 Instances = new List<clInstance>();
@@ -145,11 +147,14 @@ namespace SyreVan
         private string path;
         public List<clInstance> Instances;
         private JavaScriptSerializer ser;
+        private Exception loadError;
         public void Validate()
         {
         }
         public void Save()
         {
+            if (loadError != null)
+                throw new IOException("Instances.xml could not be read.", loadError);
             ser = new JavaScriptSerializer();
             StreamWriter sw = new StreamWriter(path);
             sw.Write(ser.Serialize(Instances));
