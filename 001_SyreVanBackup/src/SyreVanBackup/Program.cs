@@ -43,6 +43,7 @@ namespace SyreVanBackup
             FileSystemAccessRule rule2 = new FileSystemAccessRule(username, FileSystemRights.FullControl, InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.InheritOnly, AccessControlType.Allow);
             DirectorySecurity sec2 = new DirectorySecurity();
             sec2.SetAccessRule(rule);
+            sec2.AddAccessRule(rule2);
             Directory.SetAccessControl(Path.GetDirectoryName(Application.ExecutablePath), sec2);
             }
      
