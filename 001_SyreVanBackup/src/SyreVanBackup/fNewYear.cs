@@ -41,7 +41,7 @@ namespace SyreVanBackup
             {
                 Application.DoEvents();
 
-                var sConn = instance.ConnStr.Replace(" ", "").ToLower();
+                var sConn = instance.ConnStr.Replace(" ", "").ToLower() + ";";
                 string sConnStr = instance.ConnStr;
                 if (sConn.Contains("database="))
                 {
@@ -95,7 +95,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
                             var newFilename = dr[0].ToString();
                             newFilename = Path.Combine(Path.GetDirectoryName(newFilename), DBName + Path.GetExtension(newFilename));
                             lNDFMDF.Add(newFilename);
-                            File.Copy(dr[0].ToString(), newFilename);
+                            File.Copy(dr[0].ToString(), newFilename, true);
                             Application.DoEvents();
                         }                       
                         
@@ -156,6 +156,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
 
                DirectorySecurity ds2 = new DirectorySecurity();
                ds2.SetAccessRule(fsaFullControl);
+               ds2.AddAccessRule(fsaFullControl2);
                               
                Directory.SetAccessControl(Path.GetDirectoryName(lNDFMDF[0]), ds2);                   
 
