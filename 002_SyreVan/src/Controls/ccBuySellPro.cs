@@ -69,7 +69,13 @@ namespace SyreVan.Controls
                     amount = int.Parse(code.Substring(_scaleBarcodeCount, code.Length - _scaleBarcodeCount - _scaleUselessCount));
                     code = code.Substring(0,_scaleBarcodeCount);
                     if(amount <= 0)
-                        throw new Exception();
+                    {
+                        BarcodeError();
+                        CyneVex.NSMessageBox.Show("کد وارد شده اشتباه است.", "خطا");
+                        cBarCode.Text = "";
+                        cBarCode.Select();
+                        return;
+                    }
                     p1 = SyreVan.Repositories.DBProductRepository.SearchBarcode(code);
                     if (p1 != null && p1.ProductId > 0)
                     {
@@ -94,8 +100,9 @@ namespace SyreVan.Controls
             else
             {
                 // In product-code mode the whole input must parse as an Int32, so letters or a
-                // code longer than Int32 allows throw here before the scale check is reached.
-                var p2 = SyreVan.Repositories.DBProductRepository.SearchProdCode(Convert.ToInt32(code));
+                // code longer than Int32 allows skip the product-code lookup and reach the scale check.
+                int prodCode;
+                var p2 = int.TryParse(code, out prodCode) ? SyreVan.Repositories.DBProductRepository.SearchProdCode(prodCode) : null;
 
                 if (p2 != null && p2.id > 0)
                 {
