@@ -142,9 +142,9 @@ namespace SyreVan
         }
         private void cPerson_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Items are overwritten from the salary only while kz is at most 1; other saved
+            // Items are overwritten from the salary only while kz is at most 0; saved
             // vouchers keep their amounts.
-            if (this.kz > 1) return;
+            if (this.kz > 0) return;
             this.Transaction.PersonId = cPerson.SelectedValue;
             decimal salary = 0; // DBPerson keeps no salary, so each line starts at 0.
             cAmount.Text = ((decimal)salary).ToString(GlobalVars.MoneyFormat);
