@@ -40,7 +40,7 @@ namespace SyreVan
         {
 			// A record class may build its own detail window through a public PropForm method;
 			// only when that is absent or its call throws does the attribute lookup below run.
-			MethodInfo m = obj.GetType().GetMethod("PropForm");
+			MethodInfo m = Array.Find(obj.GetType().GetMethods(), x => x.Name == "PropForm" && x.GetParameters().Length == (propFormParams == null ? 1 : 2));
 			if (m != null)
 			{
 				try
@@ -132,7 +132,7 @@ namespace SyreVan
         }
 
         /// <summary>
-        /// A modal request closes any already visible instance first, because ShowDialog cannot be
+        /// A modal request hides any already visible instance first, because ShowDialog cannot be
         /// called on a form that is shown modelessly.
         /// </summary>
         public static DialogResult MakeReportFormVisible<T>(T form, bool dialog = false) where T : Form, IReportFormPro
@@ -142,7 +142,7 @@ namespace SyreVan
                 if (dialog)
                 {
                     if(form.Visible)
-                        form.Close();
+                        form.Hide();
                     return form.ShowDialog();
                 }
                 else
@@ -174,7 +174,7 @@ namespace SyreVan
 				if (dialog)
 				{
 					if (form.Visible)
-						form.Close();
+						form.Hide();
 					return form.ShowDialog();
 				}
 				else
