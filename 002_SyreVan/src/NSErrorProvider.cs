@@ -43,10 +43,11 @@ namespace SyreVan
         // Add registration
         private void AddCommon(Control c, ValidationInfo vi)
         {
+            bool registered = validationInfos.Exists(p => p.Key == c);
             validationInfos.Add(new KeyValuePair<Control, ValidationInfo>(c, vi));
-            // The highlight colour marks a control as already registered, so the Validating
+            // An existing rule marks a control as already registered, so the Validating
             // handler is attached only once however many rules the control gets.
-            if(c.BackColor != System.Drawing.Color.FromArgb(255, 224, 192))
+            if(!registered)
             {
                 c.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
                 c.Validating += new CancelEventHandler(Validating);
