@@ -232,8 +232,9 @@ namespace SyreVan
                     if (OnRefresh != null) OnRefresh(sender, e);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                NSMessageBox.Show(ex.ToString(), "خطا", GlobalVars.Translator);
             }
             // UnWait runs whether the run completed, was cancelled or failed. This re-enables the
             // grid and the task pane.
