@@ -217,8 +217,8 @@ namespace PersianPreviewLocalizer
                 case StringId.FilterNotLike: return "نیست شبیه ";
                 case StringId.FilterNoneOf: return "شامل هیچکدام از";
                 case StringId.FilterPopupCustomClearAll: return "پاک کردن همه";
-                case StringId.FilterIsNotBlank: return "خالی است";
-                case StringId.FilterIsBlank: return "خالی نیست";
+                case StringId.FilterIsNotBlank: return "خالی نیست";
+                case StringId.FilterIsBlank: return "خالی است";
                 case StringId.FilterPopupAddCondition: return "افزودن شرط";
                 case StringId.FilterPopupAddConditionGroup: return "افزودن گروه شرط";
                 // The leading dots sit at the start of the string. When the text is drawn right to
