@@ -112,9 +112,8 @@ namespace SyreVan.PublicFunctions
                 throw new ApplicationException("sqlCon object is null");
             }
             ConOpen();
-            // Here a null scalar, meaning no rows, throws NullReferenceException, while DBNull
-            // becomes an empty string.
-            string c = _sqlCmd.ExecuteScalar().ToString();
+            // Here a null scalar, meaning no rows, and DBNull both become an empty string.
+            string c = Convert.ToString(_sqlCmd.ExecuteScalar());
             ConClose();
             return c;
         }
