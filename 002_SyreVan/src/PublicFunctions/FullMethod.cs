@@ -666,12 +666,13 @@ namespace SyreVan.PublicFunctions
 					OleDbCommand oleCmd_Acc = new OleDbCommand(tmpSql, OleConAccountant);
 
 					//  Get the underlying schema using Cmd.ExecuteReader 
-					OleDbDataReader OleRadTaxPayera = OleCmdTaxpayer.ExecuteReader(CommandBehavior.SchemaOnly);
-					DataTable SchemaTable = OleRadTaxPayera.GetSchemaTable();
-					DataColumn ColName = SchemaTable.Columns["ColumnName"];
-					DataColumn ColType = SchemaTable.Columns["DataType"];
+					OleDbDataReader OleRadTaxPayera = null;
 					try
 					{
+						OleRadTaxPayera = OleCmdTaxpayer.ExecuteReader(CommandBehavior.SchemaOnly);
+						DataTable SchemaTable = OleRadTaxPayera.GetSchemaTable();
+						DataColumn ColName = SchemaTable.Columns["ColumnName"];
+						DataColumn ColType = SchemaTable.Columns["DataType"];
 						// The select runs again here so that a missing column throws. The catch
 						// reports it as a name mismatch instead of a type mismatch.
 						oleCmd_Acc.ExecuteNonQuery();
@@ -723,7 +724,10 @@ namespace SyreVan.PublicFunctions
 					}
 					// The reader must be closed before the next column's command runs on the same
 					// connection.
-					OleRadTaxPayera.Close();
+					if (OleRadTaxPayera != null)
+					{
+						OleRadTaxPayera.Close();
+					}
 				}
 			}
 			OleConAccountant.Close();
@@ -1665,7 +1669,7 @@ namespace SyreVan.PublicFunctions
 			if (TableName == "Foroush_Detail")
 			{
 				DA.Createcommand(
-					"SELECT Count(HCKharidarType1Code) AS Tedad FROM Foroush_Detail GROUP BY HCKharidarType1Code, KharidarEconomicNO, KharidarNationalCode HAVING (HCKharidarType1Code=4) AND (KharidarEconomicNO='') AND (KharidarNationalCode='')");
+					"SELECT Count(HCKharidarType1Code) AS Tedad FROM Foroush_Detail GROUP BY HCKharidarType1Code, KharidarEconomicNO, KharidarNationalCode HAVING (HCKharidarType1Code=3) AND (KharidarEconomicNO='') AND (KharidarNationalCode='')");
 			}
 			return DA.CmdExeScalar();
 		}
