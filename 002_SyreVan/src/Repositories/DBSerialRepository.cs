@@ -29,10 +29,12 @@ namespace SyreVan.Repositories
             // queued.
             dbContext.DBSerials.DeleteAllOnSubmit(dbContext.DBSerials.Where(serial => serial.BuyId == idItem));
             dbContext.SubmitChanges();
-            // The inserts are queued on this context only; SubmitChanges is not called, so the
-            // return value just reports whether any are pending.
+            // The inserts are queued and then committed; the return value reports whether any
+            // were pending before the commit.
             dbContext.DBSerials.InsertAllOnSubmit(serials);
-            return dbContext.GetChangeSet().Inserts.Any();
+            var hasInserts = dbContext.GetChangeSet().Inserts.Any();
+            dbContext.SubmitChanges();
+            return hasInserts;
         }
 
         /// <summary>
