@@ -100,7 +100,8 @@ namespace SyreVan.Repositories
         {
             var dbContext = new DataModelDataContext();
             dbContext.dbTransactionItems.InsertOnSubmit(tranItem);
-            // The context is never submitted, so the id is still the default, zero.
+            // Submitting the context stores the item and fills in its generated id.
+            dbContext.SubmitChanges();
             return tranItem.id;
         }
 
