@@ -75,8 +75,12 @@ namespace SyreVan.Repositories
             // A note is matched by user and calendar day, not by id; a missing user id becomes 0
             // and a missing date becomes today. The autoSave argument is not passed on, so saving
             // always happens.
-            if (GetByIdUser(entity.UserId.GetValueOrDefault(), entity.NoteDate ?? DateTime.Now) != null)
+            var existing = GetByIdUser(entity.UserId.GetValueOrDefault(), entity.NoteDate ?? DateTime.Now);
+            if (existing != null)
+            {
+                entity.Id = existing.Id;
                 return Update(entity);
+            }
             return Insert(entity);
         }
 
