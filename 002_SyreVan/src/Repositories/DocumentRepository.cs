@@ -36,9 +36,8 @@ namespace SyreVan.Repositories
             string sqlQueryFindPostIdByImageId = string.Format("SELECT TOP(1)[ImageLink] FROM [dbo].[{0}] WHERE id= {1}", tableType, Id);
             var lastIdScalarValue = NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString, sqlQueryFindPostIdByImageId);
             
-            // A missing row gives a null scalar, and ToString on it throws before this check can
-            // run.
-            if (string.IsNullOrEmpty(lastIdScalarValue.ToString())) return 0;
+            // A missing row gives a null scalar, which this check treats as empty.
+            if (string.IsNullOrEmpty(lastIdScalarValue?.ToString())) return 0;
             
             int lastImageId = 0;
             int.TryParse(lastIdScalarValue.ToString(), out lastImageId);
