@@ -230,9 +230,8 @@ namespace SyreVan.Repositories
             catch (Exception)
             {
             }
-            // This is reached only after a failure; it reports true while the insert is still
-            // pending in this context's change set, so a failed submit can still return true.
-            return context.GetChangeSet().Inserts.Count > 0;
+            // This is reached only after a failure, so false is returned.
+            return false;
         }
 
         /// <summary>
@@ -270,8 +269,8 @@ namespace SyreVan.Repositories
             catch (Exception)
             {
             }
-            // As with Insert, a failed submit can return true while the update is still pending.
-            return context.GetChangeSet().Updates.Count > 0;
+            // As with Insert, a failed submit returns false.
+            return false;
         }
 
         /// <summary>
@@ -299,6 +298,7 @@ namespace SyreVan.Repositories
                     }
                 }
                 Table<T> table = context.GetTable<T>();
+                table.Attach(newRow as T);
                 table.DeleteOnSubmit(newRow as T);
                 context.SubmitChanges();
                 return true;
@@ -306,7 +306,7 @@ namespace SyreVan.Repositories
             catch (Exception)
             {  
             }
-            return context.GetChangeSet().Deletes.Count > 0;
+            return false;
         }
 
 
@@ -330,8 +330,8 @@ namespace SyreVan.Repositories
                         string value = t.GetType().GetProperty(pk).GetValue(t, null).ToString();
                         return value == id;
                     });
-                // A null deleteRow throws here when id matches no row, and the method then falls
-                // through to the pending-delete count, which can be zero.
+                // A null deleteRow throws here when id matches no row, and the method then
+                // returns false.
                 table.DeleteOnSubmit(deleteRow);
                 context.SubmitChanges();
 
@@ -340,7 +340,7 @@ namespace SyreVan.Repositories
             catch (Exception)
             {
             }
-            return context.GetChangeSet().Deletes.Count > 0;
+            return false;
         }
     }
 }
