@@ -14,8 +14,8 @@ namespace SyreVan.Repositories
     {
         /// <summary>
         /// Writes the company profile into the single Moshakhasat row: it updates when any row
-        /// exists and inserts otherwise. Errors are swallowed, and the method returns false on
-        /// every path.
+        /// exists and inserts otherwise. Errors are swallowed and the method returns false; it
+        /// returns true on success.
         /// </summary>
         public static bool SaveOwner()
         {
@@ -111,6 +111,7 @@ namespace SyreVan.Repositories
                     db.AddParametr("@MobileNo", p.CellPhones);
                     db.CmdExeNonQuery();
                 }
+                return true;
             }
             catch (Exception)
             {
@@ -152,8 +153,8 @@ namespace SyreVan.Repositories
                 "@ForoushandePostCode ,@ForoushandePerCityCode ,@ForoushandeTell ,@ForoushandeAddress ,@ForoushandeName ,@ForoushandeLastNameSherkatName ,@ForoushandeEconomicNO" +
                 ",@ForoushandeNationalCode,@HCForoushandeTypeCode,@ForoushandeHozeh" +
                 ",@StateCode,@CityCode, @HCForoushandeType1Code, @Sarjam,@Takhfif)";
-            // Each row gets its own DataAccess and its own try, so a failing row is skipped
-            // quietly and the rest are still inserted.
+            // Each row gets its own DataAccess and its own try; a failing row stops the run and
+            // its error is passed on to the caller.
             foreach (var item in list)
             {
                 try
@@ -189,14 +190,14 @@ namespace SyreVan.Repositories
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
             }
         }
 
         /// <summary>
         /// Same pattern as AddBuy for Foroush_Detail: the table is emptied, then one insert per
-        /// item, and failing rows are skipped.
+        /// item, and a failing row passes its error on to the caller.
         /// </summary>
         public static void AddSale(List<SellDetail> list)
         {
@@ -244,7 +245,7 @@ namespace SyreVan.Repositories
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
             }
         }
