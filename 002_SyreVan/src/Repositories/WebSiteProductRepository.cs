@@ -25,7 +25,7 @@ namespace SyreVan.Repositories
             else
             {
                 query = "UPDATE [dbo].[WebSiteProducts] SET"
-                         + " WebSiteBarcode='" + webSiteProduct.WebSiteBarcode.Trim().Replace("'", "''") + "',"
+                         + " WebSiteBarcode=N'" + webSiteProduct.WebSiteBarcode.Trim().Replace("'", "''") + "',"
                          + " ProductName=N'" + webSiteProduct.ProductName.Trim().Replace("'", "''") + "'"
                          + " WHERE ProductId=" + webSiteProduct.ProductId.ToString(); ;
             }
@@ -67,7 +67,7 @@ namespace SyreVan.Repositories
             if (string.IsNullOrWhiteSpace(webSiteProduct.WebSiteBarcode))
                 return false;
 
-            string query = "SELECT TOP(1)* FROM [dbo].[WebSiteProducts] WHERE ProductId<>" + webSiteProduct.ProductId.ToString() + " AND RTRIM(LTRIM(LOWER(WebSiteBarcode)))='" + webSiteProduct.WebSiteBarcode.ToLower().Trim().Replace("'", "''") + "'";
+            string query = "SELECT TOP(1)* FROM [dbo].[WebSiteProducts] WHERE ProductId<>" + webSiteProduct.ProductId.ToString() + " AND RTRIM(LTRIM(LOWER(WebSiteBarcode)))=N'" + webSiteProduct.WebSiteBarcode.ToLower().Trim().Replace("'", "''") + "'";
             var ds = NSCommon.NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString, query);
             if (ds != null && ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
             {
