@@ -5,6 +5,7 @@ using CyneVex;
 using System.ServiceModel;
 using System.Data;
 using System.Windows.Forms;
+using System.Globalization;
 
 namespace SyreVan.Repository
 {
@@ -24,7 +25,7 @@ WHERE [Type] = 30 AND duedate >= '{0}' AND duedate < '{1}' {2} ORDER BY DueDate 
             if (isPay.HasValue) { payWhere = string.Format("AND item.Amount {0} 0", isPay.Value ? "<" : ">"); }
             // The end date is moved forward one day and compared with "<", so every time on the
             // last requested day is included.
-            String sqlFormat = string.Format(sql, dueDateFrom.ToString("yyyy/MM/dd"), dueDateTo.AddDays(1).ToString("yyyy/MM/dd"), payWhere);
+            String sqlFormat = string.Format(sql, dueDateFrom.ToString("yyyyMMdd", CultureInfo.InvariantCulture), dueDateTo.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture), payWhere);
             DataTable dt = NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString, sqlFormat).Tables[0];
             List<KeyValuePair<int, string>> res = new List<KeyValuePair<int, string>>();
             // Each entry pairs the transaction id with the label text plus the due date in short
