@@ -4,6 +4,7 @@ using NSCommon;
 using CyneVex;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace SyreVan.Repository
 {
@@ -30,7 +31,7 @@ WHERE [Type] = 30 AND duedate >= '{0}' AND duedate < '{1}' {2} ORDER BY DueDate 
 
             // The upper bound is the day after dueDateTo, compared with "<", so any time on the
             // last day still matches; for example 2024/03/10 becomes '2024/03/11'.
-            var sql = string.Format(commandText, dueDateFrom.ToString("yyyy/MM/dd"), dueDateTo.AddDays(1).ToString("yyyy/MM/dd"), str);
+            var sql = string.Format(commandText, dueDateFrom.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), dueDateTo.AddDays(1).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), str);
             var dataResult = NSCCommon.RunSqlQuery(AccountantSettings.ConnectionString, sql).Tables[0];
             List<KeyValuePair<int, string>> list = new List<KeyValuePair<int, string>>();
             foreach (DataRow row in dataResult.Rows)
