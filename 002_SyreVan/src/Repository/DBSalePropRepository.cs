@@ -7,12 +7,12 @@ namespace SyreVan.Repository
     class DBSalePropRepository
     {
         /// <summary>
-        /// RunSqlScalar gives the first column of the first row, here a transaction id of the
+        /// RunSqlScalar gives the first column of the first row, here the sale count of the
         /// newest match, and that value is parsed as the result.
         /// </summary>
         public static decimal GetProductCount(int idProdcut, int idPerson)
         {
-            const string sql = @"SELECT TOP(10) t.id,t.Number, t.ExternalDocNo,t.date, sp.Count, sp.UnitPrice, sp.Discount,
+            const string sql = @"SELECT TOP(10) sp.Count, t.id,t.Number, t.ExternalDocNo,t.date, sp.UnitPrice, sp.Discount,
 cast(round(sp.UnitPrice - sp.Discount /abs(sp.Count), 1) as decimal(18,4)) unitPriceAfterDiscount, 
 ti.Amount
 FROM dbTransactionItems ti WITH (NOLOCK) 
