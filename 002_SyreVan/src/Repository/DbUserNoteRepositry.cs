@@ -76,7 +76,10 @@ namespace SyreVan.Repository
         {
             // Looks up by user and day, not by Id; a missing user becomes 0 and a missing date
             // becomes today. Both branches always save.
-            return GetByIdUser(entity.UserId??0,entity.NoteDate??DateTime.Now) == null ? Insert(entity) : Update(entity);
+            var existing = GetByIdUser(entity.UserId??0,entity.NoteDate??DateTime.Now);
+            if (existing == null) return Insert(entity);
+            entity.Id = existing.Id;
+            return Update(entity);
         }
 
         public IQueryable<DBUserNote> SearchFor(System.Linq.Expressions.Expression<Func<DBUserNote, bool>> predicate)
