@@ -71,7 +71,7 @@ namespace SyreVan.UI.CustomerRole
 
         public Type DataType
         {
-            get { return typeof(clProduct); }
+            get { return typeof(dbCustomerRole); }
         }
 
         public bool DeleteObject(int id)
@@ -91,7 +91,7 @@ namespace SyreVan.UI.CustomerRole
         {
             get
             {
-                return "SELECT Id, Name, dbproduct.nickname, Enabled  " +
+                return "SELECT Id, Name, Enabled  " +
                             "FROM dbCustomerRole";
             }
         }
