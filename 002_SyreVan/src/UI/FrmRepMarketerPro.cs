@@ -211,7 +211,7 @@ namespace SyreVan.UI
         }
 
         /// <summary>
-        /// Opens a detail report for the selected row's id. If the value is missing or cannot be
+        /// Opens a detail report for the selected row's person id. If the value is missing or cannot be
         /// parsed, 0 is used. The app setting chooses between the sales report and the person
         /// details report.
         /// </summary>
@@ -225,8 +225,8 @@ namespace SyreVan.UI
                 view.Focus();
                 return;
             }
-            // In per-customer mode the id column always holds 0.
-            if (!int.TryParse(view.GetRowCellValue(view.GetSelectedRows()[0], view.Columns["id"]).ToString(), out id))
+            // The person id is used, since in per-customer mode the id column always holds 0.
+            if (!int.TryParse(view.GetRowCellValue(view.GetSelectedRows()[0], view.Columns["personid"]).ToString(), out id))
                 id = 0;
 
             if (!clAppSettings.AppSettings.ShowAccountDetailsMarketer)
@@ -426,14 +426,13 @@ namespace SyreVan.UI
         }
 
         /// <summary>
-        /// Binds a plain DataGridView to the same data only to read its rows. The last column of
-        /// each row is taken as the checked flag.
+        /// The rows of Rows() that are selected in the grid.
         /// </summary>
         IEnumerable<DataGridViewRow> SelectedItems()
         {
-            var dv = new DataGridView();
-            dv.DataSource = this.helper.gridControl.DataSource;
-            return dv.Rows.Cast<DataGridViewRow>().Where(item => PublicFunctions.MyConverter.GetBool(item.Cells[item.Cells.Count - 1].Value)).ToList();
+            var view = gridControl1.MainView as GridView;
+            var picked = view.GetSelectedRows().Select(view.GetDataSourceRowIndex).ToList();
+            return Rows().Where(row => picked.Contains(row.Index)).ToList();
         }
 
         /// <summary>
