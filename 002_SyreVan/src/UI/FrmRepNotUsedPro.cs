@@ -88,8 +88,7 @@ namespace SyreVan.UI
         {
             get
             {
-                // The order must match FieldsHeaders one to one, and buyprice and sellprice must
-                // stay at positions 4 and 5 for the display-text masking to work.
+                // The order must match FieldsHeaders one to one.
                 return new string[] { "id", "name", "nickname", "code", "buyprice", "sellprice", "store", "department", "comment", "storecount",
                                         "groupnames"
                                     };
@@ -326,12 +325,12 @@ SET ARITHABORT ON;
                 GridView gv = gridControl1.MainView as GridView;
                 if (gv.RowCount <= 0 || e.ListSourceRowIndex < 0)
                     return;
-                // The && binds tighter than ||, so column 5 is always formatted as money, and
-                // column 4 only when the user may see buy prices. The checks use visible
-                // positions, so moving a column changes which one gets masked.
-                if (canSeeBuyPrice && e.Column.VisibleIndex == 4 || e.Column.VisibleIndex == 5)
+                // The && binds tighter than ||, so sellprice is always formatted as money, and
+                // buyprice only when the user may see buy prices. The checks go by field name, so
+                // moving a column does not change which one gets masked.
+                if (canSeeBuyPrice && e.Column.FieldName == "buyprice" || e.Column.FieldName == "sellprice")
                     e.DisplayText = ((decimal)e.Value).ToString(GlobalVars.MoneyFormat);
-                else if (e.Column.VisibleIndex == 4 && !canSeeBuyPrice)
+                else if (e.Column.FieldName == "buyprice" && !canSeeBuyPrice)
                     e.DisplayText = "*****";
 
                 GridColumn c = e.Column;
