@@ -176,9 +176,9 @@ where 1=1 ");
                             DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                     else
                         stringBuilder.AppendFormat(
-                            " AND (PaymentDate BETWEEN '{0}' and '{1}') ",
+                            " AND (PaymentDate >= '{0}' and PaymentDate < '{1}') ",
                             DBPublicRepository.GetDateSting(cFromDate.Date.date, false),
-                            DBPublicRepository.GetDateSting(cToDate.Date.date, false));
+                            DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 }
                     
                 return stringBuilder.ToString();
@@ -317,9 +317,10 @@ where 1=1 ");
             var idxDeb = dt.Columns.IndexOf("PaymentAmount");
 
             var debRunningTotal = 0m;
+            var totals = runningTotal;
             for (var i = 0; i < dv.Count; i++)
             {
-                if (e.Cancel) return;
+                if ((sender as BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
 
                 var row = dv[i].Row;
 
@@ -328,7 +329,7 @@ where 1=1 ");
 
                 debRunningTotal += value;
 
-                runningTotal[i] = debRunningTotal;
+                totals[i] = debRunningTotal;
                 valueSum += value;
             }
 
@@ -339,7 +340,8 @@ where 1=1 ");
         }
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            var result = e.Result as RunningTotalResult;
+            if (e.Cancelled) return;
+            var result = e.Error == null ? e.Result as RunningTotalResult : null;
             // With no result, the total shows as 0 instead of failing.
             if (result == null) result = new RunningTotalResult();
 
@@ -351,7 +353,10 @@ where 1=1 ");
             // A busy worker cannot be started again, so it is asked to cancel and a fresh worker
             // is created in its place.
             if (bw != null && bw.IsBusy)
+            {
                 bw.CancelAsync();
+                runningTotal = null;
+            }
 
             if (bw == null || bw.IsBusy)
             {
