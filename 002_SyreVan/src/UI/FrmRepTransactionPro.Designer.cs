@@ -97,7 +97,7 @@ where 1=1 ");
                     else if (cToDate.Date.date.Year >= 2100)
                         sqlSelect.AppendFormat(" AND (PaymentDate >= '{0}') ", SyreVan.Repositories.DBPublicRepository.GetDateSting(cFromDate.Date.date, false));
                     else
-                        sqlSelect.AppendFormat(" AND (PaymentDate BETWEEN '{0}' and '{1}') ", SyreVan.Repositories.DBPublicRepository.GetDateSting(cFromDate.Date.date, false), SyreVan.Repositories.DBPublicRepository.GetDateSting(cToDate.Date.date, false));
+                        sqlSelect.AppendFormat(" AND (PaymentDate >= '{0}' and PaymentDate < '{1}') ", SyreVan.Repositories.DBPublicRepository.GetDateSting(cFromDate.Date.date, false), SyreVan.Repositories.DBPublicRepository.GetDateSting(cToDate.Date.date.AddDays(1), false));
                 }
                 return sqlSelect.ToString();
             }
