@@ -210,7 +210,8 @@ namespace SyreVan.UI
                 // Negative handles are group or special rows with no table row behind them.
                 if (e.RowHandle < 0 || view.RowCount <= 0) return;
 
-                var value = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["paymentamount"];
+                object amount = view.GetDataRow(e.RowHandle)["paymentamount"];
+                var value = (amount is DBNull) ? 0m : (decimal)amount;
                 // Zero amounts are shown green, like positive ones.
                 e.Appearance.ForeColor = (value >= 0) ? GlobalVars.Colors.Green : GlobalVars.Colors.Red;
             }
