@@ -332,7 +332,6 @@ where 1=1 ");
                             e.DisplayText = GlobalVars.ConvertShortDate((DateTime)e.Value);
                             break;
                         case "actiontypeid":
-                            break;
                         case "":
                             e.DisplayText = clEnumNames.Name((MyEnum.ActionType)MyConverter.GetByte(e.Value));
                             e.Column.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
