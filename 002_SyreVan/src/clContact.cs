@@ -293,7 +293,7 @@ namespace SyreVan
         /// This Property makes the Contact Type
         /// ready to go Link.
         /// Example:
-        /// If Type = Email : mailto://Value
+        /// If Type = Email : mailto:Value
         /// If Type = Web : http://Value
         /// If Type = Address : http://maps.google.com/maps?f=q&amp;hl=en&amp;geocode=&amp;q=Address
         /// </summary>
@@ -302,7 +302,7 @@ namespace SyreVan
             get
             {
                 if (this.IsEmail)
-                    return "mailto://" + this.Value;
+                    return "mailto:" + this.Value;
                 else
                     if (this.IsWeb)
                         return "http://" + this.Value;
