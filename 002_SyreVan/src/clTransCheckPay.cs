@@ -219,7 +219,8 @@ namespace SyreVan
                         if (InitTrans.CheckPay.LastTransItemId != id)
                             return GlobalVars.IsValidShowMessage("امکان تعویض چک وجود ندارد. بر روی چک قبلی عملیاتی انجام شده است.", 1115822, showError);
                         if (InitTrans.CheckPay.Status != CheckPayStatus.RecievedBack &&
-                            InitTrans.CheckPay.Status != CheckPayStatus.InBank)
+                            InitTrans.CheckPay.Status != CheckPayStatus.InBank &&
+                            InitTrans.CheckPay.Status != CheckPayStatus.Paid)
                             throw new Exception("Previous checkPay is not in correct status");
                     }
                 }
