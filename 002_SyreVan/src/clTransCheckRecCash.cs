@@ -155,7 +155,7 @@ namespace SyreVan
                         // A switch is refused once the previous cheque has a later operation
                         // recorded on it.
                         if (InitTrans.CheckRec.LastTransItemId != id) return GlobalVars.IsValidShowMessage("امکان تعویض چک وجود ندارد. بر روی چک قبلی عملیاتی انجام شده است.", 1125703, showError);
-                        if (InitTrans.CheckRec.Status != CheckRecStatus.Paid) throw new Exception("Previous CheckRec is not in correct status");
+                        if (InitTrans.CheckRec.Status != CheckRecStatus.Received) throw new Exception("Previous CheckRec is not in correct status");
                     }
                 }
             }
