@@ -50,15 +50,19 @@ namespace SyreVan
             msg = "";
             errorCode = 0;
 
+            string bankMsg = "";
+            int bankErrorCode = 0;
             if (Bank.id <= 0)
             {
-                msg = "بانک انتخاب نشده است.";
-                errorCode = 1213910;
+                bankMsg = "بانک انتخاب نشده است.";
+                bankErrorCode = 1213910;
             }
 
             if (DebitCardDetails != null && !DebitCardDetails.IsValid(out msg, out errorCode, showError)) return false;
-            else if (errorCode != 0)
+            else if (bankErrorCode != 0)
             {
+                msg = bankMsg;
+                errorCode = bankErrorCode;
                 if (showError)
                     CyneVex.NSMessageBox.Show(msg, "خطا");
                 return false;
