@@ -60,20 +60,20 @@ namespace SyreVan
         }
         /// <summary>
         /// Present value is the amount less the interest up to the due date; with no due date
-        /// nothing can be discounted, so 0 is returned.
+        /// nothing can be discounted, so the full amount is returned.
         /// </summary>
         public override decimal CashValue(decimal AnualInterest)
         {
             if (OnAccountProp == null)
                 return 0;
             if (OnAccountProp.DueDate == GlobalVars.DateNotSet)
-                return 0;
+                return amount;
             decimal i = CalcInterest(amount, AnualInterest, OnAccountProp.DueDate);
             return amount - i;   
         }
 
         /// <summary>
-        /// Returns 0 when the due date is not set, the same as CashValue.
+        /// Returns 0 when the due date is not set, as nothing is discounted in CashValue.
         /// </summary>
         public override decimal Interest(decimal AnualInterest)
         {
