@@ -578,13 +578,14 @@ namespace SyreVan
             formulaPrg.Execute();
 
             // Values from the formula are written back to the line. A result that does not parse
-            // becomes 0, because TryParse sets its output to 0 on failure. The lookups in vars
-            // assume every name was declared by the script.
+            // becomes 0, because TryParse sets its output to 0 on failure. Properties left out of
+            // the script are not read back from vars.
             assignFormulaVar(formulaPrg.vars["p"], out SaleProp.UnitPrice );
             assignFormulaVar(formulaPrg.vars["a"], out SaleProp.Count );
             assignFormulaVar(formulaPrg.vars["d"], out SaleProp.Discount );
             foreach (var prop in propList)
-                prop.SetValue(SaleProp, formatVar(formulaPrg.vars[prop.FieldName.Replace("prop", "p")]));
+                if (formulaPrg.vars.Exists(prop.FieldName.Replace("prop", "p")))
+                    prop.SetValue(SaleProp, formatVar(formulaPrg.vars[prop.FieldName.Replace("prop", "p")]));
 
             error = formulaPrg.ErrorStr;
             return (error == "");
