@@ -1310,6 +1310,7 @@ namespace SyreVan.classes.Formulas
                         // On an error the failing line is skipped and execution goes on with the
                         // next line. Errors are collected and do not stop the run.
                         onError(ref currentCommNo);
+                        error = Error.NoError;
                     }
                     else
                     {
