@@ -57,12 +57,12 @@ public class clFormulaFunction(string name, string param)
         }
         else
         {
-          if (strArray[index].StartsWith("string") && paramList[index].ToString()[0] != '"')
+          if (strArray[index].StartsWith("string") && !paramList[index].ToString().StartsWith("\""))
           {
             errors.Add((object) ("Incorrect parameter # " + (index + 1) + " string expected in function " + name));
             flag = false;
           }
-          if (strArray[index].StartsWith("decimal") && paramList[index].ToString()[0] == '"')
+          if (strArray[index].StartsWith("decimal") && paramList[index].ToString().StartsWith("\""))
           {
             errors.Add((object) ("Incorrect parameter # " + (index + 1) + " decimal expected in function " + name));
             flag = false;
@@ -126,8 +126,8 @@ public class clFormulaFunction(string name, string param)
       object obj = "";
       if (!Match(paramList, errors))
         return obj;
-      // String arguments lose their surrounding quotes. Decimals go through decimal.Parse, which
-      // throws outside the try below if the text does not parse.
+      // String arguments lose their surrounding quotes. Decimals go through decimal.TryParse, and
+      // text that does not parse is recorded in errors.
       string[] strArray1 = param.Split(",".ToCharArray());
       string[] strArray2 = new string[strArray1.GetLength(0)];
       decimal[] numArray = new decimal[strArray1.GetLength(0)];
@@ -136,7 +136,13 @@ public class clFormulaFunction(string name, string param)
         strArray1[index] = strArray1[index].Trim();
         strArray2[index] = paramList[index].ToString();
         if (strArray1[index].StartsWith("decimal"))
-          numArray[index] = decimal.Parse(strArray2[index]);
+        {
+          if (!decimal.TryParse(strArray2[index], out numArray[index]))
+          {
+            errors.Add((object) ("Incorrect parameter # " + (index + 1) + " decimal expected in function " + name));
+            return obj;
+          }
+        }
         if (strArray1[index].StartsWith("string"))
           strArray2[index] = strArray2[index].Substring(1, strArray2[index].Length - 2);
       }
