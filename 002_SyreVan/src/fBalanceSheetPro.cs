@@ -294,8 +294,9 @@ order by parentid, number
                 cBalance.Text = balanced ? "تراز است" : "تراز نیست";
                 cBalance.BackColor = balanced ? GlobalVars.Colors.Green : GlobalVars.Colors.Red;
             }
-            catch
+            catch (Exception ex)
             {
+                CyneVex.NSMessageBox.Show(ex.Message, "خطا");
             }
         }
 
