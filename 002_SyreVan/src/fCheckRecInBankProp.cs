@@ -24,7 +24,7 @@ namespace SyreVan
 		private System.Windows.Forms.Label label1;
 		private SyreVan.Controls.BalanceLabel balanceLabel1;
 
-		public int Result{get{return (int)result;}}
+		public System.Collections.Generic.List<int> Result{get{return result as System.Collections.Generic.List<int>;}}
 
 		public fCheckRecInBankProp(int ID, bool readOnly):this(ID,readOnly,null){}
 		private int[] InitCheckIds=null;
