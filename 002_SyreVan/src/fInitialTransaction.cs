@@ -229,9 +229,9 @@ namespace SyreVan {
                 && changed && NSMessageBox.Show("آیا می خواهید بدون ضبط خارج شوید؟", "هشدار", MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
                 e.Cancel = true;
-                // When the user declines, changed is cleared, so a second close attempt goes
-                // through without asking again.
-                changed = false;
+                // When the user declines, changed stays set, so a second close attempt asks
+                // again.
+                changed = true;
             }
             else {
                 // The transaction is closed and the instance dropped, so the next Instance access
