@@ -80,6 +80,11 @@ namespace SyreVan
 
         private void cOK_Click(object sender, System.EventArgs e)
         {
+            if (cSelectionType.Enabled && cSelectionType.SelectedIndex == 1 && cRelatedItems.CheckedIndices.Count == 0)
+            {
+                CyneVex.NSMessageBox.Show("حداقل یک مورد را انتخاب کنید.", "خطا");
+                return;
+            }
             permProp.BackDays = cDateLimit.Checked ? (int)cBackDays.Value : int.MaxValue;
             permProp.AfterDays = chbAfterLimit.Checked ? (int)txtAfter.Value : int.MaxValue;
             // Exclusion is stored only when "all but" has at least one checked item, so "all but"
