@@ -23,6 +23,7 @@ namespace SyreVan
         {
             InitializeComponent();
             this.transId = transId;
+            this.preSale = preSale;
             this.silentMode = silentMode;
             this.buySell = buySell;
         }
