@@ -85,6 +85,7 @@ namespace SyreVan
 
          
         BackgroundWorker bw = null;
+        private static readonly object runningTotalLock = new object();
         private decimal[] runningTotal = null;
         private string[] desc = null;
         string selectedConnectionString = "";
@@ -307,6 +308,7 @@ order by t.date, transId, id
         }
         public fRepPersonDetailsPro(int PersonId, NSDate fromDate, NSDate toDate)
         {
+            this.ReportId = (int)ReportLayoutRepository.ReportType.صورتحساب_تفصیلی_اشخاص;
             fRepPersonDetailsConst(false);
             cPerson.SetValue(PersonId, true);
             cFromDate.Date = fromDate;
@@ -360,6 +362,8 @@ order by t.date, transId, id
 
             // Item loading reads the global connection string. While this loop runs it is pointed
             // at the chosen fiscal year's database, and it is put back after the loop.
+            lock (runningTotalLock)
+            {
             string backupConnectionString = AccountantSettings.ConnectionString;
             if (selectedConnectionString != AccountantSettings.ConnectionString)
             {
@@ -367,10 +371,15 @@ order by t.date, transId, id
                 AccountantSettings.ConnectionString = selectedConnectionString;
             }
 
+            try
+            {
             for (int i = 0; i < dv.Count; ++i)
             {
-                if (e.Cancel)
+                if ((sender as BackgroundWorker).CancellationPending)
+                {
+                    e.Cancel = true;
                     return;
+                }
                 dr = dv[i].Row;
                 value = dr[amountIndex];
                 // When invoice lines are shown, summary rows (id 0) count as zero. Their sum
@@ -421,8 +430,13 @@ order by t.date, transId, id
                     Math.Abs((decimal)dr["debit"]).ToString(GlobalVars.MoneyFormat));
                 }
             }
-            NSCDBClass2.SetTmpConnectionString(null);
-            AccountantSettings.ConnectionString = backupConnectionString;
+            }
+            finally
+            {
+                NSCDBClass2.SetTmpConnectionString(null);
+                AccountantSettings.ConnectionString = backupConnectionString;
+            }
+            }
             e.Result = new RunningTotalResult()
             {
                 amountSum = amountSum,
@@ -441,7 +455,7 @@ order by t.date, transId, id
         /// </summary>
         void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            var ret = e.Result as RunningTotalResult;
+            var ret = e.Error == null && !e.Cancelled ? e.Result as RunningTotalResult : null;
             if (ret == null)
                 ret = new RunningTotalResult();
             cProfitTotal.Text = Math.Abs(ret.amountSum).ToString(GlobalVars.MoneyFormat);
@@ -453,6 +467,7 @@ order by t.date, transId, id
             // as a credit.
             label7.Text = ret.before < 0 ? "بدهی قبلی" : "بستانکاری قبلی";
             label8.Text = ret.amountSum < 0 ? "مانده بدهکار" : "مانده بستانکار";
+            gridView1.Invalidate();
         }
 
         private void dataGridView1_DataSourceChanged(object sender, EventArgs e)

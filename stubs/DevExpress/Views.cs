@@ -101,6 +101,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void Focus() => gridControl?.Grid.Focus();
 
+        public void Invalidate() => gridControl?.Grid.Invalidate();
+
         internal bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
 
         public object GetRowCellValue(int rowHandle, string fieldName) =>
