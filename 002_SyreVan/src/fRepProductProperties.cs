@@ -158,8 +158,8 @@ group by p.id,  p.unit, p.bigunit, p.ConvertionRatio,p.Name, p.IsService {1} {4}
             SetTitle();
             this.cRowCount.Text = this.dataGridView1.Rows.Count.ToString();
             // The total comes from a separate balance call for the selected id, not from summing
-            // the grid; with nothing selected it shows 0.
-            if (cProduct.SelectedValue > 0)
+            // the grid; with nothing selected or in group mode it shows 0.
+            if (cProductOrGroup.SelectedIndex == 0 && cProduct.SelectedValue > 0)
                 cTotalLabel.Text = clProduct.Balance(cProduct.SelectedValue, cDate.Date.date, cStore.SelectedValue).ToString(GlobalVars.NumberFormatNoDecimal);
             else
                 cTotalLabel.Text = "0";
