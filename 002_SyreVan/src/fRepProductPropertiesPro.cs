@@ -211,9 +211,9 @@ cEachStore.Checked ? ",a.name" : ""
         {
             SetTitle();
             cRowCount.Text = gridControl1.MainView.RowCount.ToString();
-            // The total is fetched only for a selected id above zero. With no selection it shows
-            // "0".
-            if(cProduct.SelectedValue > 0)
+            // The total is fetched only for a selected product id above zero. With no selection
+            // or in group mode it shows "0".
+            if(cProductOrGroup.SelectedIndex == 0 && cProduct.SelectedValue > 0)
                 cTotalLabel.Text = clProduct.Balance(cProduct.SelectedValue, cDate.Date.date, cStore.SelectedValue).ToString(GlobalVars.NumberFormatNoDecimal);
             else
                 cTotalLabel.Text = "0";
