@@ -162,7 +162,7 @@ group by p.id, p.Name, p.NickName, p.IsService, p.minAvail, p.maxAvail, p.code, 
 
                 // The HAVING prefix leaves one parenthesis open. Each branch below must close it,
                 // or clear the whole string.
-                string cond = @" having ((case p.isservice when 1 then 0 else SUM(sp.[count]) end) ";
+                string cond = @" having ((case p.isservice when 1 then 0 else SUM(isnull(sp.[count],0)) end) ";
 
                 if (cMinMax.SelectedIndex == 0)
                 {
@@ -275,7 +275,7 @@ GROUP BY DBProduct.id, DBProduct.Name, DBProduct.NickName, DBProduct.IsService, 
                         accId = cStore.SelectedValue.ToString();
                     query = "if " + accId + @" = -2
 SELECT        DBProduct.id as id, 0 AS row, DBProduct.Name as name, DBProduct.NickName as nickname, ProductBrands.Name as brand , DBProduct.minAvail as minavail, DBProduct.maxAvail as maxavail, DBProduct.Comment as comment, (CASE DBProduct.isservice WHEN 1 THEN 0 ELSE SUM(isnull(dbSaleProp.[count], 0)) END) 
-                         AS count, a.Name AS storename, DBProduct.Code as code, DBProduct.BuyPrice as buyprice, DBProduct.SellPrice as sellprice, '' AS countunit, DBProduct.Unit as unit, DBProduct.BigUnit as bigunit, DBProduct.ConvertionRatio as convertionratio, ISNULL(CONVERT(decimal(18, 4), 
+                         AS count, N'همه' AS storename, DBProduct.Code as code, DBProduct.BuyPrice as buyprice, DBProduct.SellPrice as sellprice, '' AS countunit, DBProduct.Unit as unit, DBProduct.BigUnit as bigunit, DBProduct.ConvertionRatio as convertionratio, ISNULL(CONVERT(decimal(18, 4), 
                          STUFF(MAX((CASE WHEN dbTransactions.transactionsubtype != 6 THEN '1' ELSE '0' END) + CONVERT(Varchar, dbTransactions.Date, 20) + CONVERT(Varchar, CONVERT(decimal(18, 2), 
                          dbSaleProp.UnitPrice - dbSaleProp.Discount / ABS(dbSaleProp.Count)))), 1, 20, '')), 0) AS lastbuyprice, ISNULL(CONVERT(decimal(18, 4), STUFF(MAX((CASE WHEN dbTransactions.transactionsubtype = 6 THEN '1' ELSE '0' END) 
                          + CONVERT(Varchar, dbTransactions.Date, 20) + CONVERT(Varchar, CONVERT(decimal(18, 2), dbSaleProp.UnitPrice - dbSaleProp.Discount / ABS(dbSaleProp.Count)))), 1, 20, '')), 0) AS lastsellprice, 
@@ -292,7 +292,7 @@ INNER JOIN
                          dbAccount AS a WITH (NOLOCK) ON dbTransactionItems.AccId = a.id
 WHERE        (DBProduct.hidden <> 1) 
 GROUP BY DBProduct.id, DBProduct.Name, DBProduct.NickName, DBProduct.IsService, DBProduct.minAvail, DBProduct.maxAvail, DBProduct.Code, DBProduct.BuyPrice, DBProduct.SellPrice, DBProduct.Unit, DBProduct.BigUnit, 
-                         DBProduct.Comment, DBProduct.ConvertionRatio, a.Name, V_ItemsRemain.Remain, ProductBrands.Name
+                         DBProduct.Comment, DBProduct.ConvertionRatio, V_ItemsRemain.Remain, ProductBrands.Name
 						 else 
 						 SELECT        DBProduct.id, 0 AS row, DBProduct.Name as name, DBProduct.NickName as nickname, ProductBrands.Name as brand, DBProduct.minAvail as minavail, DBProduct.maxAvail as maxavail, DBProduct.Comment as comment, (CASE DBProduct.isservice WHEN 1 THEN 0 ELSE SUM(isnull(dbSaleProp.[count], 0)) END) 
                          AS count, a.Name AS storename, DBProduct.Code as code, DBProduct.BuyPrice as buyprice, DBProduct.SellPrice as sellprice, '' AS countunit, DBProduct.Unit as unit, DBProduct.BigUnit as bigunit, DBProduct.ConvertionRatio as convertionratio, ISNULL(CONVERT(decimal(18, 4), 
@@ -432,6 +432,8 @@ GROUP BY DBProduct.id, DBProduct.Name, DBProduct.NickName, DBProduct.IsService, 
         /// </summary>
         void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled || e.Result == null)
+                return;
             cValueSum.Text = (e.Result as RunningTotalResult).valueSum.ToString(GlobalVars.MoneyFormat);
             cCountSum.Text = (e.Result as RunningTotalResult).countSum.ToString(GlobalVars.NumberFormat);
         }
