@@ -305,7 +305,7 @@ where 1=1 ", cmbProfit.SelectedIndex > 0 ? " sum(s.profit) " : " 0.0 "
             object cellValue;
             for (int i = 0; i < view.Count; i++)
             {
-                if (e.Cancel) return;
+                if ((sender as System.ComponentModel.BackgroundWorker).CancellationPending) { e.Cancel = true; return; }
 
                 row = view[i].Row;
                 cellValue = row[amountIndex];
@@ -326,6 +326,7 @@ where 1=1 ", cmbProfit.SelectedIndex > 0 ? " sum(s.profit) " : " 0.0 "
 
         void CallBack(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Cancelled || e.Error != null) return;
             RunningTotalResult result = e.Result as RunningTotalResult;
             // With no result, the footer shows zeros.
             if (result == null)
