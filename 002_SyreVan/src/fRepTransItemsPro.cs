@@ -457,6 +457,7 @@ where 1=1 ");
                 result = new RunningTotalResult();
 
             this.cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
+            this.gridControl1.MainView.LayoutChanged();
         }
 
         class RunningTotalResult
