@@ -146,6 +146,8 @@ namespace SyreVan
             // The target is relative to the current directory, so the copy lands in a "data"
             // folder under wherever the process is running.
             string newfile = "data\\" + Path.GetFileName(oldfile);
+            if (string.Equals(Path.GetFullPath(oldfile), Path.GetFullPath(newfile), StringComparison.OrdinalIgnoreCase))
+                return;
             if (File.Exists(newfile))
             {
                 // Any answer but Yes, including Cancel, leaves both files untouched.
