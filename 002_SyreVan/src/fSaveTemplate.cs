@@ -50,7 +50,7 @@ namespace SyreVan
             // FindStringExact ignores case, so a name differing from a stored one only in letter
             // case still counts as existing. Any answer but Yes leaves the dialog open for another
             // name.
-            if (cName.FindStringExact(cName.Text) >= 0)
+            if (cName.FindStringExact(cName.Text.Trim()) >= 0)
                 if (CyneVex.NSMessageBox.Show("آیا می خواهید الگو را جایگزین کنید؟", "هشدار",
                     System.Windows.Forms.MessageBoxButtons.YesNoCancel) != System.Windows.Forms.DialogResult.Yes)
                     return;
