@@ -108,6 +108,7 @@ namespace SyreVan
 
         private void cOK_Click(object sender, EventArgs e)
             {
+            if (!cOK.Enabled) return;
             string err;
             if (!nsErrorProvider.IsValid(out err))
                 {
