@@ -52,10 +52,10 @@ namespace SyreVan
             if (res == null || res.IsDisposed)
             {
 
-                // A rebuilt form replaces a disposed one, but only a brand-new key is added to the
-                // list, so the old disposed entry stays first and keeps matching Find, and each
-                // later call rebuilds again.
+                // A rebuilt form takes the disposed one's place in the list; only a brand-new key
+                // is added to the list.
                 bool firstTime = res == null;
+                int oldIndex = firstTime ? -1 : instances.IndexOf(res);
                 res = new fTransactions(transactionType, transactionSubType, isPre);
                 // The task items are removed once per form, at creation, according to type,
                 // subtype and IsPre.
@@ -95,6 +95,8 @@ namespace SyreVan
                 }
                 if (firstTime)
                     instances.Add(res);
+                else
+                    instances[oldIndex] = res;
             }
             return res;
         }
