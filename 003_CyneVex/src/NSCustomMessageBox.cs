@@ -219,8 +219,12 @@ namespace CyneVex
 			textBox1.Height = label1.PreferredHeight + 10;
 			textBox1.Width = label1.PreferredWidth + 20;
 			// The scroll bar is dropped when the measured text fits in the box.
-			if (label1.Width < textBox1.Width + 5) textBox1.ScrollBars = ScrollBars.None;
+			int fitWidth = maxWidth - (Width - ClientSize.Width) - 16;
+			int fitHeight = maxHeight - (Height - ClientSize.Height) - textBox1.Top - 10 - 25 - 10;
+			if (textBox1.Width <= fitWidth && textBox1.Height <= fitHeight) textBox1.ScrollBars = ScrollBars.None;
 			else textBox1.ScrollBars = ScrollBars.Vertical;
+			textBox1.Width = Math.Min(textBox1.Width, fitWidth);
+			textBox1.Height = Math.Min(textBox1.Height, fitHeight);
 			label1.Text = "";
 
 			// Work Around Hack.
