@@ -390,9 +390,9 @@ namespace CyneVex
             cDay.Text = date.DayStr(primaryDateType);
             cMonth.Text = date.MonthStr(primaryDateType);
             cYear.Text = date.YearStr(primaryDateType, ShortYear);
-            // The hint text is only refreshed while the label is visible. After SecondaryDateType
-            // changes, redraw runs first so this check sees the new visibility.
-            if(cHintLabel.Visible)
+            // The hint text is only refreshed while a secondary calendar is set. After
+            // SecondaryDateType changes, refill runs again so the hint follows the new type.
+            if(secondaryDateType != NSDateType.None)
             {
                 cHintLabel.Text = date.ToString(secondaryDateType, secFormat);
             }
@@ -658,9 +658,9 @@ namespace CyneVex
 
         private void cMonth_Leave(object sender, System.EventArgs e)
         {
-            // An emptied field falls back to the stored month instead of failing in int.Parse.
-            if (cMonth.Text == "") cMonth.Text = date.MonthStr(primaryDateType);
-            int month = int.Parse(cMonth.Text);
+            // An emptied or non-numeric field falls back to the stored month.
+            int month;
+            if (!int.TryParse(cMonth.Text, out month)) month = date.Month(primaryDateType);
 
             // Out-of-range input is clamped to 1..12 rather than rejected.
             if (month < 1) month = 1;
@@ -678,9 +678,9 @@ namespace CyneVex
 
         private void cDay_Leave(object sender, System.EventArgs e)
         {
-            if (cDay.Text == "")
-                cDay.Text = date.DayStr(primaryDateType);
-            int day = int.Parse(cDay.Text);
+            int day;
+            if (!int.TryParse(cDay.Text, out day))
+                day = date.Day(primaryDateType);
             int lastDay = date.LastDayInMonth(primaryDateType);
             if (day < 1) day = 1;
             if (day > lastDay) day = lastDay;
@@ -692,7 +692,8 @@ namespace CyneVex
         {
             // An emptied year becomes 1, which fullYear then expands using DefaultMinYear.
             if (cYear.Text == "") cYear.Text = "1";
-            int year = int.Parse(cYear.Text);
+            int year;
+            if (!int.TryParse(cYear.Text, out year)) year = date.Year(primaryDateType, false);
             // The text box only accepts digits, so this branch guards parsed values rather than
             // typed ones.
             if (year < 0) year = date.Year(primaryDateType, false);
@@ -859,15 +860,16 @@ namespace CyneVex
             calForm.nsCal1.Date = date;
             // The popup is clamped horizontally to the working area before and after Show, since
             // its size may change once it is shown. A 5 pixel margin is kept from each edge.
-            if (calForm.Width + calForm.Left > System.Windows.Forms.Screen.GetWorkingArea(this).Width)
-                calForm.Left = System.Windows.Forms.Screen.GetWorkingArea(this).Width - 5 - calForm.Width;
-            if (calForm.Left < 0)
-                calForm.Left = 5;
+            Rectangle area = System.Windows.Forms.Screen.GetWorkingArea(this);
+            if (calForm.Width + calForm.Left > area.Right)
+                calForm.Left = area.Right - 5 - calForm.Width;
+            if (calForm.Left < area.Left)
+                calForm.Left = area.Left + 5;
             calForm.Show();
-            if (calForm.Width + calForm.Left > System.Windows.Forms.Screen.GetWorkingArea(this).Width)
-                calForm.Left = System.Windows.Forms.Screen.GetWorkingArea(this).Width - 5 - calForm.Width;
-            if (calForm.Left < 0)
-                calForm.Left = 5;
+            if (calForm.Width + calForm.Left > area.Right)
+                calForm.Left = area.Right - 5 - calForm.Width;
+            if (calForm.Left < area.Left)
+                calForm.Left = area.Left + 5;
         }
 
         private void cCalendarSelector_Click(object sender, System.EventArgs e)
