@@ -72,9 +72,9 @@ namespace CyneVex
             Color headerBgColor, string reportHead, string reportSubHead, string topLeft, String headComment, string topRight, string btmLeft, string btmRight, string footer)
         {
             var design = PrintDialog.PrintDesign;
-            List<ColumnInfo> columns = PrintDialog.Columns;
-            // The list is reversed in place, so for right-to-left grids the dialog's own column
-            // list changes order too.
+            List<ColumnInfo> columns = new List<ColumnInfo>(PrintDialog.Columns);
+            // A copy of the list is reversed, so for right-to-left grids the dialog's own column
+            // list keeps its order.
             if (gridView.RightToLeft == System.Windows.Forms.RightToLeft.Yes) columns.Reverse();
 
             System.Windows.Forms.Application.DoEvents();
@@ -492,6 +492,7 @@ namespace CyneVex
 
         public static void SetPageSizeAndMargins(PrintOptions PrintOptions, PrintDesign PrintDesign)
         {
+            if (PrintOptions == null) return;
             if (!String.IsNullOrEmpty(PrintDesign.PrinterName))
             {
                 // Each setting is tried on its own, so a failure to set the printer, paper or
