@@ -271,8 +271,8 @@ public class NSTranslator : System.Windows.Forms.UserControl
 			return;
 		if(this.dontTranslate) 
 			return;
-		// The cast throws if the parent is a control that is not a Form.
-		Form f=(Form)this.Parent;
+		// The form is the nearest containing Form, even when the parent is a panel or group box.
+		Form f=this.FindForm();
 		if(f==null) 
 			return;
 		if(inFormTranslation) 
@@ -347,8 +347,8 @@ public class NSTranslator : System.Windows.Forms.UserControl
 	{
 		if(menu==null) 
 			return;
-		foreach(ToolStripMenuItem mi in menu.Items)
-			TranslateMenuStripItem(mi);
+		foreach(ToolStripItem mi in menu.Items)
+			TranslateMenuStripItem(mi as ToolStripMenuItem);
 	}
 	void TranslateContexMenuStrip(ContextMenuStrip menu)
 	{
@@ -446,9 +446,16 @@ public class NSTranslator : System.Windows.Forms.UserControl
 			foreach(DataGridViewColumn dc in dg.Columns)
 			{
 				dc.HeaderText=TranslateControlText(dc.HeaderText,dg.Name);
-				// This reverses column order. For example, with 3 columns, display index 0 becomes
-				// 2.
-				dc.DisplayIndex= dg.ColumnCount-dc.DisplayIndex-1;
+			}
+			// This reverses column order. For example, with 3 columns, display index 0 becomes
+			// 2.
+			if(changeRightToLeft)
+			{
+				DataGridViewColumn[] cols=new DataGridViewColumn[dg.ColumnCount];
+				foreach(DataGridViewColumn dc in dg.Columns)
+					cols[dc.DisplayIndex]=dc;
+				for(int i=0;i<cols.Length;i++)
+					cols[cols.Length-1-i].DisplayIndex=i;
 			}
 			
 		}
