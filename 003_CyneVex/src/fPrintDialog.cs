@@ -57,6 +57,7 @@ namespace CyneVex
             // design
             cDesign.Enabled = CanDesign;
             PrintDesign = defaultPrintDesign;
+            cLandscape.Checked = PrintDesign.PaperOrientation == PaperOrientation.Landscape;
 
             // Save
             PrintMethod = defaultPrintOption;
