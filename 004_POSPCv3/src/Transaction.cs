@@ -1172,9 +1172,9 @@ namespace POS_PC_v3
                 ret.PAN = sTempcardStart + "***" + sTempcardEnd;
                 ret.AccountNo = long.Parse(PCAccountNo).ToString();
                 ret.TerminalNo = long.Parse(PCTerminalNo).ToString();
-                if (ret.ReqID.ToString().Length > 0 && inTransPCode.ToString() == "ff")
+                if (inTransPCode.ToString() == "06" && ret.ReqID.ToString().Length > 0)
                 {
-                    ret.ReturnCode = 177;
+                    ret.ReturnCode = (int)Result.return_codes.RET_OK_RequestID;
                     return ret;
                 }
                 // Only the first two characters of the reason code decide the result. An empty or
@@ -1443,12 +1443,12 @@ namespace POS_PC_v3
                                     sp_chars_ch = "e";
                                     foreach (var c2 in arrlist)
                                     {
-                                        if (c2 == ary[ind2] || ary[ind2] == ' ')
+                                        if (ind2 == -1 || c2 == ary[ind2] || ary[ind2] == ' ')
                                         {
                                             sp_chars_ch = "nce";
                                         }
                                     }
-                                    if ((ary[i] == (char)1575) && (ary[ind2] == (char)1604))
+                                    if ((ary[i] == (char)1575) && ind2 != -1 && (ary[ind2] == (char)1604))
                                     {
                                         sp_chars_ch = "";
                                     }
