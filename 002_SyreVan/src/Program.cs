@@ -71,6 +71,7 @@ namespace SyreVan
 
                     DirectorySecurity securityZ = new DirectorySecurity();
                     securityZ.SetAccessRule(rule);
+                    securityZ.AddAccessRule(ruleZ);
                     IO.Directory.SetAccessControl(IO.Path.GetDirectoryName(Application.ExecutablePath), securityZ);
                 }
 
