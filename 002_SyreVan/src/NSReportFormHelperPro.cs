@@ -237,7 +237,13 @@ namespace SyreVan
                         OnRefresh(sender, e);
                 }
             }
-            catch { }
+            catch
+            {
+                // A failed query leaves its error on the worker; it is shown, as the plain
+                // reports' helper does.
+                if (e.Error != null)
+                    NSMessageBox.Show(e.Error.ToString(), "خطا", GlobalVars.Translator);
+            }
             // This is a separate try so the wait state is released even if binding or layout
             // restore failed above.
             try
