@@ -10,10 +10,9 @@ namespace SyreVan.Repositories
     {
         public static decimal GetProductCount(int idProdcut, int idPerson)
         {
-            // Returns only the first column of the first row, the id of the most recent
-            // transaction, not a count; the other columns and the ten-row limit have no effect on
-            // the result.
-            string sql = @"SELECT TOP(10) t.id,t.Number, t.ExternalDocNo,t.date, sp.Count, sp.UnitPrice, sp.Discount,
+            // Returns only the first column of the first row, the count of the most recent
+            // transaction; the other columns and the ten-row limit have no effect on the result.
+            string sql = @"SELECT TOP(10) sp.Count, t.id,t.Number, t.ExternalDocNo,t.date, sp.UnitPrice, sp.Discount,
 cast(round(sp.UnitPrice - sp.Discount /abs(sp.Count), 1) as decimal(18,4)) unitPriceAfterDiscount, 
 ti.Amount
 FROM dbTransactionItems ti WITH (NOLOCK) 
