@@ -21,7 +21,7 @@ namespace SyreVan
 		private System.Windows.Forms.Label cToFrom;
 		private System.Windows.Forms.CheckBox cIsReturned;
 
-		public int Result{get{return (int)result;}}
+		public System.Collections.Generic.List<int> Result{get{return result as System.Collections.Generic.List<int>;}}
 
 		public fCheckRecReturnProp(int ID, bool readOnly):this(ID,readOnly,null){}
 		private int[] InitCheckIds=null;
