@@ -183,11 +183,11 @@ where 1=1 ");
                 {
                 }
                 else if (this.cFromDate.Date.date.Year <= 2000)
-                    selectQuery.AppendFormat(" AND (PaymentDate < '{0}') ", this.cToDate.Date.date.AddDays(1).ToString("yyyy/MM/dd"));
+                    selectQuery.AppendFormat(" AND (PaymentDate < '{0}') ", this.cToDate.Date.date.AddDays(1).ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                 else if (this.cToDate.Date.date.Year >= 2100)
-                    selectQuery.AppendFormat(" AND (PaymentDate >= '{0}') ", this.cFromDate.Date.date.ToString("yyyy/MM/dd"));
+                    selectQuery.AppendFormat(" AND (PaymentDate >= '{0}') ", this.cFromDate.Date.date.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                 else
-                    selectQuery.AppendFormat(" AND (PaymentDate >= '{0}' and PaymentDate < '{1}') ", this.cFromDate.Date.date.ToString("yyyy/MM/dd"), this.cToDate.Date.date.AddDays(1).ToString("yyyy/MM/dd"));
+                    selectQuery.AppendFormat(" AND (PaymentDate >= '{0}' and PaymentDate < '{1}') ", this.cFromDate.Date.date.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), this.cToDate.Date.date.AddDays(1).ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                 return selectQuery.ToString();
             }
         }
