@@ -876,12 +876,12 @@ namespace CyneVex
         {
             DatePickerOptionForm opForm = new DatePickerOptionForm();
             opForm.Location = cCalendarSelector.PointToScreen(new Point((cCalendarSelector.Width - opForm.Width) / 2, cCalendarSelector.Height));
-            // The option form is measured against the primary screen, not the screen holding the
-            // control.
-            if (opForm.Width + opForm.Left > System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width)
-                opForm.Left = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width - 5 - opForm.Width;
-            if (opForm.Left < 0)
-                opForm.Left = 5;
+            // The option form is kept on the screen that holds the control.
+            Rectangle area = System.Windows.Forms.Screen.GetWorkingArea(this);
+            if (opForm.Width + opForm.Left > area.Right)
+                opForm.Left = area.Right - 5 - opForm.Width;
+            if (opForm.Left < area.Left)
+                opForm.Left = area.Left + 5;
             opForm.RightToLeft = this.RightToLeft;
             opForm.Font = this.Font;
             opForm.ForeColor = this.ForeColor;
