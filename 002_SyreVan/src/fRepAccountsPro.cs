@@ -288,7 +288,7 @@ namespace SyreVan
             decimal temp = 0;
             for (int i = 0; i < dv.Count; i++)
             {
-                if (e.Cancel) return;
+                if ((sender as BackgroundWorker).CancellationPending) return;
                 DataRow row = (dv[i] as DataRowView).Row;
                 // The left joins give a null amount sum for accounts with no transaction items,
                 // and these count as zero.

@@ -267,9 +267,7 @@ namespace SyreVan
             DataRow DR;
             for (int i = 0; i < dv.Count; i++)
             {
-                // CancelAsync only sets the flag on the worker. This checks e.Cancel, which is not
-                // that flag.
-                if (e.Cancel)
+                if ((sender as BackgroundWorker).CancellationPending)
                     return;
                 DR = dv[i].Row;
                 object cr = DR[creCol]; 

@@ -291,7 +291,7 @@ and ti.departmentid {(cDepartment.SelectedValue > 0 ? '=' : '>')} {cDepartment.S
             decimal profitSum = new decimal();
             for (int i = 0; i < rows.Count; i++)
             {
-                if (e.Cancel)
+                if ((sender as BackgroundWorker).CancellationPending)
                     return;
                 var row = rows[i].Row;
                 object profitObj = row.ItemArray[profitIndex];

@@ -305,7 +305,7 @@ where 1=1 ",cProductOrGroup.SelectedIndex == 1 && cProduct.SelectedValue > 0 ? "
             {
                 // Cancellation returns without setting e.Result, so CallBack gets null and shows
                 // zeros.
-                if (e.Cancel)
+                if ((sender as BackgroundWorker).CancellationPending)
                     return;
                 row = view[i].Row;
                 tempData = row[countIndex];

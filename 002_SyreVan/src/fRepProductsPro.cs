@@ -415,7 +415,7 @@ GROUP BY DBProduct.id, DBProduct.Name, DBProduct.NickName, DBProduct.IsService, 
             for (int i = 0; i < dt.Count; i++)
             {
                 // Stops without setting a result when the cancel flag is set.
-                if (e.Cancel)
+                if ((sender as BackgroundWorker).CancellationPending)
                     return;
 
                 DataRow dr = dt[i].Row;

@@ -208,9 +208,7 @@ where 1=1 ");
 
             for (int i = 0; i < dv.Count; i++)
             {
-                // e.Cancel is only set here by this handler; the CancelAsync request shows up in
-                // the worker's CancellationPending, which this loop does not read.
-                if (e.Cancel)
+                if ((sender as BackgroundWorker).CancellationPending)
                     return;
 
                 DataRow row = dv[i].Row;

@@ -188,7 +188,7 @@ where 1=1 ");
             for (int i = 0; i < dataView.Count; i++)
             {
 
-                if (e.Cancel)
+                if ((sender as BackgroundWorker).CancellationPending)
                     return;
                 DataRow row = dataView[i].Row;
 

@@ -174,7 +174,7 @@ namespace SyreVan.UI.ReportsPro
 
 			for (int i = 0; i < dv.Count; i++)
 			{
-				if (e.Cancel) return;
+				if ((sender as BackgroundWorker).CancellationPending) return;
 			}
 			e.Result = new RunningTotalResult()
 			{
