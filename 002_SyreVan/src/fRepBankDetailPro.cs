@@ -532,11 +532,11 @@ namespace SyreVan
                     Color rowColor;
                     // Rows with a zero-or-negative amount are green and positive amounts are
                     // maroon. Any row with a cheque due date is grey regardless of its amount.
-                    if (((decimal?)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["debit"] ?? 0) <= 0)
+                    if (((decimal?)gridView1.GetDataRow(e.RowHandle)["debit"] ?? 0) <= 0)
                         rowColor = Color.DarkGreen;
                     else
                         rowColor = Color.Maroon;
-                    if (!((gridControl1.DataSource as DataTable).Rows[e.RowHandle]["duedate"] is DBNull))
+                    if (!(gridView1.GetDataRow(e.RowHandle)["duedate"] is DBNull))
                         rowColor = Color.Gray;
                     e.Appearance.ForeColor = rowColor;
                 }

@@ -310,9 +310,9 @@ namespace SyreVan
                     return;
                 // The row is read straight from the DataTable by the row handle. This matches only
                 // while the view is unsorted and unfiltered.
-                CheckPayStatus status = (CheckPayStatus)(int)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["status"];
+                CheckPayStatus status = (CheckPayStatus)(int)gridView1.GetDataRow(e.RowHandle)["status"];
                 string gridStatus = clEnumNames.Name(status);
-                bool returned = (bool)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["returned"];
+                bool returned = (bool)gridView1.GetDataRow(e.RowHandle)["returned"];
                 // The checks run in order: Cashed wins over returned, and returned wins over Paid.
                 if (status == CheckPayStatus.Cashed)
                 {

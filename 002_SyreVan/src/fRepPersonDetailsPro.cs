@@ -629,18 +629,18 @@ order by t.date, transId, id
                 var view = gridControl1.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
                 if (e.RowHandle < 0 || view.RowCount <= 0)
                     return;
-                var val = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["credit"];
+                var val = (decimal)gridView1.GetDataRow(e.RowHandle)["credit"];
                 var value2 = e.RowHandle >= runningTotal.Length ? 0 : runningTotal[e.RowHandle];
                 // When invoice lines are shown, summary rows are grayed. Gray also stops the
                 // green/red colouring below.
                 if (cShowDetails.Checked &&
-                    (int)(gridControl1.DataSource as DataTable).Rows[e.RowHandle][idIndex] == 0)
+                    (int)gridView1.GetDataRow(e.RowHandle)[idIndex] == 0)
                     e.Appearance.ForeColor = GlobalVars.Colors.Gray;
                 if (e.Appearance.ForeColor != GlobalVars.Colors.Gray)
                     e.Appearance.ForeColor = val >= 0 ? GlobalVars.Colors.Green : GlobalVars.Colors.Red;
                 // The debit check runs last, so its colour wins over the credit one. Both read the
                 // same amount, so the result is the same.
-                var val2 = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["debit"];
+                var val2 = (decimal)gridView1.GetDataRow(e.RowHandle)["debit"];
                 if (e.Appearance.ForeColor != GlobalVars.Colors.Gray)
                     e.Appearance.ForeColor = val2 >= 0 ? GlobalVars.Colors.Green : GlobalVars.Colors.Red;
             }
@@ -670,7 +670,7 @@ order by t.date, transId, id
                             e.Appearance.ForeColor = System.Drawing.Color.Red;
                         else e.Appearance.ForeColor = System.Drawing.Color.Black;
                         if (cShowDetails.Checked &&
-                            (int)(gridControl1.DataSource as DataTable).Rows[e.RowHandle][idIndex] == 0)
+                            (int)gridView1.GetDataRow(e.RowHandle)[idIndex] == 0)
                             e.Appearance.ForeColor = GlobalVars.Colors.Gray;
                         break;
                 }

@@ -572,9 +572,9 @@ order by ordering, effectivedate";
                 var myView = gridControl1.MainView as GridView;
                 if (e.RowHandle < 0 || myView.RowCount <= 0)
                     return;
-                var ordering = (int)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["ordering"];
-                var paytransId = (int)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["paytransid"];
-                var duedate = (DateTime)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["duedate"];
+                var ordering = (int)gridView1.GetDataRow(e.RowHandle)["ordering"];
+                var paytransId = (int)gridView1.GetDataRow(e.RowHandle)["paytransid"];
+                var duedate = (DateTime)gridView1.GetDataRow(e.RowHandle)["duedate"];
 
                 // Colours: gray for opening rows, green for settled rows, black for rows with no
                 // due date, red for overdue rows, and blue for rows not yet due.

@@ -552,8 +552,8 @@ where 1=1 ");
 
                 // The row handle is used directly as a DataTable row index, so the colours follow
                 // table order rather than the sorted view.
-                decimal credit = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["credit"];
-                decimal debit = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["debit"];
+                decimal credit = (decimal)gridView1.GetDataRow(e.RowHandle)["credit"];
+                decimal debit = (decimal)gridView1.GetDataRow(e.RowHandle)["debit"];
 
                 // Credit and debit hold the same amount, so exactly one of these colours applies.
                 // Negative rows end up dark green and others maroon.

@@ -448,7 +448,7 @@ where 1=1 ");
                 // The row handle indexes the underlying DataTable directly, so the colour follows
                 // table order, not any sort applied in the grid. Any cast or index failure is
                 // swallowed by the catch below and leaves the default colour.
-                decimal amount = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["amount"];
+                decimal amount = (decimal)gridView1.GetDataRow(e.RowHandle)["amount"];
                 e.Appearance.ForeColor = (amount >= 0 ? GlobalVars.Colors.Green : GlobalVars.Colors.Red);
             }
             catch

@@ -345,7 +345,7 @@ where 1=1 ");
                     // The row handle is used as an index into the DataTable's rows, so the color
                     // follows the unsorted data order. Any failure, such as a null amount, leaves
                     // the default color.
-                    decimal amount = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["amount"];
+                    decimal amount = (decimal)gridView1.GetDataRow(e.RowHandle)["amount"];
                     e.Appearance.ForeColor = amount >= 0 ? GlobalVars.Colors.Green : GlobalVars.Colors.Red;
                 }
             }

@@ -293,7 +293,7 @@ where 1=1 ");
                 // Negative handles are not data rows, so they get no colour.
                 if (e.RowHandle < 0 || currentView.RowCount <= 0)
                     return;
-                decimal amount = (decimal)(gridControl1.DataSource as DataTable).Rows[e.RowHandle]["price"];
+                decimal amount = (decimal)gridView1.GetDataRow(e.RowHandle)["price"];
                 // A price of zero is coloured like a positive amount.
                 e.Appearance.ForeColor = amount >= 0 ? GlobalVars.Colors.Green : GlobalVars.Colors.Red;
             }
