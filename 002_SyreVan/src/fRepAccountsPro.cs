@@ -320,6 +320,7 @@ namespace SyreVan
             // The total is the signed sum of the two side totals, because credits are kept as
             // negative values.
             this.cTotal.Text = (result.debitSum + result.creditSum).ToString(GlobalVars.MoneyFormat);
+            gridView1.Invalidate();
         }
 
         private void OnRefresh(object sender, EventArgs e)

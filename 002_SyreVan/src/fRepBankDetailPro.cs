@@ -341,6 +341,7 @@ namespace SyreVan
             label20.Text = totalResult.initBalanceDue <= 0 ? "بستانکاری از قبل:" : "بدهکاری از قبل:";
             cTotalAllDue.Text = total.ToString(GlobalVars.MoneyFormat);
             label22.Text = total <= 0 ? "کل بستانکاری:" : "کل بدهکاری:";
+            gridView1.Invalidate();
         }
         private void OnRefresh(object sender, EventArgs e)
         {

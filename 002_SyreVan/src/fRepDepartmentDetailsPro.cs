@@ -310,6 +310,7 @@ and ti.departmentid {(cDepartment.SelectedValue > 0 ? '=' : '>')} {cDepartment.S
             if (d == null)
                 d = new RunningTotalResult();
             cProfitTotal.Text = d.profitSum.ToString(GlobalVars.MoneyFormat);
+            gridView1.Invalidate();
         }
 
         class RunningTotalResult

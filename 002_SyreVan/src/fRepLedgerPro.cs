@@ -445,6 +445,7 @@ namespace SyreVan
 
             cTotalAll.Text = totalAll.ToString(GlobalVars.MoneyFormat);
             label11.Text = totalAll <= 0 ? "کل بستانکاری:" : "کل بدهکاری:";
+            gridView1.Invalidate();
         }
 
         private void OnRefresh(object sender, EventArgs e)

@@ -376,7 +376,7 @@ order by ordering, effectivedate";
             dif += Tresult.initBalance;
             cTotalAll.Text = dif.ToString(GlobalVars.MoneyFormat);
             label11.Text = dif <= 0 ? "کل بستانکاری:" : "کل بدهکاری:";
-
+            gridView1.Invalidate();
         }
         private void OnRefresh(object sender, System.EventArgs e)
         {

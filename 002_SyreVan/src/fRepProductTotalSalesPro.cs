@@ -341,6 +341,7 @@ where 1=1 ",cProductOrGroup.SelectedIndex == 1 && cProduct.SelectedValue > 0 ? "
             cCountTotal.Text = result.countSum.ToString(GlobalVars.NumberFormat);
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
             cProfitTotal.Text = result.profitSum.ToString(GlobalVars.MoneyFormat);
+            gridView1.Invalidate();
         }
 
         private void dataGridView1_DataSourceChanged(object sender, EventArgs e)

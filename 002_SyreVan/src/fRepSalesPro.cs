@@ -334,6 +334,7 @@ where 1=1 ", cmbProfit.SelectedIndex > 0 ? " sum(s.profit) " : " 0.0 "
             
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
             cProfitTotal.Text = result.profitSum.ToString(GlobalVars.MoneyFormat);
+            gridView1.Invalidate();
         }
         private void dataGridView1_DataSourceChanged(object sender, EventArgs e)
         {

@@ -335,7 +335,7 @@ where 1=1 ");
             RunningTotalResult r = e.Result as RunningTotalResult;
             if (r == null) r = new RunningTotalResult();
             cValueTotal.Text = r.valueSum.ToString(GlobalVars.MoneyFormat);
-
+            gridView1.Invalidate();
         }
 
         private void dataGridView1_DataSourceChanged(object sender, EventArgs e)

@@ -251,6 +251,7 @@ where 1=1 ");
             if (result == null)
                 result = new RunningTotalResult();
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
+            gridView1.Invalidate();
         }
 
         class RunningTotalResult
