@@ -310,7 +310,7 @@ namespace SyreVan
       
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            RunningTotalResult result = (e.Result as RunningTotalResult);
+            RunningTotalResult result = e.Error == null ? e.Result as RunningTotalResult : null;
             // If the worker is cancelled or fails, it leaves no result, and the totals then fall
             // back to zero.
             if (result == null) result = new RunningTotalResult();

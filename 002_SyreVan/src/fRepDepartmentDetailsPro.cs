@@ -306,7 +306,7 @@ and ti.departmentid {(cDepartment.SelectedValue > 0 ? '=' : '>')} {cDepartment.S
         {
             // There is no result when the work was cancelled or threw, and the total then shows as
             // zero.
-            var d = e.Result as RunningTotalResult;
+            var d = e.Error == null ? e.Result as RunningTotalResult : null;
             if (d == null)
                 d = new RunningTotalResult();
             cProfitTotal.Text = d.profitSum.ToString(GlobalVars.MoneyFormat);

@@ -333,7 +333,7 @@ where 1=1 ",cProductOrGroup.SelectedIndex == 1 && cProduct.SelectedValue > 0 ? "
 
         void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            var result = e.Result as RunningTotalResult;
+            var result = e.Error == null ? e.Result as RunningTotalResult : null;
             // The result is null after cancellation or an exception in DoWork. Zeros are shown
             // then.
             if (result == null)

@@ -247,7 +247,7 @@ where 1=1 ");
         {
             if (e.Cancelled) return;
             // Result is null when the worker threw an exception, so the total then shows as zero.
-            var result = e.Result as RunningTotalResult;
+            var result = e.Error == null ? e.Result as RunningTotalResult : null;
             if (result == null)
                 result = new RunningTotalResult();
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
