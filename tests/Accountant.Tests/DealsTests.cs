@@ -258,6 +258,33 @@ namespace Accountant.Tests
             Assert.Equal(1, Stock(f.Result.id));
         }
 
+        /// <summary>In product-code mode a scale code (barcode, amount, check digit) too long for a product code buys its product.</summary>
+        [Fact]
+        public void AScaleCodeBuysItsProductInProductCodeMode()
+        {
+            int p = NewProduct(100, 150);
+            string barcode = "9" + (p % 1000000).ToString("D6");
+            Insert("insert into DBProductBarcode (ProductId, Barcode) values (@p, @b)", new SqlParameter("@p", p), new SqlParameter("@b", barcode));
+            var scale = new[] { ("sacle_use", "true"), ("sacle_BarcodeCount", "7"), ("sacle_UselessCount", "1"), ("sacle_Length", "13") };
+            foreach (var (name, value) in scale)
+                Insert("insert into Settings (Name, Value) values (@n, @v)", new SqlParameter("@n", name), new SqlParameter("@v", value));
+            clAppSettings.AppSettings.TechCodeSearchType = true;
+            try
+            {
+                var t = new clTransactionSale(false, false) { SalesType = SalesType.Buy, PersonId = NewPerson() };
+                typeof(SyreVan.Controls.ccBuySellPro).GetMethod("SearchBarcode", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(new SyreVan.Controls.ccBuySellPro { Transaction = t }, new object[] { barcode + "012505" });
+                fTransactionSaleProp.PutRestOnPerson(t);
+                Save(t);
+                Assert.True(Stock(p) > 0);
+            }
+            finally
+            {
+                clAppSettings.AppSettings.TechCodeSearchType = false;
+                NSCCommon.RunSqlScalar(cs, "delete from Settings where Name like 'sacle[_]%'", new SqlParameter[0]);
+            }
+        }
+
         [Fact]
         public void AnInvoiceWithNoItemsIsRefused()
         {

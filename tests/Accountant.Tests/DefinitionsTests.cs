@@ -347,6 +347,15 @@ namespace Accountant.Tests
             Find<Button>(limits, "cOK").PerformClick();
             Assert.Equal(new[] { 1 }, only.RelatedIds);
             Assert.False(only.ExcludeRelateds);
+
+            // "only these" with nothing ticked is refused, not saved as an empty list that means all
+            var none = new clPermissionProp(PermissionTypes.TransactionSale, int.MaxValue, int.MaxValue, false);
+            var refusing = new fPermissionProp(none, fUserProp.getPermAttr(PermissionTypes.TransactionSale));
+            refusing.Show();
+            Find<ComboBox>(refusing, "cSelectionType").SelectedIndex = 1;
+            Assert.Single(ReportQueriesTests.Answering(Find<Button>(refusing, "cOK").PerformClick));
+            Assert.Null(none.RelatedIds);
+            refusing.Close();
         }
 
         [Fact]

@@ -124,9 +124,10 @@ namespace Accountant.Tests
             Assert.Equal(90m, line.SaleProp.UnitPrice);
             Assert.Equal(2m, line.SaleProp.Discount);
 
-            line.Product.Formula = "x = 1";
+            line.Product.Formula = "x = 1\r\nd = 3";
             Assert.False(line.RunFormula(out error));
             Assert.Contains("undeclared", error);
+            Assert.Equal(3m, line.SaleProp.Discount);   // the line after a failing one still runs
         }
 
         [Fact]

@@ -431,7 +431,7 @@ namespace Accountant.Tests
         }
 
         /// <summary>Runs the action, closing each message box it shows; returns their texts.</summary>
-        static List<string> Answering(Action action)
+        internal static List<string> Answering(Action action)
         {
             var shown = new List<string>();
             using (var timer = new Timer { Interval = 100 })
@@ -565,6 +565,42 @@ namespace Accountant.Tests
                 var opened = Application.OpenForms.OfType<fTransactionSaleProp>().Single();
                 Assert.Equal(sale.id, ((clTransaction)typeof(fTransactionSaleProp).GetField("Transaction", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(opened)).id);
                 opened.Close();
+            }
+        }
+
+        /// <summary>A card payment made during the range's last day is listed.</summary>
+        [Fact]
+        public void CardPaymentsOfTheRangesLastDayAreListed()
+        {
+            int id = Insert("insert into DbBankTransactions (TerminalNo, PaymentDate, PaymentAmount, IsSuccess) values (N'T1', @d, 1000, 1)", new SqlParameter("@d", DateTime.Today.AddHours(10)));
+            using (var f = new FrmRepTransactionPro((int)RT.ریزتراکنش_ها))
+            {
+                ((NSDatePicker)f.Controls.Find("cFromDate", true)[0]).Date = new NSDate(DateTime.Today.AddDays(-1));
+                ((NSDatePicker)f.Controls.Find("cToDate", true)[0]).Date = new NSDate(DateTime.Today);
+                Assert.Contains(Run(f).Rows.Cast<DataRow>(), r => (int)r["id"] == id);
+            }
+        }
+
+        /// <summary>A user who may not see buy prices sees them masked in the unused-products report, wherever the column stands.</summary>
+        [Fact]
+        public void UnusedProductsMaskTheBuyPriceWhereverItsColumnStands()
+        {
+            int product = NewProduct();
+            var user = new clUser { PersonId = NewPerson(), UserName = "user " + Name(), Password = "1" };
+            Assert.True(user.Save());
+            GlobalVars.ActiveUser = user;
+            FrmRepNotUsedPro f = null;
+            Answering(() => f = new FrmRepNotUsedPro((int)RT.کالاهای_بدون_استفاده));
+            GlobalVars.ActiveUser = new clUser(1);
+            using (f)
+            {
+                Answering(f.Show);
+                var grid = Grid(f);
+                grid.DataSource = Run(f);
+                var view = (GridView)grid.MainView;
+                view.Columns["nickname"].Visible = false;
+                int row = Enumerable.Range(0, view.RowCount).Single(h => (int)view.GetRowCellValue(h, "id") == product);
+                Assert.Equal("*****", view.GetRowCellDisplayText(row, view.Columns["buyprice"]));
             }
         }
 
