@@ -228,7 +228,8 @@ group by p.id,  p.unit, p.bigunit, p.ConvertionRatio,p.Name, p.IsService {1} {4}
         }
         private void cProductSaleRep_Click(object sender, EventArgs e)
         {
-            fRepProductSalesPro sales = new fRepProductSalesPro(cProduct.SelectedValue, (int)Repositories.ReportLayoutRepository.ReportType.خریده_ها_و_فروخته_ها);
+            // In group mode the picker holds a group, not a product, so no product is passed on.
+            fRepProductSalesPro sales = new fRepProductSalesPro(cProductOrGroup.SelectedIndex == 0 ? cProduct.SelectedValue : (int?)null, (int)Repositories.ReportLayoutRepository.ReportType.خریده_ها_و_فروخته_ها);
             sales.cYear.SelectedIndex = this.cYear.SelectedIndex;
             sales.Show(GlobalVars.MainForm);
         }

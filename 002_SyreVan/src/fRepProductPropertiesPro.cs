@@ -262,7 +262,8 @@ cEachStore.Checked ? ",a.name" : ""
 
         private void cProductSaleRep_Click(object sender, EventArgs e)
         {
-            var form = new fRepProductSalesPro(cProduct.SelectedValue, Convert.ToInt32(SyreVan.Repositories.ReportLayoutRepository.ReportType.خریده_ها_و_فروخته_ها));
+            // In group mode the picker holds a group, not a product, so no product is passed on.
+            var form = new fRepProductSalesPro(cProductOrGroup.SelectedIndex == 0 ? cProduct.SelectedValue : (int?)null, Convert.ToInt32(SyreVan.Repositories.ReportLayoutRepository.ReportType.خریده_ها_و_فروخته_ها));
             // The sales report opens on the same financial year as this form.
             form.cYear.SelectedIndex = cYear.SelectedIndex;
             form.Show(GlobalVars.MainForm);
