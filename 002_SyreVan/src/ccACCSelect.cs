@@ -328,7 +328,7 @@ namespace SyreVan
                 case ccAccSelectTypes.ShareHolder: name = "clPerson"; break;
                 case ccAccSelectTypes.User: name = "clUser"; break;
                 case ccAccSelectTypes.Product: name = "clProduct"; break;
-                case ccAccSelectTypes.ProductGroup: name = "clProductGroup"; break;
+                case ccAccSelectTypes.ProductGroup: name = "clPrdGroup"; break;
                 case ccAccSelectTypes.Department: name = "clDepartment"; break;
                 case ccAccSelectTypes.ChecksReceivable:
                 case ccAccSelectTypes.ChecksReceivable_Available: name = "clCheckRec"; break;
