@@ -457,7 +457,7 @@ where 1=1 ");
                 result = new RunningTotalResult();
 
             this.cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
-            this.gridControl1.MainView.LayoutChanged();
+            gridView1.Invalidate();
         }
 
         class RunningTotalResult

@@ -103,8 +103,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void Invalidate() => gridControl?.Grid.Invalidate();
 
-        public void LayoutChanged() => Invalidate();
-
         internal bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
 
         public object GetRowCellValue(int rowHandle, string fieldName) =>
