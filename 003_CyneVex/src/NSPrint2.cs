@@ -499,7 +499,6 @@ namespace CyneVex
                 // margins does not stop the rest from being applied.
                 try
                 {
-                    if (PrintOptions == null) return;
                     PrintOptions.PrinterName = PrintDesign.PrinterName;
                 }
                 catch (Exception)
