@@ -243,10 +243,11 @@ namespace SyreVan
                     else if (acc != null)
                         where = string.Format(@" where account.numberpre + account.number+ isnull(CAST(person.id as varchar),'') like '{0}%' ", acc.FullNo) + where;
 
-                    // When no account or department filter exists, the query has no WHERE yet, so
-                    // the date condition's leading AND must become WHERE.
-                    if (where.Trim() == "")
-                        where2 = where2.Replace("AND", "WHERE");
+                    // When no account filter exists, the query has no WHERE yet, so one is opened
+                    // before the department and date conditions; else they would join the last
+                    // LEFT JOIN's ON clause and filter nothing.
+                    if (!where.TrimStart().StartsWith("where"))
+                        where = " where 1=1 " + where;
 
                     // The same filter text is placed after the person join, followed by the date
                     // limit, so the opening row covers the same account, person or product as the

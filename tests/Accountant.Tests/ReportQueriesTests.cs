@@ -80,15 +80,17 @@ namespace Accountant.Tests
             return t;
         }
 
-        /// <summary>An expense on the account, paid from the cash box.</summary>
-        static void Expense(int account, decimal amount)
+        /// <summary>An expense on the account (department 1), paid from the cash box.</summary>
+        static clTransactionIncomeExpense Expense(int account, decimal amount, int daysAgo = 0)
         {
             bool ro = false;
             var t = new clTransactionIncomeExpense(0, ref ro, false);
+            t.Date = DateTime.Today.AddDays(-daysAgo);
             t.AddItem(TransactionItemTypes.Cash).AccId = Cash;
             t.Items[0].Amount = -amount;
             t.MakeValid(account, 1);
             Assert.True(t.Save());
+            return t;
         }
 
         DataTable Run(INSReportFormPro f)
@@ -114,6 +116,24 @@ namespace Accountant.Tests
                 var mine = rows.Where(r => (int)r["id"] == buy.id || (int)r["id"] == sell.id).OrderBy(r => (int)r["id"]).ToList();
                 Assert.Equal(new[] { 300m, -150m }, mine.Select(r => (decimal)r["credit"]));
                 Assert.All(mine, r => Assert.EndsWith(Store + "" + p + ")", (string)r["accountname"]));
+            }
+        }
+
+        /// <summary>With no account chosen, a department and a range of one day keep the other days' lines out.</summary>
+        [Fact]
+        public void LedgerOfADepartmentWithNoAccountListsOnlyTheRangesLines()
+        {
+            int expense = NewAccount(AccAccountTypes.IncomeExpense, 3);
+            var before = Expense(expense, 60, 1);
+            var today = Expense(expense, 40);
+            using (var f = new fRepLedgerPro(0, (int)RT.دفتر_کل))
+            {
+                f.cDepartment.SetValue(1);
+                ((NSDatePicker)f.Controls.Find("cFromDate", true)[0]).Date = new NSDate(DateTime.Today);
+                ((NSDatePicker)f.Controls.Find("cToDate", true)[0]).Date = new NSDate(DateTime.Today);
+                var ids = Run(f).Rows.Cast<DataRow>().Select(r => (int)r["id"]).ToList();
+                Assert.Contains(today.id, ids);
+                Assert.DoesNotContain(before.id, ids);
             }
         }
 
