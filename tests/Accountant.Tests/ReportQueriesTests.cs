@@ -653,10 +653,12 @@ namespace Accountant.Tests
         }
 
         /// <summary>
-        /// The consolidated accounts (type 0) on a purchase, a sale, a receipt and an expense: each
-        /// account's debtor and creditor are its positive and negative lines, a person's those of
-        /// all lines of the person's deals (as SQL Server reads the query's sub-selects), and the
-        /// debtor and creditor the window shows add up to the balance.
+        /// The consolidated accounts (type 0) of today on a purchase, a sale, a receipt and an expense:
+        /// each account's debtor and creditor are its positive and negative lines, a person's those
+        /// of all lines of the person's deals (as SQL Server reads the query's sub-selects), and the
+        /// debtor and creditor the window shows add up to the balance, the footer pairing each
+        /// caption with its total. The ledger of a person's row is that person's in the persons'
+        /// account, and the row's balance is the selected sum.
         /// </summary>
         [Fact]
         public void ConsolidatedAccountsDebtorAndCreditorAddUpToTheBalance()
@@ -668,10 +670,12 @@ namespace Accountant.Tests
             Expense(expense, 70);
             using (var f = new FrmRepAllAccountPro((int)RT.گزارش_تجمیعی_حسابها))
             {
+                Answering(f.Show);
+                ((NSDatePicker)f.Controls.Find("cFrom", true)[0]).Date = new NSDate(DateTime.Today);
                 var grid = Grid(f);
                 grid.DataSource = Run(f);
                 var view = (GridView)grid.MainView;
-                // A row is an account's, or a person's (code 0007 and the person's id).
+                // A row is an account's, or a person's (the persons' account, its code, a space and the person's id).
                 int Row(int id, string code)
                 {
                     return Enumerable.Range(0, view.RowCount).Single(r => (int)view.GetRowCellValue(r, "id") == id && (string)view.GetRowCellValue(r, "code") == code);
@@ -682,9 +686,24 @@ namespace Accountant.Tests
                     return decimal.Parse(view.GetRowCellDisplayText(row, view.Columns[column]), NumberStyles.Any, CultureInfo.InvariantCulture);
                 }
                 Assert.Equal(new[] { 70m, 0m, 70m }, Values(expense, new clAccount(expense).FullNo));
-                Assert.Equal(new[] { 300m + 150m + 100m, -550m, 150m - 300m - 100m }, Values(person, "0007" + person));
-                foreach (int row in new[] { Row(expense, new clAccount(expense).FullNo), Row(person, "0007" + person), Row(Store, new clAccount(Store).FullNo), Row(Cash, new clAccount(Cash).FullNo) })
+                Assert.Equal(new[] { 300m + 150m + 100m, -550m, 150m - 300m - 100m }, Values(Persons, "0007 " + person));
+                foreach (int row in new[] { Row(expense, new clAccount(expense).FullNo), Row(Persons, "0007 " + person), Row(Store, new clAccount(Store).FullNo), Row(Cash, new clAccount(Cash).FullNo) })
                     Assert.Equal(Shown(row, "balance"), Shown(row, "debtor") + Shown(row, "creditor"));
+
+                Control Label(string name) { return f.Controls.Find(name, true)[0]; }
+                for (var until = DateTime.Now.AddSeconds(30); Label("cDebitTotal").Text == "0" && DateTime.Now < until;)
+                    Application.DoEvents();
+                Assert.StartsWith(Label("label8").Text + " " + Label("cDebitTotal").Text + "\r\n" + Label("label9").Text + " " + Label("cCreditTotal").Text, f.FooterLeftSummery);
+
+                view.FocusedRowHandle = Row(Persons, "0007 " + person);
+                Answering(() => f.GetType().GetMethod("cLedger_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty }));
+                Assert.Equal((150m - 300m - 100m).ToString(GlobalVars.MoneyFormat), Label("lblSelectedSum").Text);
+                using (var ledger = Application.OpenForms.OfType<fRepLedgerPro>().Single())
+                {
+                    var lines = Run(ledger).Rows.Cast<DataRow>().Where(r => (int)r["id"] > 0).ToList();
+                    Assert.NotEmpty(lines);
+                    Assert.All(lines, r => Assert.EndsWith("(0007" + person + ")", (string)r["accountname"]));
+                }
             }
         }
     }

@@ -193,7 +193,7 @@ namespace SyreVan.UI
                 else
                 {
                    // For person accounts, the person id is taken from the second space-separated
-                   // part of the row's code text. If the code has no space, this index throws.
+                   // part of the row's code text, as the type 0 query builds it.
                    int personId = int.Parse(gridView1.GetRowCellValue(gridView1.GetSelectedRows()[0], gridView1.Columns["code"]).ToString().Split(' ')[1]);
                     frm = new fRepLedgerPro(id, personId, Convert.ToInt32(ReportLayoutRepository.ReportType.دفتر_کل));
                 }
@@ -209,22 +209,16 @@ namespace SyreVan.UI
             dataGridView1_DataSourceChanged(null, null);
         }
         /// <summary>
-        /// This sums one column over rows whose last column converts to true. A throwaway
-        /// DataGridView is bound to the table only to enumerate its cells. Any failure leaves the
-        /// label unchanged.
+        /// This sums the balance column (Fields[6]) over the rows selected in the grid. Any failure
+        /// leaves the label unchanged.
         /// </summary>
         void TotalSelected()
         {
             try
             {
-                var vl = helper.gridControl.DataSource as DataTable;
-                var vlx = new DataGridView();
-                vlx.DataSource = vl;
-                // Cells[6] is a fixed position, so it depends on the column order of the bound
-                // table.
-                var clVal = vlx.Rows.Cast<DataGridViewRow>()
-                    .Where(item => MyConverter.GetBool(item.Cells[item.Cells.Count - 1].Value))
-                    .Select(item => MyConverter.GetDecimal(item.Cells[6].Value))
+                var vl = helper.gridControl.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
+                var clVal = vl.GetSelectedRows()
+                    .Select(row => MyConverter.GetDecimal(vl.GetRowCellValue(row, Fields[6])))
                     .Sum();
                 this.lblSelectedSum.Text = clVal.ToString(GlobalVars.MoneyFormat);
             }
@@ -354,8 +348,8 @@ namespace SyreVan.UI
         {
             get
             {
-                return this.label8.Text + " " + this.cCreditTotal.Text + "\r\n"
-                        + this.label9.Text + " " + this.cDebitTotal.Text + "\r\n"
+                return this.label8.Text + " " + this.cDebitTotal.Text + "\r\n"
+                        + this.label9.Text + " " + this.cCreditTotal.Text + "\r\n"
                         + this.label6.Text + " " + this.cTotal.Text;
             }
         }
@@ -404,8 +398,9 @@ namespace SyreVan.UI
 
                 switch (type)
                 {
-                    // There are detail-account rows, followed by one row per person. Person rows
-                    // get the code '0007' plus the person id. Here debtor is the sum of positive
+                    // There are detail-account rows, followed by one row per person and account.
+                    // Person rows get the account's id, and as code the account's code, a space and
+                    // the person id, which cLedger_Click reads. Here debtor is the sum of positive
                     // amounts and creditor the sum of negative amounts, so creditor is zero or
                     // negative.
                     case 0:
@@ -421,7 +416,7 @@ FROM  dbo.dbTransactionItems ti JOIN dbo.dbTransactions t ON t.id = ti.transId
 						  GROUP BY ac.id,ac.Name  , ac.number, ac.NumberPre
 						  UNION ALL
 
-						  SELECT ac.id id, isnull(isnull( nullif(ac.company, ''),null),(ac.firstname + ' ' + ac.lastname)) name,'0007'+CONVERT(nvarchar, ac.id) code,
+						  SELECT acc.id id, isnull(isnull( nullif(ac.company, ''),null),(ac.firstname + ' ' + ac.lastname)) name,acc.NumberPre + acc.number + ' ' + CONVERT(nvarchar, ac.id) code,
 						   ISNULL((SELECT SUM(ti1.Amount) FROM dbo.dbTransactionItems ti1  JOIN dbo.dbTransactions tt ON tt.id = ti1.transId {1}>0 AND tt.PersonId=ac.id ),0) debtor 
 						  ,ISNULL((SELECT SUM(ti1.Amount) FROM dbo.dbTransactionItems ti1  JOIN dbo.dbTransactions tt ON tt.id = ti1.transId {1}<0 AND tt.PersonId=ac.id ),0) creditor,
 						    SUM(ti.Amount) balance 
@@ -429,7 +424,7 @@ FROM  dbo.dbTransactionItems ti JOIN dbo.dbTransactions t ON t.id = ti.transId
 						  JOIN dbo.DBPerson ac ON ti.PersonId = ac.id
                             JOIN dbo.dbAccount acc ON ti.AccId = acc.id
 						  {0} AND acc.numberpre + acc.number like '0007%'
-						  GROUP BY ac.id,ac.firstName , ac.lastName, ac.company , acc.number, acc.NumberPre ";
+						  GROUP BY ac.id,ac.firstName , ac.lastName, ac.company , acc.id, acc.number, acc.NumberPre ";
                         break;
                     // Rows are rolled up to general accounts through dbo.getgeneral. The balance
                     // is returned as 0 and is rebuilt in the display handler as debtor + creditor.
@@ -471,12 +466,12 @@ GROUP BY  t2.id, t2.Name, t2.Number  ";
 
                 // The end date is moved forward one day and compared with '<', so the whole of the
                 // last chosen day is included. For example, a range ending on the 10th gives "<
-                // 11th". The start date uses '>', so it is compared strictly.
-                string dateFilter = " WHERE t.[Date]>'" + DBPublicRepository.GetDateSting(cFrom.Date.date, false) + "' AND t.[Date]<'" + DBPublicRepository.GetDateSting(cTo.Date.date.AddDays(1), false) + "' ";
+                // 11th". The start date uses '>=', so the first chosen day is included too.
+                string dateFilter = " WHERE t.[Date]>='" + DBPublicRepository.GetDateSting(cFrom.Date.date, false) + "' AND t.[Date]<'" + DBPublicRepository.GetDateSting(cTo.Date.date.AddDays(1), false) + "' ";
                 // This filter ends with "AND ti1.Amount" so that the query text can append ">0" or
                 // "<0" after the placeholder. That splits the same items into a debit sum
                 // (positive amounts) and a credit sum (negative amounts).
-                string dateFilterUser = " WHERE tt.[Date]>'" + DBPublicRepository.GetDateSting(cFrom.Date.date, false) + "' AND tt.[Date]<'" + DBPublicRepository.GetDateSting(cTo.Date.date.AddDays(1), false) + "' AND ti1.Amount";
+                string dateFilterUser = " WHERE tt.[Date]>='" + DBPublicRepository.GetDateSting(cFrom.Date.date, false) + "' AND tt.[Date]<'" + DBPublicRepository.GetDateSting(cTo.Date.date.AddDays(1), false) + "' AND ti1.Amount";
                 // Type 0 has two placeholders: {0} is the outer filter on alias t, and {1} is the
                 // per-account subquery filter on tt. Types 1 and 2 use only {0}, which takes the
                 // subquery filter. The argument order must match these placeholders.
