@@ -601,6 +601,24 @@ namespace Accountant.Tests
             }
         }
 
+        /// <summary>With a bank chosen and no terminal, the card payments of that bank's terminals are listed, and only those.</summary>
+        [Fact]
+        public void CardPaymentsOfTheChosenBanksTerminals()
+        {
+            string mine = "B" + Name(), other = "O" + Name();
+            Insert("insert into DBTerminals (idAccount, TerminalNo) values (@b, @t)", new SqlParameter("@b", Bank), new SqlParameter("@t", mine));
+            Insert("insert into DBTerminals (idAccount, TerminalNo) values (@b, @t)", new SqlParameter("@b", Cash), new SqlParameter("@t", other));
+            int Pay(string terminal) { return Insert("insert into DbBankTransactions (TerminalNo, PaymentDate, PaymentAmount, IsSuccess) values (@t, @d, 500, 1)", new SqlParameter("@t", terminal), new SqlParameter("@d", DateTime.Today.AddHours(9))); }
+            int own = Pay(mine), notOwn = Pay(other);
+            using (var f = new FrmRepTransactionPro((int)RT.ریزتراکنش_ها))
+            {
+                ((ccACCSelect)f.Controls.Find("cBank", true)[0]).SelectedValue = Bank;
+                var ids = Run(f).Rows.Cast<DataRow>().Select(r => (int)r["id"]).ToList();
+                Assert.Contains(own, ids);
+                Assert.DoesNotContain(notOwn, ids);
+            }
+        }
+
         /// <summary>A user who may not see buy prices sees them masked in the unused-products report, wherever the column stands.</summary>
         [Fact]
         public void UnusedProductsMaskTheBuyPriceWhereverItsColumnStands()

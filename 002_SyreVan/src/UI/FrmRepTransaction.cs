@@ -153,6 +153,9 @@ where 1=1 ");
 
                 if (!string.IsNullOrEmpty(cmbTerminal.Text))
                     stringBuilder.AppendFormat(" and TerminalNo Like '" + cmbTerminal.Text.Replace("'", "''") + "' ");
+                // With a bank and no terminal, the bank's terminals are listed.
+                else if (cBank.SelectedValue > 0)
+                    stringBuilder.Append(" and TerminalNo in (select TerminalNo from DBTerminals where idAccount = @BankId) ");
 
                 if (cmbType.SelectedIndex == 1)
                     stringBuilder.AppendFormat(" and IsSuccess = 1");
@@ -192,7 +195,7 @@ where 1=1 ");
 
         public SqlParameter[] FilterParams 
         {
-            get { return null; }
+            get { return new[] { new SqlParameter("BankId", cBank.SelectedValue) }; }
         }
 
         private NSReportFormHelper helper = null;

@@ -82,6 +82,9 @@ SELECT '' row, [Id] as id
 where 1=1 ");
                 if (!string.IsNullOrEmpty(cmbTerminal.Text))
                     sqlSelect.Append(" and TerminalNo Like '" + cmbTerminal.Text.Replace("'", "''") + "' ");
+                // With a bank and no terminal, the bank's terminals are listed.
+                else if (cBank.SelectedValue > 0)
+                    sqlSelect.Append(" and TerminalNo in (select TerminalNo from DBTerminals where idAccount = @BankId) ");
 
                 if (cmbType.SelectedIndex == 1)
                     sqlSelect.AppendFormat(" and IsSuccess = 1");
@@ -113,7 +116,7 @@ where 1=1 ");
         {
             get
             {
-                return null;
+                return new[] { new System.Data.SqlClient.SqlParameter("BankId", cBank.SelectedValue) };
             }
         }
 

@@ -150,8 +150,8 @@ namespace SyreVan.UI
             base.FillForm();
         }
         /// <summary>
-        /// Values are written into the SQL text, not passed as parameters. FilterParams therefore
-        /// stays null.
+        /// Values are written into the SQL text, not passed as parameters, but for the bank's id,
+        /// which FilterParams passes.
         /// </summary>
         public string SelectQuery
         {
@@ -175,6 +175,9 @@ where 1=1 ");
                 // Single quotes are doubled so the terminal text stays inside its literal. Like
                 // receives no wildcards, so it matches the exact text.
                 if (!string.IsNullOrEmpty(this.cmbTerminal.Text)) selectQuery.AppendFormat(" and TerminalNo Like '{0}' ", this.cmbTerminal.Text.Replace("'", "''"));
+                // With a bank and no terminal, the bank's terminals are listed.
+                else if (this.cBank.SelectedValue > 0)
+                    selectQuery.Append(" and TerminalNo in (select TerminalNo from DBTerminals where idAccount = @BankId) ");
                 if(this.cmbType.SelectedIndex==1) selectQuery.AppendFormat(" and IsSuccess = 1");
                 if(this.cmbType.SelectedIndex==2) selectQuery.AppendFormat(" and IsSuccess = 0");
                 // The upper bound is the to-date plus one day, so every time on the last day is
@@ -202,7 +205,7 @@ where 1=1 ");
 
         public System.Data.SqlClient.SqlParameter[] FilterParams
         {
-            get { return null; }
+            get { return new[] { new System.Data.SqlClient.SqlParameter("BankId", this.cBank.SelectedValue) }; }
         }
 
         
