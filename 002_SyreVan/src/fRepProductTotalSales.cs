@@ -131,12 +131,12 @@ namespace SyreVan
 
                 // Each grouping flag adds a column to both the select list and the group by. When
                 // a flag is off, a constant label is selected instead, so that column stays out of
-                // the group by. Person and store are only split when no single one is filtered.
-                // Department is only split when its selected value is negative.
+                // the group by. Person, store and department are only split when no single one is
+                // filtered.
                 bool bySubtype = cSubtypeGranular.Checked;
                 bool byPerson = cPerson.SelectedValue <= 0 && cPersonGranular.Checked;
                 bool byStore = cStoreGranular.Checked && !(cStore.SelectedValue > 0);
-                bool byDep = cDepGranular.Checked && cDepartment.SelectedValue < 0;
+                bool byDep = cDepGranular.Checked && cDepartment.SelectedValue <= 0;
 
                 System.Text.StringBuilder str = new System.Text.StringBuilder();
 

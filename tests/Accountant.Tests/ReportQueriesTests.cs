@@ -349,6 +349,22 @@ namespace Accountant.Tests
             }
         }
 
+        /// <summary>Asked to split by department with none chosen, the totals name each line's department.</summary>
+        [Fact]
+        public void ProductTotalsSplitByDepartmentWhenAsked()
+        {
+            GlobalVars.InstanceCompany = new clInstance { Id = 1, Name = "test", ConnStr = cs };
+            int p = NewProduct(), person = NewPerson();
+            Invoice(SalesType.Sell, person, p, 2, 150);
+            using (var f = new fRepProductTotalSales(p))
+            {
+                Answering(f.Show);
+                ((CheckBox)f.Controls.Find("cDepGranular", true)[0]).Checked = true;
+                DataRow row = NSCCommon.RunSqlQuery(cs, f.SelectQuery + " " + f.Filter, f.FilterParams).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(NSCCommon.RunSqlScalar(cs, "select name from dbDepartment where id = 1"), row["departmentname"]);
+            }
+        }
+
         [Fact]
         public void ReceivedChequesListTheChequesOfThePerson()
         {
