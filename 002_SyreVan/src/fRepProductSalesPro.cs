@@ -349,7 +349,7 @@ where 1=1 "
             // A null result (a handler that set none) shows zeros in all three totals instead of
             // failing.
             if (e.Cancelled) return;
-            var result = (e.Result as RunningTotalResult) ?? new RunningTotalResult();
+            var result = (e.Error == null ? e.Result as RunningTotalResult : null) ?? new RunningTotalResult();
             cCountTotal.Text = result.countSum.ToString(GlobalVars.NumberFormat);
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
             cProfitTotal.Text = result.profitSum.ToString(GlobalVars.MoneyFormat);

@@ -503,7 +503,7 @@ where 1=1 ",
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) return;
-            RunningTotalResult result = e.Result as RunningTotalResult;
+            RunningTotalResult result = e.Error == null ? e.Result as RunningTotalResult : null;
             // A run that gives no result shows 0 in all three totals.
             if (result == null)
                 result = new RunningTotalResult();

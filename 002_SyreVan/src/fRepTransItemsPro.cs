@@ -452,7 +452,7 @@ where 1=1 ");
             if (e.Cancelled)
                 return;
 
-            RunningTotalResult result = e.Result as RunningTotalResult;
+            RunningTotalResult result = e.Error == null ? e.Result as RunningTotalResult : null;
             if (result == null)
                 result = new RunningTotalResult();
 

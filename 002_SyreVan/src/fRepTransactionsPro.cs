@@ -332,7 +332,7 @@ where 1=1 ");
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) return;
-            RunningTotalResult r = e.Result as RunningTotalResult;
+            RunningTotalResult r = e.Error == null ? e.Result as RunningTotalResult : null;
             if (r == null) r = new RunningTotalResult();
             cValueTotal.Text = r.valueSum.ToString(GlobalVars.MoneyFormat);
             gridView1.Invalidate();

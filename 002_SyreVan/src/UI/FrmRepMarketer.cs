@@ -310,7 +310,7 @@ where t.TransactionSubType  in ({0},{1})", 6, 8);
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) return;
-            RunningTotalResult res = e.Result as RunningTotalResult;
+            RunningTotalResult res = e.Error == null ? e.Result as RunningTotalResult : null;
             if (res == null)
                 res = new RunningTotalResult();
             cValueTotal.Text = res.valueSum.ToString(GlobalVars.MoneyFormat);

@@ -126,7 +126,7 @@ namespace SyreVan.UI
             if (e.Cancelled)
                 return;
 
-            var args = e.Result as RunningTotalResult;
+            var args = e.Error == null ? e.Result as RunningTotalResult : null;
             // With no result the total shows as zero.
             if (args == null)
                 args = new RunningTotalResult();

@@ -226,7 +226,7 @@ where 1=1 ");
 
         void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            RunningTotalResult result = e.Result as RunningTotalResult;
+            RunningTotalResult result = e.Error == null ? e.Result as RunningTotalResult : null;
             if (result == null) result = new RunningTotalResult();
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
         }
@@ -252,9 +252,9 @@ where 1=1 ");
             }
 
 
-            // The array is reallocated only when it has less than half the needed slots, so a
-            // later, larger result can keep an array shorter than its row count. For example, an
-            // array of 10 is kept for 15 rows, and SetRunningTotal then writes past its end.
+            // The array is reallocated to the row count when the rows are more than half its slots.
+            // A worker still running over an older, longer table can then write past the end of
+            // the new array; that run fails, and CallBack takes no result from it.
             if (runningTotal == null || runningTotal.Length / 2 < (dataGridView1.DataSource as DataTable).Rows.Count)
             { runningTotal = new decimal[(dataGridView1.DataSource as DataTable).Rows.Count]; }
 

@@ -209,7 +209,7 @@ where 1=1 ");
         /// </summary>
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
-            RunningTotalResult result = e.Result as RunningTotalResult;
+            RunningTotalResult result = e.Error == null ? e.Result as RunningTotalResult : null;
             if (result == null)
                 result = new RunningTotalResult();
             cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);

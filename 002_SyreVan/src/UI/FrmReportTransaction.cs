@@ -274,7 +274,7 @@ where 1=1 ");
         private void CallBack(object sender, RunWorkerCompletedEventArgs e)
         {
             if (e.Cancelled) return;
-            RunningTotalResult result = e.Result as RunningTotalResult;
+            RunningTotalResult result = e.Error == null ? e.Result as RunningTotalResult : null;
             // A missing result shows a total of 0.
             if (result == null) result = new RunningTotalResult();
             this.cValueTotal.Text = result.valueSum.ToString(GlobalVars.MoneyFormat);
