@@ -61,15 +61,15 @@ namespace SyreVan
                     FileSystemAccessRule rule = new FileSystemAccessRule(id, FileSystemRights.FullControl, AccessControlType.Allow);
 
                     //حساب نصبه کاربر که برنامه رو اجرا میکنه دسترسی داشته باشه بر
-                    DirectorySecurity securityX = new DirectorySecurity();
+                    DirectorySecurity securityX = IO.Directory.GetAccessControl(IO.Path.GetDirectoryName(Application.ExecutablePath));
                     securityX.SetAccessRule(rule);
-                    // A new DirectorySecurity holding a single rule is written to the program
-                    // folder. This is done before any upgrade files are copied into the folder.
+                    // The rule is added to the program folder's own list. This is done before any
+                    // upgrade files are copied into the folder.
                     IO.Directory.SetAccessControl(IO.Path.GetDirectoryName(Application.ExecutablePath), securityX);
 
                     FileSystemAccessRule ruleZ = new FileSystemAccessRule(id, FileSystemRights.FullControl, InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.InheritOnly, AccessControlType.Allow);
 
-                    DirectorySecurity securityZ = new DirectorySecurity();
+                    DirectorySecurity securityZ = IO.Directory.GetAccessControl(IO.Path.GetDirectoryName(Application.ExecutablePath));
                     securityZ.SetAccessRule(rule);
                     securityZ.AddAccessRule(ruleZ);
                     IO.Directory.SetAccessControl(IO.Path.GetDirectoryName(Application.ExecutablePath), securityZ);

@@ -34,14 +34,14 @@ namespace SyreVanBackup
             {
             string username = Environment.UserDomainName + "\\" + Environment.UserName;
             FileSystemAccessRule rule = new FileSystemAccessRule(username, FileSystemRights.FullControl, AccessControlType.Allow);
-            DirectorySecurity sec = new DirectorySecurity();
+            DirectorySecurity sec = Directory.GetAccessControl(Path.GetDirectoryName(Application.ExecutablePath));
             sec.SetAccessRule(rule);
             // Gives the current user full control of the folder holding the executable before any
             // form opens. If the account may not change that folder's permissions, this throws and
             // nothing else runs.
             Directory.SetAccessControl(Path.GetDirectoryName(Application.ExecutablePath), sec);
             FileSystemAccessRule rule2 = new FileSystemAccessRule(username, FileSystemRights.FullControl, InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit, PropagationFlags.InheritOnly, AccessControlType.Allow);
-            DirectorySecurity sec2 = new DirectorySecurity();
+            DirectorySecurity sec2 = Directory.GetAccessControl(Path.GetDirectoryName(Application.ExecutablePath));
             sec2.SetAccessRule(rule);
             sec2.AddAccessRule(rule2);
             Directory.SetAccessControl(Path.GetDirectoryName(Application.ExecutablePath), sec2);

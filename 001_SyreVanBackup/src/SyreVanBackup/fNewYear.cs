@@ -144,7 +144,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
                    FileSystemRights.FullControl,
                    AccessControlType.Allow);
 
-               DirectorySecurity ds = new DirectorySecurity();
+               DirectorySecurity ds = Directory.GetAccessControl(Path.GetDirectoryName(lNDFMDF[0]));
                ds.SetAccessRule(fsaFullControl);
                Directory.SetAccessControl(Path.GetDirectoryName(lNDFMDF[0]), ds);                   
 
@@ -154,7 +154,7 @@ WHERE sd.name = '" + dbname.Replace("'", "''") + @"' ").Tables[0];
                    FileSystemRights.FullControl, InheritanceFlags.ObjectInherit | InheritanceFlags.ContainerInherit,
                    PropagationFlags.InheritOnly, AccessControlType.Allow);
 
-               DirectorySecurity ds2 = new DirectorySecurity();
+               DirectorySecurity ds2 = Directory.GetAccessControl(Path.GetDirectoryName(lNDFMDF[0]));
                ds2.SetAccessRule(fsaFullControl);
                ds2.AddAccessRule(fsaFullControl2);
                               
