@@ -132,9 +132,9 @@ namespace SyreVan.Repositories
         {
             try
             {
-                // CAST fails on a non-numeric document number, and the catch below then returns
-                // "1".
-                string sqlCmd = $@"SELECT COALESCE((MAX(CAST(ExternalDocNo as int))),0)+1 FROM dbo.dbTransactions where TransactionSubType = {(int)subTypes}";
+                // Only document numbers of digits alone are read, so a non-numeric one does not
+                // make the CAST fail and the numbering start again at "1".
+                string sqlCmd = $@"SELECT COALESCE((MAX(CAST(ExternalDocNo as int))),0)+1 FROM dbo.dbTransactions where TransactionSubType = {(int)subTypes} and ExternalDocNo <> '' and ExternalDocNo not like '%[^0-9]%'";
                 object result = NSCCommon.RunSqlScalar(AccountantSettings.ConnectionString, sqlCmd);
                 // The cast to int fits only while the maximum stays within the range of int.
                 var externalNo = !(result != null && (!(result is DBNull)) && ((int)result) > 0) ? "1" : MyConverter.GetString((int)result, "");
