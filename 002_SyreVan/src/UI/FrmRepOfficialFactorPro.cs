@@ -78,7 +78,7 @@ namespace SyreVan.UI
                 // column negates items whose type is 60. Both are grouped per transaction, so one
                 // invoice gives one row. valuesum is sent as 0 and only filled in on the client
                 // from runningTotal.
-                var q = @"select t.id as id, 0 row, t.Number as number, t.ExternalDocNo as externaldocno, ltrim(ISNULL(per.company + ' ' + per.firstName + ' ' + per.lastName, t.personname)) personname, t.date as date, sum(case when ti.detailstype = 6 then ti.Amount else 0 end) amount, sum(case when ti.[type] = 60 then -ti.Amount else 0 end) discount,  isnull(mar.firstName + ' ' + mar.lastName, '') marketername, 0 valuesum, t.comment as comment ";
+                var q = @"select t.id as id, 0 row, t.Number as number, t.ExternalDocNo as externaldocno, ltrim(ISNULL(per.company + ' ' + per.firstName + ' ' + per.lastName, t.personname)) personname, t.date as date, sum(case when ti.detailstype = 6 then ti.Amount else 0 end) amount, sum(case when ti.[type] = 60 then -ti.Amount else 0 end) discount,  isnull(mar.firstName + ' ' + mar.lastName, '') marketername, 0 valuesum, t.comment as comment, per.id personid ";
 
                 sb.AppendFormat(q + @"
 FROM DBOfficialTransactions fact INNER  JOIN 
@@ -149,7 +149,7 @@ where 1=1 ");
         {
             int PersonId = 0;
             var g = gridControl1.MainView as GridView;
-            // The row's "id" value is the transaction id, yet it is passed on below as the person
+            // The row's "personid" value, its invoice's person, is passed on below as the person
             // filter for the new window.
             if (g.SelectedRowsCount <= 0)
             {
@@ -157,7 +157,7 @@ where 1=1 ");
                 g.Focus(); return;
             }
 
-            if (!int.TryParse(g.GetRowCellValue(g.GetSelectedRows()[0], g.Columns["id"]).ToString(), out PersonId))
+            if (!int.TryParse(g.GetDataRow(g.GetSelectedRows()[0])["personid"].ToString(), out PersonId))
                 PersonId = 0;
 
             // This opens a fresh non-singleton window each time instead of reusing Instance, so
