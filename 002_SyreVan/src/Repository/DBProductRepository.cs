@@ -5,7 +5,7 @@ using SyreVan.PublicFunctions;
 
 namespace SyreVan.Repository
 {
-    public class DBProductRepository : EntityBase, IRepository<DBProduct>
+    public class DBProductRepository : EntityBase, IRepository<Model.DBProduct>
     {
         /// <summary>
         /// Sums the counts of sale lines for the given ids; with detail type 6 the PersonId column
@@ -27,32 +27,32 @@ namespace SyreVan.Repository
         /// The members below that throw are not usable; only GetById and the static helpers return
         /// data.
         /// </summary>
-        public bool Insert(DBProduct entity, bool autoSave = true)
+        public bool Insert(Model.DBProduct entity, bool autoSave = true)
         {
             throw new System.NotImplementedException();
         }
 
-        public bool Update(DBProduct entity, bool autoSave = true)
+        public bool Update(Model.DBProduct entity, bool autoSave = true)
         {
             throw new System.NotImplementedException();
         }
 
-        public bool Delete(DBProduct entity, bool autoSave = true)
+        public bool Delete(Model.DBProduct entity, bool autoSave = true)
         {
             throw new System.NotImplementedException();
         }
 
-        public bool InsertOrUpdate(DBProduct entity, bool autoSave = true)
+        public bool InsertOrUpdate(Model.DBProduct entity, bool autoSave = true)
         {
             throw new System.NotImplementedException();
         }
 
-        public IQueryable<DBProduct> SearchFor(System.Linq.Expressions.Expression<Func<DBProduct, bool>> predicate)
+        public IQueryable<Model.DBProduct> SearchFor(System.Linq.Expressions.Expression<Func<Model.DBProduct, bool>> predicate)
         {
             throw new System.NotImplementedException();
         }
 
-        public IQueryable<DBProduct> GetAll()
+        public IQueryable<Model.DBProduct> GetAll()
         {
             throw new System.NotImplementedException();
         }
@@ -60,7 +60,7 @@ namespace SyreVan.Repository
         /// Uses the context from EntityBase, so the returned product is tracked by this
         /// repository's context.
         /// </summary>
-        public DBProduct GetById(int id)
+        public Model.DBProduct GetById(int id)
         {
             return Db.DBProducts.FirstOrDefault(product => product.id == id);
         }
@@ -68,7 +68,7 @@ namespace SyreVan.Repository
         /// <summary>
         /// Uses a fresh context per call, so the result is not tracked by any repository instance.
         /// </summary>
-        public static DBProduct GetProduct(int id)
+        public static Model.DBProduct GetProduct(int id)
         {
             var db=new DataModelDataContext();
             return db.DBProducts.FirstOrDefault(product => product.id == id);
